@@ -1,0 +1,6 @@
+namespace SyveTro
+{
+    public partial class A1DForm
+    {
+    }
+}
