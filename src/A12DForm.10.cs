@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Text;
-using SyveTro.PublicClass;
 
 namespace SyveTro
 {
@@ -418,7 +417,7 @@ namespace SyveTro
         /*				                RX GROUP LIST                           */
         /************************************************************************/
 
-        public List<SyveTro.PublicClass.Rec_GroList> A12D_CFRXGRPList_Ext 
+        public List<PublicClass.Rec_GroList> A12D_CFRXGRPList_Ext 
             {
             set
                 {
@@ -878,7 +877,7 @@ namespace SyveTro
         #region A12D_SMS_Component
 
         //SMS
-        public SyveTro.PublicClass.MSG A12D_SMS_Ext
+        public PublicClass.MSG A12D_SMS_Ext
         {
             set
             {
@@ -890,7 +889,7 @@ namespace SyveTro
             }
         }
 
-        public List<SyveTro.PublicClass.OutBox> A12D_SMS_OutBox_Ext
+        public List<PublicClass.OutBox> A12D_SMS_OutBox_Ext
         {
             set
             {
@@ -902,7 +901,7 @@ namespace SyveTro
             }
         }
 
-        public List<SyveTro.PublicClass.InBox> A12D_SMS_InBox_Ext
+        public List<PublicClass.InBox> A12D_SMS_InBox_Ext
         {
             set
             {

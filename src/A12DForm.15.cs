@@ -131,7 +131,7 @@ namespace SyveTro
 		private void A12D_ProgramKey_AvailableCH(object sender, CpsControlEventArgs e)
 		{
 			string availableChIndex = e.Text1;
-			PublicClass.ProgramKey programKey = new Program(A12D_ProgramKey);
+			PublicClass.ProgramKey programKey = new ProgramKey(A12D_ProgramKey);
 			programKey.updata_programkey(g_A12D_CurrentChIndex, availableChIndex);
 		}
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using SyveTro;
-using VelveMexProtocol;
 
 namespace SyveTro
 {
@@ -192,7 +191,7 @@ namespace SyveTro
         {
             string selctedCh = e.Text1;
 
-            scan s = new scan(A12D_ScanList);
+            ScanList s = new ScanList(A12D_ScanList);
             s.updata_scanlist(g_A12D_CurrentChIndex, selctedCh);
         }// end private void A12D_ScanList_AvailableCH(Object sender, CpsControlEventArgs e)
 

@@ -22,6 +22,7 @@ namespace SyveTro
         /// </summary>
         private void A12D_Com_Items_Updata()
         {
+            LanguageClass languageSource = A12D_Lan;
             //基本
             comboBox_SBatModel.Items.Remove("关");
             // Together with the Remove just above, this swaps only the first entry of the

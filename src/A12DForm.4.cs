@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using LibSQL;
 
 namespace SyveTro
 {
@@ -461,7 +460,7 @@ namespace SyveTro
             this.treeView1.Location = new System.Drawing.Point(0, 0);
             this.treeView1.Name = "treeView1";
             treeNode71.ImageIndex = 0;
-            treeNode71.Name = RadioInfo;
+            treeNode71.Name = "RadioInfo";
             treeNode71.SelectedImageIndex = 0;
             treeNode71.Tag = "201";
             treeNode71.Text = "对讲机信息";

@@ -8,7 +8,6 @@ using System.Timers;
 using System.Management;
 
 using PublicClass;
-using TaldaRex.Properties;
 
 namespace SyveTro
 {

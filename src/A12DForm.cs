@@ -35,7 +35,7 @@ namespace SyveTro
 
         public List<ChannelInfo> A12_Chinfo = new List<ChannelInfo>();
         public CustomPLDPL A12D_CustomDLDPL = new CustomPLDPL();
-        string[] A12D_GetPara = new string[3000];
+        internal string[] A12D_GetPara = new string[3000];
         string[] A12D_SetPara = new string[3000];
 
         public ProgramKey A12D_ProgramKey = new ProgramKey();

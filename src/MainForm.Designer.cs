@@ -1,0 +1,126 @@
+namespace SyveTro
+{
+    partial class MainForm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.ToolItem_File = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_New = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_NewA12D = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_Open = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_Save = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_Exit = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_Language = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_Chinese = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_English = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ToolItem_File,
+            this.ToolItem_Language});
+            this.menuStrip1.Name = "menuStrip1";
+            // 
+            // ToolItem_File
+            // 
+            this.ToolItem_File.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ToolItem_New,
+            this.ToolItem_Open,
+            this.ToolItem_Save,
+            this.ToolItem_Exit});
+            this.ToolItem_File.Name = "ToolItem_File";
+            this.ToolItem_File.Text = "文件";
+            // 
+            // ToolItem_New
+            // 
+            this.ToolItem_New.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ToolItem_NewA12D});
+            this.ToolItem_New.Name = "ToolItem_New";
+            this.ToolItem_New.Text = "新建";
+            // 
+            // ToolItem_NewA12D
+            // 
+            this.ToolItem_NewA12D.Name = "ToolItem_NewA12D";
+            this.ToolItem_NewA12D.Text = "A12D";
+            this.ToolItem_NewA12D.Click += new System.EventHandler(this.ToolItem_NewA12D_Click);
+            // 
+            // ToolItem_Open
+            // 
+            this.ToolItem_Open.Name = "ToolItem_Open";
+            this.ToolItem_Open.Text = "打开";
+            this.ToolItem_Open.Click += new System.EventHandler(this.ToolItem_Open_Click);
+            // 
+            // ToolItem_Save
+            // 
+            this.ToolItem_Save.Name = "ToolItem_Save";
+            this.ToolItem_Save.Text = "保存";
+            this.ToolItem_Save.Click += new System.EventHandler(this.ToolItem_Save_Click);
+            // 
+            // ToolItem_Exit
+            // 
+            this.ToolItem_Exit.Name = "ToolItem_Exit";
+            this.ToolItem_Exit.Text = "退出";
+            this.ToolItem_Exit.Click += new System.EventHandler(this.ToolItem_Exit_Click);
+            // 
+            // ToolItem_Language
+            // 
+            this.ToolItem_Language.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ToolItem_Chinese,
+            this.ToolItem_English});
+            this.ToolItem_Language.Name = "ToolItem_Language";
+            this.ToolItem_Language.Text = "语言";
+            // 
+            // ToolItem_Chinese
+            // 
+            this.ToolItem_Chinese.Name = "ToolItem_Chinese";
+            this.ToolItem_Chinese.Text = "中文";
+            this.ToolItem_Chinese.Click += new System.EventHandler(this.ToolItem_Chinese_Click);
+            // 
+            // ToolItem_English
+            // 
+            this.ToolItem_English.Name = "ToolItem_English";
+            this.ToolItem_English.Text = "English";
+            this.ToolItem_English.Click += new System.EventHandler(this.ToolItem_English_Click);
+            // 
+            // MainForm
+            // 
+            this.ClientSize = new System.Drawing.Size(1024, 740);
+            this.Controls.Add(this.menuStrip1);
+            this.IsMdiContainer = true;
+            this.MainMenuStrip = this.menuStrip1;
+            this.Name = "MainForm";
+            this.Text = "SyveTro";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_File;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_New;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA12D;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_Open;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_Save;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_Exit;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_Language;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_Chinese;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_English;
+    }
+}

@@ -1,0 +1,213 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using PublicClass;
+
+namespace SyveTro
+{
+    public partial class MainForm : Form
+    {
+        // 主窗口关闭时为 true, 子窗口关闭时不再询问是否保存
+        public static bool isMainFormExits = false;
+
+        public List<A12DForm> A12DFormArry = new List<A12DForm>();
+
+        private const string Warning = "警告";
+        private const string FileFilter = "参数文件 (*.Rce)|*.Rce|所有文件 (*.*)|*.*";
+
+        public MainForm()
+        {
+            InitializeComponent();
+            MainForm_LanguageSel();
+        }
+
+        #region 新建
+        private void ToolItem_NewA12D_Click(object sender, EventArgs e)
+        {
+            NewA12DForm();
+        }
+
+        public A12DForm NewA12DForm()
+        {
+            A12DForm form = new A12DForm();
+            form.MdiParent = this;
+            A12DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+        #endregion
+
+        #region 保存
+        /// <summary>
+        /// 保存参数文件: sender 为关闭中的机型窗口时保存该窗口, 否则保存当前活动窗口
+        /// </summary>
+        public void ToolItem_Save_Click(object sender, EventArgs e)
+        {
+            Form form = sender as Form;
+            if (form == null)
+            {
+                form = ActiveMdiChild;
+            }
+            if (form == null)
+            {
+                return;
+            }
+
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = FileFilter;
+            dialog.FileName = form.Text;
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                SaveParaFile(form, dialog.FileName);
+            }
+        }
+
+        public void SaveParaFile(Form form, string FilePath)
+        {
+            StringBuilder content = new StringBuilder();
+            foreach (string line in GetParaLines(form))
+            {
+                content.Append(line).Append("\r\n");
+            }
+
+            byte[] bytes = Encoding.UTF8.GetBytes(content.ToString());
+            byte checkSUM = 0xff;
+            foreach (byte b in bytes)
+            {
+                checkSUM ^= b;
+            }
+            content.Append("Bytelength_" + bytes.Length + "\r\n");
+            content.Append("checkSUM_" + checkSUM + "\r\n");
+            File.WriteAllText(FilePath, content.ToString(), new UTF8Encoding(false));
+        }
+
+        private string[] GetParaLines(Form form)
+        {
+            if (form is A12DForm)
+            {
+                A12DForm a12d = (A12DForm)form;
+                a12d.A12D_Get_DefPara();
+                return SubArray(a12d.A12D_GetPara, a12d.DataTotal);
+            }
+            return new string[0];
+        }
+
+        private static string[] SubArray(string[] array, int count)
+        {
+            string[] lines = new string[count];
+            Array.Copy(array, lines, count);
+            return lines;
+        }
+        #endregion
+
+        #region 打开
+        private void ToolItem_Open_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = FileFilter;
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                OpenParaFile(dialog.FileName);
+            }
+        }
+
+        /// <summary>
+        /// 读参数文件, 按 ModeName 打开对应机型窗口并显示文件中的参数
+        /// </summary>
+        public Form OpenParaFile(string FilePath)
+        {
+            byte[] bytes = File.ReadAllBytes(FilePath);
+            string[] lines = File.ReadAllLines(FilePath);
+            string[] para = new string[lines.Length];
+            string model = "";
+            for (int i = 0; i < lines.Length; i++)
+            {
+                string[] SplitData = lines[i].Split('_');
+                para[i] = SplitData.Length > 1 ? SplitData[1] : "";
+                if (lines[i].StartsWith("ModeName_"))
+                {
+                    model = para[i];
+                }
+            }
+
+            /* check SUM */
+            int Bytelength = -1;
+            int Rd_FileCheckSUM = -1;
+            if (lines.Length >= 2)
+            {
+                int.TryParse(para[lines.Length - 2], out Bytelength);
+                int.TryParse(para[lines.Length - 1], out Rd_FileCheckSUM);
+            }
+            byte checkSUM = 0xff;
+            for (int i = 0; i < Bytelength && i < bytes.Length; i++)
+            {
+                checkSUM ^= bytes[i];
+            }
+            if (Bytelength <= 0 || Bytelength >= bytes.Length || checkSUM != Rd_FileCheckSUM)
+            {
+                MessageBox.Show("打开的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return null;
+            }
+
+            switch (model)
+            {
+                case "A12D":
+                    A12DForm a12d = NewA12DForm();
+                    a12d.A12D_OpenPara(para);
+                    return a12d;
+                default:
+                    MessageBox.Show("不支持的机型: " + model, Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return null;
+            }
+        }
+        #endregion
+
+        #region 语言
+        private void ToolItem_Chinese_Click(object sender, EventArgs e)
+        {
+            Lan_Select.LANGUAGE_SEL = (int)Lan_Select.LANGUAGE.CHINESE;
+            LanguageChanged();
+        }
+
+        private void ToolItem_English_Click(object sender, EventArgs e)
+        {
+            Lan_Select.LANGUAGE_SEL = (int)Lan_Select.LANGUAGE.ENGLISH;
+            LanguageChanged();
+        }
+
+        private void LanguageChanged()
+        {
+            MainForm_LanguageSel();
+            foreach (A12DForm form in A12DFormArry)
+            {
+                form.A12D_LanguageSel();
+            }
+        }
+
+        private void MainForm_LanguageSel()
+        {
+            bool en = Lan_Select.LANGUAGE_SEL == (int)Lan_Select.LANGUAGE.ENGLISH;
+            ToolItem_File.Text = en ? "File" : "文件";
+            ToolItem_New.Text = en ? "New" : "新建";
+            ToolItem_Open.Text = en ? "Open..." : "打开...";
+            ToolItem_Save.Text = en ? "Save" : "保存";
+            ToolItem_Exit.Text = en ? "Exit" : "退出";
+            ToolItem_Language.Text = en ? "Language" : "语言";
+            ToolItem_Chinese.Checked = !en;
+            ToolItem_English.Checked = en;
+        }
+        #endregion
+
+        private void ToolItem_Exit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            isMainFormExits = true;
+        }
+    }
+}
