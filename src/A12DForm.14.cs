@@ -193,9 +193,11 @@ namespace SyveTro
             int_Rec_DataNum++;
             int_ContactNum = Convert.ToInt32(A12D_SetPara[int_Rec_DataNum++]);
             dt_DigitalContact.Rows.Clear();
+            A12D_DigitalContact.Clear();
             for (i = 0; i < int_ContactNum; i++)
             {
                 dt_DigitalContact.Rows.Add();
+                A12D_DigitalContact.Add(new DigitalContact());
                 A12D_DigitalContact[i].str_ContactName = A12D_SetPara[int_Rec_DataNum++];
                 A12D_DigitalContact[i].int_ContactType = Convert.ToInt32(A12D_SetPara[int_Rec_DataNum++]);
                 A12D_DigitalContact[i].str_ContactID = A12D_SetPara[int_Rec_DataNum++];
@@ -220,10 +222,12 @@ namespace SyveTro
             int_Rec_DataNum++;
             int_GroNum = Convert.ToInt32(A12D_SetPara[int_Rec_DataNum++]);
             comboBox_RxGroName.Items.Clear();
+            A12D_CFRXGRPList.Clear();
             if (int_GroNum > 0)
             {
                 for (i = 0; i < int_GroNum; i++)
                 {
+                    A12D_CFRXGRPList.Add(new PublicClass.Rec_GroList());
                     A12D_CFRXGRPList[i].int_RxGroNameIndex = Convert.ToInt32(A12D_SetPara[int_Rec_DataNum++]);
                     A12D_CFRXGRPList[i].str_RxGroName = A12D_SetPara[int_Rec_DataNum++];
                     comboBox_RxGroName.Items.Add(A12D_CFRXGRPList[i].str_RxGroName);
@@ -241,6 +245,7 @@ namespace SyveTro
             }
             else
             {
+                A12D_CFRXGRPList.Add(new PublicClass.Rec_GroList());
                 comboBox_RxGroName.Items.Add(GetRXGRPListName(0));
             }
             comboBox_RxGroName.SelectedIndex = 0;
@@ -249,21 +254,27 @@ namespace SyveTro
             int_Rec_DataNum++;
             int_Rec_DataNum++;
             int_Rec_DataNum++;
+            A12D_ProgramKey.SMS_Content.Clear();
             A12D_ProgramKey.SMS_Content.Add("无");
             int_OutSMSNum = Convert.ToInt32(A12D_SetPara[int_Rec_DataNum++]);
             dt_OutBox.Rows.Clear();
+            A12D_SMS_OutBox.Clear();
             for (j = 0; j < int_OutSMSNum; j++)
             {
                 dt_OutBox.Rows.Add();
+                A12D_SMS_OutBox.Add(new PublicClass.OutBox());
                 A12D_SMS_OutBox[j].str_OutSMSContent = A12D_SetPara[int_Rec_DataNum++];
+                A12D_ProgramKey.SMS_Content.Add(A12D_SMS_OutBox[j].str_OutSMSContent);
                 dt_OutBox.Rows[j][0] = A12D_SMS_OutBox[j].str_OutSMSContent;
             }
             dt_OutBox.AcceptChanges();
             int_InSMSNum = Convert.ToInt32(A12D_SetPara[int_Rec_DataNum++]);
             dt_InBox.Rows.Clear();
+            A12D_SMS_InBox.Clear();
             for (k = 0; k < int_InSMSNum; k++)
             {                
                 dt_InBox.Rows.Add();
+                A12D_SMS_InBox.Add(new PublicClass.InBox());
                 A12D_SMS_InBox[k].str_InSMSContent = A12D_SetPara[int_Rec_DataNum++];
                 A12D_SMS_InBox[k].str_InSenderID = A12D_SetPara[int_Rec_DataNum++];
                 A12D_SMS_InBox[k].str_InSMSStatus = A12D_SetPara[int_Rec_DataNum++];

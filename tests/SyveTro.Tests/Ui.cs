@@ -23,43 +23,81 @@ namespace SyveTro.Tests
             thread.Start();
         }
 
+        // Message boxes shown while a test body runs, and the answers still to give.
+        static List<string> shown = new List<string>();
+        static Queue<DialogResult> answers = new Queue<DialogResult>();
+        static System.Windows.Forms.Timer timer;
+
         public static void Run(Action body)
         {
             Exception error = null;
             ManualResetEventSlim done = new ManualResetEventSlim();
             queue.Add(() =>
             {
+                if (timer == null)
+                {
+                    timer = new System.Windows.Forms.Timer { Interval = 50 };
+                    timer.Tick += (s, e) => AnswerBoxes();
+                    timer.Start();
+                }
+                shown.Clear();
+                answers.Clear();
                 try { body(); } catch (Exception e) { error = e; }
+                if (error == null && shown.Count > 0) error = new Exception("unexpected message box: " + shown[0]);
                 done.Set();
             });
             if (!done.Wait(TimeSpan.FromMinutes(2))) throw new TimeoutException("UI thread did not finish");
             if (error != null) throw new Exception("on the UI thread", error);
         }
 
-        /// <summary>Runs action; each message box it shows is answered with the next answer. Returns the texts shown.</summary>
-        public static List<string> Answering(Action action, params DialogResult[] answers)
+        static void AnswerBoxes()
         {
-            List<string> shown = new List<string>();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            foreach (Form f in new List<Form>(EnumerateForms()))
             {
-                foreach (Form f in new List<Form>(EnumerateForms()))
-                {
-                    if (!f.GetType().Name.Contains("MessageBox")) continue;
-                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    shown.Add(text != null ? (string)text.GetValue(f) : f.Text);
-                    f.DialogResult = shown.Count <= answers.Length ? answers[shown.Count - 1] : DialogResult.OK;
-                }
-            };
-            timer.Start();
-            try { action(); Application.DoEvents(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return shown;
+                if (!f.GetType().Name.Contains("MessageBox") || !f.Visible) continue;
+                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                shown.Add(text != null ? (string)text.GetValue(f) : f.Text);
+                f.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.OK;
+            }
+        }
+
+        /// <summary>Runs action; each message box it shows is answered with the next answer. Returns the texts shown.</summary>
+        public static List<string> Answering(Action action, params DialogResult[] answer)
+        {
+            shown.Clear();
+            answers = new Queue<DialogResult>(answer);
+            action();
+            Application.DoEvents();
+            List<string> texts = new List<string>(shown);
+            shown.Clear();
+            return texts;
         }
 
         static IEnumerable<Form> EnumerateForms()
         {
             foreach (Form f in Application.OpenForms) yield return f;
+        }
+
+        // Keystrokes as the control's own key events (Mono's SendKeys needs a window manager's
+        // active window, which Xvfb has not): key down, key press, the character unless handled, key up.
+        static readonly MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+        static readonly MethodInfo onKeyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
+        static readonly MethodInfo onKeyUp = typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        public static void Keys(Control c, string text)
+        {
+            foreach (char ch in text)
+            {
+                System.Windows.Forms.Keys key = ch == '\r' ? System.Windows.Forms.Keys.Enter
+                    : char.IsLetterOrDigit(ch) ? (System.Windows.Forms.Keys)char.ToUpperInvariant(ch) : System.Windows.Forms.Keys.None;
+                KeyEventArgs down = new KeyEventArgs(key);
+                onKeyDown.Invoke(c, new object[] { down });
+                KeyPressEventArgs press = new KeyPressEventArgs(ch);
+                if (!down.SuppressKeyPress) onKeyPress.Invoke(c, new object[] { press });
+                TextBoxBase box = c as TextBoxBase;
+                if (box != null && !press.Handled && !down.SuppressKeyPress && ch != '\r') box.SelectedText = ch.ToString();
+                onKeyUp.Invoke(c, new object[] { new KeyEventArgs(key) });
+            }
         }
 
         public static T Find<T>(Control root, string name) where T : Control
