@@ -403,6 +403,55 @@ namespace SyveTro.Tests
                 Ui.Answering(() => form.Close(), DialogResult.No);
                 Assert.True(form.IsDisposed);
                 Assert.Empty(main.A12DFormArry);
+
+                form = main.NewA12DForm();
+                string path = Path.Combine(dir, "closed.Rce");
+                Ui.FileNames.Enqueue(path);
+                Ui.Answering(() => form.Close(), DialogResult.Yes);
+                Assert.True(form.IsDisposed);
+                Assert.Contains("ModeName_A12D", File.ReadAllLines(path));
+            });
+        }
+
+        [Fact]
+        public void SaveAndOpenFromTheFileMenu()
+        {
+            Ui.Run(() =>
+            {
+                Show("BasicPra");
+                C<ComboBox>("comboBox_KeyLock").SelectedIndex = 1;
+                ToolStripMenuItem file = (ToolStripMenuItem)main.MainMenuStrip.Items[0];
+                string path = Path.Combine(dir, "menu.Rce");
+                Ui.FileNames.Enqueue(path);
+                file.DropDownItems[2].PerformClick();
+                Assert.True(File.Exists(path));
+
+                Ui.FileNames.Enqueue(path);
+                file.DropDownItems[1].PerformClick();
+                Assert.Equal(2, main.A12DFormArry.Count);
+                form = main.A12DFormArry[1];
+                Show("BasicPra");
+                Assert.Equal(1, C<ComboBox>("comboBox_KeyLock").SelectedIndex);
+            });
+        }
+
+        [Fact]
+        public void ChannelGivenAFrequencyBecomesAvailableToKeysAndScan()
+        {
+            Ui.Run(() =>
+            {
+                Show("ScanList2");
+                int available = C<ListBox>("listBox_AvaildCH").Items.Count;
+                Show("CH5");
+                Type("textBox_RxFreq", "440.00000");
+                Show("ScanList2");
+                Assert.Equal(available + 1, C<ListBox>("listBox_AvaildCH").Items.Count);
+                Assert.Contains("5", Save().First(l => l.StartsWith("AvailableCHlist_")));
+
+                Show("CH5");
+                Type("textBox_RxFreq", "\u007f");
+                Show("ScanList2");
+                Assert.Equal(available, C<ListBox>("listBox_AvaildCH").Items.Count);
             });
         }
 

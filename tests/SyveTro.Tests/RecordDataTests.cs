@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Windows.Forms;
+using SyveTro.Tests;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -26,13 +30,39 @@ public class RecordDataTests : IDisposable
         Directory.Delete(dir, true);
     }
 
+    // The read-record button of the A12D window, as the program joins it to the main window. The
+    // designer keeps the button and its check box hidden; the test shows them to press them.
+    List<string> PressReadRecord(bool removeHead, string saveAs)
+    {
+        List<string> shown = null;
+        Ui.Run(() =>
+        {
+            MainForm.isMainFormExits = false;
+            MainForm main = new MainForm();
+            main.Show();
+            A12DForm form = main.NewA12DForm();
+            TreeView tree = Ui.Find<TreeView>(form, "treeView1");
+            tree.SelectedNode = Ui.Node(tree, "BasicPra");
+            CheckBox box = Ui.Find<CheckBox>(form, "checkBox1");
+            Button button = Ui.Find<Button>(form, "button1");
+            box.Visible = button.Visible = true;
+            box.Checked = removeHead;
+            Ui.FileNames.Enqueue(saveAs);
+            shown = Ui.Answering(() => button.PerformClick());
+            MainForm.isMainFormExits = true;
+            main.Close();
+        });
+        return shown;
+    }
+
     [Fact]
     public void WholeRecordingIsSaved()
     {
         byte[] wav = Wav(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, listChunk: false);
-        string port = StartRadio(wav), saved = Path.Combine(dir, "rec.wav");
+        StartRadio(wav, ConfiguredPort());
+        string saved = Path.Combine(dir, "rec.wav");
 
-        MainForm.SaveRecordData(port, 115200, 3000, false, saved);
+        PressReadRecord(false, saved);
 
         Assert.Equal(wav, File.ReadAllBytes(saved));
     }
@@ -41,21 +71,23 @@ public class RecordDataTests : IDisposable
     public void HeadIsRemoved()
     {
         byte[] samples = Enumerable.Range(0, 300).Select(i => (byte)i).ToArray();
-        string port = StartRadio(Wav(samples, listChunk: true)), saved = Path.Combine(dir, "rec.pcm");
+        StartRadio(Wav(samples, listChunk: true), ConfiguredPort());
+        string saved = Path.Combine(dir, "rec.pcm");
 
-        MainForm.SaveRecordData(port, 115200, 3000, true, saved);
+        PressReadRecord(true, saved);
 
         Assert.Equal(samples, File.ReadAllBytes(saved));
     }
 
     [Fact]
-    public void NothingAnsweringFailsAndWritesNoFile()
+    public void NothingAnsweringGivesTheMessageAndNoFile()
     {
-        string port = StartLine(), saved = Path.Combine(dir, "rec.wav");
+        StartLine(ConfiguredPort());
+        string saved = Path.Combine(dir, "rec.wav");
 
-        var ex = Assert.Throws<RecordReadException>(() => MainForm.SaveRecordData(port, 115200, 500, false, saved));
+        List<string> shown = PressReadRecord(false, saved);
 
-        Assert.IsType<TimeoutException>(ex.InnerException);
+        Assert.Contains("did not answer in time", Assert.Single(shown));
         Assert.False(File.Exists(saved));
     }
 
@@ -85,10 +117,14 @@ public class RecordDataTests : IDisposable
         return wav;
     }
 
-    // A socat pty pair; returns the program's end. The radio's end is dir/radio.
-    string StartLine()
+    static string ConfiguredPort() { return ConfigurationManager.AppSettings["RadioPortName"]; }
+
+    // A socat pty pair; returns the program's end (pc, else dir/pc). The radio's end is dir/radio.
+    string StartLine(string pc = null)
     {
-        string pc = Path.Combine(dir, "pc"), far = Path.Combine(dir, "radio");
+        pc = pc ?? Path.Combine(dir, "pc");
+        File.Delete(pc);
+        string far = Path.Combine(dir, "radio");
         socat = Start("socat", "pty,raw,echo=0,link=" + pc + " pty,raw,echo=0,link=" + far);
         for (int i = 0; i < 100 && !(File.Exists(pc) && File.Exists(far)); i++) Thread.Sleep(50);
         Assert.True(File.Exists(pc) && File.Exists(far), "socat made no pty pair");
@@ -96,9 +132,10 @@ public class RecordDataTests : IDisposable
     }
 
     // A pty pair with the stand-in radio on its far end, handing out this recording.
-    string StartRadio(byte[] recording)
+    string StartRadio(byte[] recording, string pc = null)
     {
-        string pc = StartLine(), file = Path.Combine(dir, "radio.wav");
+        pc = StartLine(pc);
+        string file = Path.Combine(dir, "radio.wav");
         File.WriteAllBytes(file, recording);
         radio = Start("python3", Path.Combine(StubsDir(), "radio_standin.py") + " " + Path.Combine(dir, "radio") + " " + file);
         Task<string> ready = radio.StandardOutput.ReadLineAsync();

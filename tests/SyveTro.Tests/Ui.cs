@@ -26,6 +26,8 @@ namespace SyveTro.Tests
         // Message boxes shown while a test body runs, and the answers still to give.
         static List<string> shown = new List<string>();
         static Queue<DialogResult> answers = new Queue<DialogResult>();
+        // File names to give the next open or save dialogs; with none, a dialog is cancelled.
+        public static Queue<string> FileNames = new Queue<string>();
         static System.Windows.Forms.Timer timer;
 
         public static void Run(Action body)
@@ -42,6 +44,7 @@ namespace SyveTro.Tests
                 }
                 shown.Clear();
                 answers.Clear();
+                FileNames.Clear();
                 try { body(); } catch (Exception e) { error = e; }
                 if (error == null && shown.Count > 0) error = new Exception("unexpected message box: " + shown[0]);
                 done.Set();
@@ -54,10 +57,31 @@ namespace SyveTro.Tests
         {
             foreach (Form f in new List<Form>(EnumerateForms()))
             {
+                if (f.GetType().Name == "DialogForm" && f.Visible)
+                {
+                    AnswerFileDialog(f);
+                    continue;
+                }
                 if (!f.GetType().Name.Contains("MessageBox") || !f.Visible) continue;
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 shown.Add(text != null ? (string)text.GetValue(f) : f.Text);
                 f.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.OK;
+            }
+        }
+
+        // Mono's open and save dialogs: an editable combo box for the file name, and Save/Open/Cancel buttons.
+        static void AnswerFileDialog(Form dialog)
+        {
+            string name = FileNames.Count > 0 ? FileNames.Dequeue() : null;
+            foreach (Control c in dialog.Controls)
+            {
+                ComboBox box = c as ComboBox;
+                if (name != null && box != null && box.DropDownStyle == ComboBoxStyle.DropDown && !(c.GetType().Name == "DirComboBox")) box.Text = name;
+            }
+            foreach (Control c in dialog.Controls)
+            {
+                Button button = c as Button;
+                if (button != null && (name != null ? button.Text == "Save" || button.Text == "Open" : button.Text == "Cancel")) { button.PerformClick(); return; }
             }
         }
 
@@ -88,6 +112,15 @@ namespace SyveTro.Tests
         {
             foreach (char ch in text)
             {
+                if (ch == '\u007f')
+                {
+                    // the Delete key: no key press, the selection goes
+                    KeyEventArgs del = new KeyEventArgs(System.Windows.Forms.Keys.Delete);
+                    onKeyDown.Invoke(c, new object[] { del });
+                    if (c is TextBoxBase && !del.SuppressKeyPress) ((TextBoxBase)c).SelectedText = "";
+                    onKeyUp.Invoke(c, new object[] { new KeyEventArgs(System.Windows.Forms.Keys.Delete) });
+                    continue;
+                }
                 System.Windows.Forms.Keys key = ch == '\r' ? System.Windows.Forms.Keys.Enter
                     : char.IsLetterOrDigit(ch) ? (System.Windows.Forms.Keys)char.ToUpperInvariant(ch) : System.Windows.Forms.Keys.None;
                 KeyEventArgs down = new KeyEventArgs(key);
