@@ -78,7 +78,7 @@ namespace PublicClass
 
         /// <summary>
         /// 信道 chIndex(从0开始) 变为可用或不可用时, 更新信道下拉项以及主信道和设置键的信道.
-        /// chText 为 "0", "0.000000", "False" 或空时表示信道不可用, 否则表示信道可用.
+        /// chText 为信道的接收频率: 空或 0 ("0.000000") 时表示信道不可用, 否则表示信道可用.
         /// </summary>
         public void updata_programkey(int chIndex, string chText)
         {
@@ -139,26 +139,17 @@ namespace PublicClass
             ComSetKey2_Index = Math.Max(int_AvailChannel_NO.IndexOf(int_SetKey2), 0);
         }
 
-        private static bool ChannelAvailable(string chText)
+        /// <summary>
+        /// 信道的接收频率: 空或 0 表示信道不可用
+        /// </summary>
+        internal static bool ChannelAvailable(string chText)
         {
+            double value;
             if (chText == null || chText.Trim() == "")
             {
                 return false;
             }
-
-            bool flag;
-            if (bool.TryParse(chText.Trim(), out flag))
-            {
-                return flag;
-            }
-
-            double value;
-            if (double.TryParse(chText.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out value))
-            {
-                return value != 0;
-            }
-
-            return true;
+            return !double.TryParse(chText.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out value) || value != 0;
         }
     }
 }

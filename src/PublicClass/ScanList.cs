@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 
 namespace PublicClass
 {
@@ -45,12 +44,12 @@ namespace PublicClass
 
         /// <summary>
         /// 信道 chIndex(从0开始) 变为可用或不可用时, 更新扫描表中与信道有关的设置.
-        /// chText 为 "0", "0.000000", "False" 或空时表示信道不可用, 否则表示信道可用.
+        /// chText 为信道的接收频率: 空或 0 ("0.000000") 时表示信道不可用, 否则表示信道可用.
         /// </summary>
         public void updata_scanlist(int chIndex, string chText)
         {
             int ch_NO = chIndex + 1;
-            bool available = ChannelAvailable(chText);
+            bool available = ProgramKey.ChannelAvailable(chText);
 
             if (scanLists == null)
             {
@@ -139,28 +138,6 @@ namespace PublicClass
                     list.RemoveAt(i);
                 }
             }
-        }
-
-        private static bool ChannelAvailable(string chText)
-        {
-            if (chText == null || chText.Trim() == "")
-            {
-                return false;
-            }
-
-            bool flag;
-            if (bool.TryParse(chText.Trim(), out flag))
-            {
-                return flag;
-            }
-
-            double value;
-            if (double.TryParse(chText.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out value))
-            {
-                return value != 0;
-            }
-
-            return true;
         }
     }
 }
