@@ -351,6 +351,37 @@ namespace SyveTro.Tests
         }
 
         [Fact]
+        public void InboxEntriesOfAFileAreShownAndKept()
+        {
+            Ui.Run(() =>
+            {
+                List<string> lines = Save();
+                lines.RemoveRange(lines.Count - 2, 2);
+                int inbox = lines.IndexOf("InSMSNo_0");
+                lines[inbox] = "InSMSNo_1";
+                lines.InsertRange(inbox + 1, new[] { "InSMSContent_Arrived", "InSenderID_0000123", "InSMSStatus_1" });
+                string path = Path.Combine(dir, "inbox.Rce");
+                WithChecksum(path, lines);
+
+                form = (A12DForm)main.OpenParaFile(path);
+                Show("CF12.5SMS");
+                DataGridView grid = C<DataGridView>("dataGridView_InBox");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("Arrived", grid[0, 0].Value);
+                Assert.Contains("InSMSContent_Arrived", Save());
+            });
+        }
+
+        // A parameter file as Save writes it: the lines, their byte count and XOR from 0xFF.
+        static void WithChecksum(string path, List<string> lines)
+        {
+            byte[] bytes = System.Text.Encoding.UTF8.GetBytes(string.Join("\r\n", lines) + "\r\n");
+            byte sum = 0xff;
+            foreach (byte b in bytes) sum ^= b;
+            File.WriteAllText(path, string.Join("\r\n", lines) + "\r\nBytelength_" + bytes.Length + "\r\ncheckSUM_" + sum + "\r\n");
+        }
+
+        [Fact]
         public void ChannelInformationWithRangeCheck()
         {
             Ui.Run(() =>
@@ -466,6 +497,8 @@ namespace SyveTro.Tests
                 Assert.NotEqual(chinese, label.Text);
                 Assert.Matches("[A-Za-z]", label.Text);
                 Assert.Equal("File", main.MainMenuStrip.Items[0].Text);
+                A12DForm english = main.NewA12DForm();
+                Assert.Equal(label.Text, Ui.Find<Label>(english, "label_serialno").Text);
                 ((ToolStripMenuItem)main.MainMenuStrip.Items[1]).DropDownItems[0].PerformClick();
                 Assert.Equal(chinese, label.Text);
             });
