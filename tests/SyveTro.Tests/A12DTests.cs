@@ -275,16 +275,32 @@ namespace SyveTro.Tests
                 Assert.Contains("Boss", C<ListBox>("listBox_ContactAvaila").Items.Cast<string>());
                 Assert.DoesNotContain(added, C<ListBox>("listBox_ContactAvaila").Items.Cast<string>());
 
+                grid.CurrentCell = grid[1, rows];
+                C<ComboBox>("comboBox_ContactType").SelectedIndex = 0;
+                grid.CurrentCell = grid[2, rows];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "";
+                Ui.Keys(grid.EditingControl, "555");
+                grid.EndEdit();
+
                 SaveAndReopen();
                 Show("CF12.5Contact");
                 grid = C<DataGridView>("dataGridView_DigitalContact");
                 Assert.Equal("Boss", grid[0, rows].Value);
+                List<string> lines = Save();
+                int boss = lines.IndexOf("ContactName_Boss");
+                Assert.Equal("ContactType_0", lines[boss + 1]);
+                Assert.Equal("ContactID_0000555", lines[boss + 2]);
 
                 grid.CurrentCell = grid[0, rows];
                 Ui.Answering(() => C<Button>("button_ContactDel").PerformClick(), DialogResult.Yes, DialogResult.Yes);
                 Assert.Equal(rows, grid.Rows.Count);
                 Show("CF12.5RxGrpList");
                 Assert.DoesNotContain("Boss", C<ListBox>("listBox_ContactAvaila").Items.Cast<string>());
+
+                Show("CF12.5Contact");
+                Ui.Answering(() => C<Button>("button_ContactClear").PerformClick(), DialogResult.Yes);
+                Assert.Equal(1, grid.Rows.Count);
             });
         }
 
