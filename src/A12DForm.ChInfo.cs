@@ -54,20 +54,20 @@ namespace SyveTro
             textBox_RadioID.Text = A12D_CFBasicSet.str_RadioID;
             textBox_AllCallID.Text = A12D_CFBasicSet.str_AllCallID;
 
-            A12D_SetComboIndex(comboBox_PreambleTime, A12D_CFBasicSet.int_PreambleTime);
-            A12D_SetComboIndex(comboBox_VoiceDelTime, A12D_CFBasicSet.int_VoiceDelTime);
-            A12D_SetComboIndex(comboBox_GroupCallTime, A12D_CFBasicSet.int_GroCallTime);
-            A12D_SetComboIndex(comboBox_PrivateCallTime, A12D_CFBasicSet.int_PriCallTime);
-            A12D_SetComboIndex(comboBox_MixModelTime, A12D_CFBasicSet.int_MixModeTime);
-            A12D_SetComboIndex(comboBox_ACKWaitTime, A12D_CFBasicSet.int_ACKWaitTime);
-            A12D_SetComboIndex(comboBox_ACKRetriesTimes, A12D_CFBasicSet.int_ACKRetriesTime);
-            A12D_SetComboIndex(comboBox_ACKReplyTime, A12D_CFBasicSet.int_ACKReplyTime);
-            A12D_SetComboIndex(comboBox_TxDelTime, A12D_CFBasicSet.int_TxDelTime);
-            A12D_SetComboIndex(comboBox_StunType, A12D_CFBasicSet.int_StunType);
-            A12D_SetComboIndex(comboBox_WakeupHead, A12D_CFBasicSet.int_WakeupHead);
-            A12D_SetComboIndex(comboBox_RepeatModel, A12D_CFBasicSet.int_RepeatMode);
-            A12D_SetComboIndex(comboBox_VocodeType, A12D_CFBasicSet.int_VocoderType);
-            A12D_SetComboIndex(comboBox_SMSData, A12D_CFBasicSet.int_SMSDataType);
+            comboBox_PreambleTime.SelectedIndex = A12D_CFBasicSet.int_PreambleTime;
+            comboBox_VoiceDelTime.SelectedIndex = A12D_CFBasicSet.int_VoiceDelTime;
+            comboBox_GroupCallTime.SelectedIndex = A12D_CFBasicSet.int_GroCallTime;
+            comboBox_PrivateCallTime.SelectedIndex = A12D_CFBasicSet.int_PriCallTime;
+            comboBox_MixModelTime.SelectedIndex = A12D_CFBasicSet.int_MixModeTime;
+            comboBox_ACKWaitTime.SelectedIndex = A12D_CFBasicSet.int_ACKWaitTime;
+            comboBox_ACKRetriesTimes.SelectedIndex = A12D_CFBasicSet.int_ACKRetriesTime;
+            comboBox_ACKReplyTime.SelectedIndex = A12D_CFBasicSet.int_ACKReplyTime;
+            comboBox_TxDelTime.SelectedIndex = A12D_CFBasicSet.int_TxDelTime;
+            comboBox_StunType.SelectedIndex = A12D_CFBasicSet.int_StunType;
+            comboBox_WakeupHead.SelectedIndex = A12D_CFBasicSet.int_WakeupHead;
+            comboBox_RepeatModel.SelectedIndex = A12D_CFBasicSet.int_RepeatMode;
+            comboBox_VocodeType.SelectedIndex = A12D_CFBasicSet.int_VocoderType;
+            comboBox_SMSData.SelectedIndex = A12D_CFBasicSet.int_SMSDataType;
 
             checkBox_AllCallPermi.Checked = (A12D_CFBasicSet.int_AllCallPermi == 1);
             checkBox_StunDecode.Checked = (A12D_CFBasicSet.int_StunDecode == 1);
@@ -77,22 +77,6 @@ namespace SyveTro
             //复选框状态没有变化时不会触发事件, 这里再设置一次相关控件
             SetStunType();
             SetOACSUPara();
-        }
-
-        /// <summary>
-        /// 下拉框选中项: 超出范围时选第一项
-        /// </summary>
-        private void A12D_SetComboIndex(ComboBox com, int index)
-        {
-            if (com.Items.Count == 0)
-            {
-                return;
-            }
-            if (index < 0 || index >= com.Items.Count)
-            {
-                index = 0;
-            }
-            com.SelectedIndex = index;
         }
         #endregion
 
@@ -224,10 +208,6 @@ namespace SyveTro
         /// </summary>
         private void A12D_ChInfo_UpdateUIDis()
         {
-            if (g_A12D_CurrentChIndex < 0 || g_A12D_CurrentChIndex >= A12_Chinfo.Count)
-            {
-                return;
-            }
             PublicClass.ChannelInfo chinfo = A12_Chinfo[g_A12D_CurrentChIndex];
 
             //自定义亚音在下拉框中的显示
@@ -237,31 +217,31 @@ namespace SyveTro
             textBox_CHName.Text = A12D_ChInfo_DisName(g_A12D_CurrentChIndex);
             textBox_RxFreq.Text = chinfo.str_RxFreq;
             textBox_TxFreq.Text = chinfo.str_TxFreq;
-            A12D_SetComboIndex(comboBox_CHType, chinfo.int_CHType);
-            A12D_SetComboIndex(comboBox_TxPW, chinfo.int_TxPower);
-            A12D_SetComboIndex(comboBox_CHScanList, chinfo.int_CHScanList);
+            comboBox_CHType.SelectedIndex = chinfo.int_CHType;
+            comboBox_TxPW.SelectedIndex = chinfo.int_TxPower;
+            comboBox_CHScanList.SelectedIndex = chinfo.int_CHScanList;
             checkBox_AutoSwitch.Checked = (chinfo.int_AutoSwitch == 1);
             checkBox_TalkAround.Checked = (chinfo.int_TalkAround == 1);
             checkBox_AutoScan.Checked = (chinfo.int_AutoScan == 1);
             #endregion
 
             #region 模拟数据
-            A12D_SetComboIndex(comboBox_RxPL, chinfo.int_RxPL);
-            A12D_SetComboIndex(comboBox_TxPL, chinfo.int_TxPL);
-            A12D_SetComboIndex(comboBox_BandWidth, chinfo.int_BandWidth);
-            A12D_SetComboIndex(comboBox_PTTID, chinfo.int_PTTID);
-            A12D_SetComboIndex(comboBox_SquelchModel, chinfo.int_SquelchMode);
-            A12D_SetComboIndex(comboBox_AnaLock, chinfo.int_AnalogLock);
+            comboBox_RxPL.SelectedIndex = chinfo.int_RxPL;
+            comboBox_TxPL.SelectedIndex = chinfo.int_TxPL;
+            comboBox_BandWidth.SelectedIndex = chinfo.int_BandWidth;
+            comboBox_PTTID.SelectedIndex = chinfo.int_PTTID;
+            comboBox_SquelchModel.SelectedIndex = chinfo.int_SquelchMode;
+            comboBox_AnaLock.SelectedIndex = chinfo.int_AnalogLock;
             #endregion
 
             #region 数字数据
             //发射联系人: 按当前数字联系人重建下拉项
             A12D_ChInfo_ComboBox_TxNameUpdate();
-            A12D_SetComboIndex(comboBox_TxName, chinfo.int_TxName);
-            A12D_SetComboIndex(comboBox_CHRxGroList, chinfo.int_CHRxGroList);
-            A12D_SetComboIndex(comboBox_RxColourCode, chinfo.int_RxColourCode);
-            A12D_SetComboIndex(comboBox_TxColourCode, chinfo.int_TxColourCode);
-            A12D_SetComboIndex(comboBox_DigLock, chinfo.int_DigitalLock);
+            comboBox_TxName.SelectedIndex = chinfo.int_TxName;
+            comboBox_CHRxGroList.SelectedIndex = chinfo.int_CHRxGroList;
+            comboBox_RxColourCode.SelectedIndex = chinfo.int_RxColourCode;
+            comboBox_TxColourCode.SelectedIndex = chinfo.int_TxColourCode;
+            comboBox_DigLock.SelectedIndex = chinfo.int_DigitalLock;
             #endregion
 
             A12D_ChInfo_TypeEnable();
