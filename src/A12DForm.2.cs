@@ -206,7 +206,6 @@ namespace SyveTro
         //数据表格序号
         private void dataGridView_OneKeySet_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
-            dataGridView_DigitalContact.AutoGenerateColumns = false;
 
             Rectangle rectangle1;
             rectangle1 = new Rectangle(e.RowBounds.Location.X,

@@ -305,6 +305,19 @@ namespace SyveTro.Tests
         }
 
         [Fact]
+        public void ContactsScreenOpensAfterTheKeysScreen()
+        {
+            Ui.Run(() =>
+            {
+                Show("programKey");
+                Application.DoEvents();
+                Show("CF12.5Contact");
+                Application.DoEvents();
+                Assert.Equal(2, C<DataGridView>("dataGridView_DigitalContact").Rows.Count);
+            });
+        }
+
+        [Fact]
         public void RxGroupListsAndMembers()
         {
             Ui.Run(() =>
