@@ -1,8 +1,5 @@
 namespace SyveTro
 {
-    using CpsUtilityAPI;
-    using Velvemex_CPSA;
-    using RadioConfig.Entity;
     using System;
     using System.Drawing;
     using System.Windows.Forms;

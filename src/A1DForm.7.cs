@@ -796,7 +796,7 @@ namespace SyveTro
         {
             string str_Rx = e.Text1;
             // #12 - 获取扫描表成功                
-            PublicClass.ScanList Scanlist = new scan(A1D_ScanList);
+            PublicClass.ScanList Scanlist = new PublicClass.ScanList(A1D_ScanList);
             Scanlist.updata_scanlist(g_A1D_CurrentChIndex, str_Rx);
 
         }

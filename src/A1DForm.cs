@@ -33,7 +33,7 @@ namespace SyveTro
         public List<PublicClass.ChannelInfo> A1D_Chinfo = new List<ChannelInfo>();
         public CustomPLDPL A1D_CustomDLDPL = new CustomPLDPL();
 
-        string[] A1D_GetPara = new string[3000];
+        internal string[] A1D_GetPara = new string[3000];
         string[] A1D_SetPara = new string[3000];
 
         public ProgramKey A1D_ProgramKey = new ProgramKey();

@@ -13,6 +13,7 @@ namespace SyveTro
         public static bool isMainFormExits = false;
 
         public List<A12DForm> A12DFormArry = new List<A12DForm>();
+        public List<A1DForm> A1DFormArry = new List<A1DForm>();
 
         private const string Warning = "警告";
         private const string FileFilter = "参数文件 (*.Rce)|*.Rce|所有文件 (*.*)|*.*";
@@ -34,6 +35,20 @@ namespace SyveTro
             A12DForm form = new A12DForm();
             form.MdiParent = this;
             A12DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA1D_Click(object sender, EventArgs e)
+        {
+            NewA1DForm();
+        }
+
+        public A1DForm NewA1DForm()
+        {
+            A1DForm form = new A1DForm();
+            form.MdiParent = this;
+            A1DFormArry.Add(form);
             form.Show();
             return form;
         }
@@ -90,6 +105,12 @@ namespace SyveTro
                 A12DForm a12d = (A12DForm)form;
                 a12d.A12D_Get_DefPara();
                 return SubArray(a12d.A12D_GetPara, a12d.DataTotal);
+            }
+            if (form is A1DForm)
+            {
+                A1DForm a1d = (A1DForm)form;
+                a1d.A1D_Get_DefPara();
+                return SubArray(a1d.A1D_GetPara, a1d.DataTotal);
             }
             return new string[0];
         }
@@ -157,6 +178,10 @@ namespace SyveTro
                     A12DForm a12d = NewA12DForm();
                     a12d.A12D_OpenPara(para);
                     return a12d;
+                case "A1D":
+                    A1DForm a1d = NewA1DForm();
+                    a1d.A1D_OpenPara(para);
+                    return a1d;
                 default:
                     MessageBox.Show("不支持的机型: " + model, Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
@@ -183,6 +208,10 @@ namespace SyveTro
             foreach (A12DForm form in A12DFormArry)
             {
                 form.A12D_LanguageSel();
+            }
+            foreach (A1DForm form in A1DFormArry)
+            {
+                form.A1D_LanguageSel();
             }
         }
 
