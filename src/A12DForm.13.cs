@@ -317,6 +317,8 @@ namespace SyveTro
             catch
             {
                 MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                A12D_default_parameters();
+                return;
             }
 
             /* check SUM */
@@ -344,6 +346,8 @@ namespace SyveTro
             if (checkSUM != Rd_FileCheckSUM)
             {
                 MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                A12D_default_parameters();
+                return;
             }
 
             A12D_Set_DefPara(A12D_SetPara);

@@ -105,18 +105,21 @@ namespace SyveTro
             for (i = 0; i < 3; i++)
             {
                 string_temp = A12D_SetPara[int_Rec_DataNum++];
+                A12D_ScanList[i].int_AvailableCH_List.Clear();
                 for (j = 0; j < string_temp.Length; j++)
                 {
                     A12D_ScanList[i].int_AvailableCH_List.Add(Convert.ToInt32(string_temp.Substring(j, 1)));
                 }
 
                 string_temp = A12D_SetPara[int_Rec_DataNum++];
+                A12D_ScanList[i].int_CHMember_List.Clear();
                 for (j = 0; j < string_temp.Length; j++)
                 {
                     A12D_ScanList[i].int_CHMember_List.Add(Convert.ToInt32(string_temp.Substring(j, 1)));
                 }
 
                 string_temp = A12D_SetPara[int_Rec_DataNum++];
+                A12D_ScanList[i].int_SpecifiedCH_List.Clear();
                 for (j = 0; j < string_temp.Length - 2; j++)
                 {
                     if (j == 0)
@@ -291,6 +294,7 @@ namespace SyveTro
             {
                 A12_Chinfo[int_temp].str_CHName = A12D_SetPara[int_Rec_DataNum++];
                 A12_Chinfo[int_temp].str_RxFreq = A12D_SetPara[int_Rec_DataNum++];
+                A12D_ProgramKey.updata_programkey(int_temp, A12_Chinfo[int_temp].str_RxFreq);
                 A12_Chinfo[int_temp].str_TxFreq = A12D_SetPara[int_Rec_DataNum++];
                 A12_Chinfo[int_temp].int_CHType = Convert.ToInt32(A12D_SetPara[int_Rec_DataNum++]);
                 A12_Chinfo[int_temp].int_TxPower = Convert.ToInt32(A12D_SetPara[int_Rec_DataNum++]);

@@ -70,6 +70,7 @@ namespace SyveTro
             A12D_ChInfo_ComponentInit();
             A12D_DLDPL_ComponentInit();
             A12D_ZoneUIDis();
+            A12D_UIDis(g_A12D_SelectTreeNo);
 
         }
         private void FM2RegistEvent()

@@ -30,10 +30,10 @@ namespace SyveTro
             string path;
             using (SaveFileDialog dialog = new SaveFileDialog())
             {
-                dialog.Title = "Save the recorded data";
+                dialog.Title = "保存录音数据";
                 dialog.Filter = RemoveRECORDDataHead
-                    ? "Sound data (*.pcm)|*.pcm|All files (*.*)|*.*"
-                    : "Recording (*.wav)|*.wav|All files (*.*)|*.*";
+                    ? "录音数据 (*.pcm)|*.pcm|所有文件 (*.*)|*.*"
+                    : "录音文件 (*.wav)|*.wav|所有文件 (*.*)|*.*";
                 if (dialog.ShowDialog(this) != DialogResult.OK)
                     return;
                 path = dialog.FileName;
@@ -53,9 +53,9 @@ namespace SyveTro
                 Cursor = Cursors.Default;
             }
             if (error != null)
-                MessageBox.Show(this, error, "Read recorded data", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(this, error, "读取录音数据", MessageBoxButtons.OK, MessageBoxIcon.Error);
             else
-                MessageBox.Show(this, "The recorded data is saved in " + path, "Read recorded data", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(this, "录音数据已保存到 " + path, "读取录音数据", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         // Reads the recording through the port named in the settings file into path.
@@ -68,7 +68,7 @@ namespace SyveTro
             if (!int.TryParse(ConfigurationManager.AppSettings["RadioReadTimeoutMs"], out timeoutMs) || timeoutMs <= 0)
                 timeoutMs = 3000;
             if (string.IsNullOrEmpty(port))
-                throw new RecordReadException("No serial port is set (RadioPortName in SyveTro.exe.config).");
+                throw new RecordReadException("没有设置串口 (SyveTro.exe.config 中的 RadioPortName)。");
             SaveRecordData(port, baudRate, timeoutMs, RemoveRECORDDataHead, path);
         }
 
@@ -88,7 +88,7 @@ namespace SyveTro
                 catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException
                                            || ex is ArgumentException || ex is InvalidOperationException)
                 {
-                    throw new RecordReadException("The serial port " + portName + " cannot be opened: " + ex.Message, ex);
+                    throw new RecordReadException("串口 " + portName + " 无法打开: " + ex.Message, ex);
                 }
                 try
                 {
@@ -96,18 +96,18 @@ namespace SyveTro
                     port.Write(RecordRequest, 0, RecordRequest.Length);
                     int length = BitConverter.ToInt32(ReadBytes(port, 4), 0);
                     if (length < 0 || length > MaxRecordLength)
-                        throw new RecordReadException("The radio's answer is not a recording (length " + (uint)length + ").");
+                        throw new RecordReadException("对讲机的应答不是录音数据 (长度 " + (uint)length + ")。");
                     if (length == 0)
-                        throw new RecordReadException("The radio holds no recording.");
+                        throw new RecordReadException("对讲机中没有录音数据。");
                     record = ReadBytes(port, length);
                 }
                 catch (TimeoutException ex)
                 {
-                    throw new RecordReadException("The radio did not answer in time on " + portName + ".", ex);
+                    throw new RecordReadException("对讲机在 " + portName + " 上应答超时。", ex);
                 }
                 catch (IOException ex)
                 {
-                    throw new RecordReadException("Reading from " + portName + " failed: " + ex.Message, ex);
+                    throw new RecordReadException("从 " + portName + " 读取失败: " + ex.Message, ex);
                 }
             }
 
@@ -121,7 +121,7 @@ namespace SyveTro
             }
             catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
             {
-                throw new RecordReadException("The file " + path + " cannot be written: " + ex.Message, ex);
+                throw new RecordReadException("文件 " + path + " 无法写入: " + ex.Message, ex);
             }
         }
 
@@ -152,7 +152,7 @@ namespace SyveTro
                     pos += 8L + size + (size & 1);
                 }
             }
-            throw new RecordReadException("The radio's recording has no head to remove (it is not a WAV recording).");
+            throw new RecordReadException("录音数据没有可去除的文件头 (不是 WAV 录音)。");
         }
     }
 

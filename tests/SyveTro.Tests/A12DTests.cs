@@ -81,7 +81,6 @@ namespace SyveTro.Tests
         {
             Ui.Run(() =>
             {
-                Show("RadioInfo");
                 Assert.Equal("A12D", C<TextBox>("textBox_ModelName").Text);
                 Assert.Equal("403.00000\u3000～\u3000470.00000", C<TextBox>("textBox_FreqRange").Text);
                 Assert.False(C<RichTextBox>("richTextBox_ServiceInfo").Enabled);
@@ -516,6 +515,39 @@ namespace SyveTro.Tests
         }
 
         [Fact]
+        public void KeysChannelListsFollowTheOpenedChannels()
+        {
+            Ui.Run(() =>
+            {
+                Show("CH5");
+                Type("textBox_CHName", "Yard");
+                Type("textBox_RxFreq", "440.00000");
+                Show("programKey");
+                List<object> homeChannels = C<ComboBox>("comboBox_HomeKey").Items.Cast<object>().ToList();
+                Assert.Contains("Yard", homeChannels);
+
+                SaveAndReopen();
+                Show("programKey");
+                Assert.Equal(homeChannels, C<ComboBox>("comboBox_HomeKey").Items.Cast<object>().ToList());
+                Assert.Equal(homeChannels, C<ComboBox>("comboBox_SetKeyOne").Items.Cast<object>().ToList());
+            });
+        }
+
+        [Fact]
+        public void SavedFileOpenedAndSavedAgainIsTheSame()
+        {
+            Ui.Run(() =>
+            {
+                Show("ScanList2");
+                C<ListBox>("listBox_AvaildCH").SelectedIndex = 0;
+                C<Button>("button_ScanAdd").PerformClick();
+                List<string> first = Save();
+                SaveAndReopen();
+                Assert.Equal(first, Save());
+            });
+        }
+
+        [Fact]
         public void LanguageSwitchRelabelsTheForm()
         {
             Ui.Run(() =>
@@ -550,9 +582,18 @@ namespace SyveTro.Tests
                     Show("CH3");
                     Assert.Equal("Depot", C<TextBox>("textBox_CHName").Text);
 
-                    File.WriteAllText(beside, File.ReadAllText(beside).Replace("Depot", "Depoz"));
-                    List<string> shown = Ui.Answering(() => main.NewA12DForm());
+                    string saved = File.ReadAllText(beside);
+                    File.WriteAllText(beside, saved.Replace("Depot", "Depoz"));
+                    List<string> shown = Ui.Answering(() => form = main.NewA12DForm());
                     Assert.NotEmpty(shown);
+                    Show("CH3");
+                    Assert.NotEqual("Depoz", C<TextBox>("textBox_CHName").Text);
+
+                    File.WriteAllText(beside, saved.Substring(0, saved.Length / 2));
+                    shown = Ui.Answering(() => form = main.NewA12DForm());
+                    Assert.NotEmpty(shown);
+                    Show("CH3");
+                    Assert.NotEqual("Depot", C<TextBox>("textBox_CHName").Text);
                 });
             }
             finally { File.Delete(beside); }

@@ -87,7 +87,7 @@ public class RecordDataTests : IDisposable
 
         List<string> shown = PressReadRecord(false, saved);
 
-        Assert.Contains("did not answer in time", Assert.Single(shown));
+        Assert.Contains("应答超时", Assert.Single(shown));
         Assert.False(File.Exists(saved));
     }
 
