@@ -94,16 +94,19 @@ namespace SyveTro
             for (int_I = 0; int_I < 1; int_I++)
             {
                 Temp[32] = A1D_SetPara[int_Index++];  //bytes192-195
+                A1D_ScanList[int_I].int_AvailableCH_List.Clear();
                 for (int_J = 0; int_J < Temp[32].Length; int_J++)
                 {
                     A1D_ScanList[int_I].int_AvailableCH_List.Add(Convert.ToInt32(Temp[32].Substring(int_J, 1)));
                 }
                 Temp[33] = A1D_SetPara[int_Index++];  //bytes196-197
+                A1D_ScanList[int_I].int_CHMember_List.Clear();
                 for (int_J = 0; int_J < Temp[33].Length; int_J++)
                 {
                     A1D_ScanList[int_I].int_CHMember_List.Add(Convert.ToInt32(Temp[33].Substring(int_J, 1)));
                 }
                 Temp[34] = A1D_SetPara[int_Index++];  //bytes198-227      
+                A1D_ScanList[int_I].int_SpecifiedCH_List.Clear();
 
                 for (int_J = 0; int_J < Temp[34].Length - 2; int_J++)
                 {
@@ -187,9 +190,11 @@ namespace SyveTro
             Temp[40] = A1D_SetPara[int_Index++];  //bytes429-432
             int_K = Convert.ToInt32(A1D_SetPara[int_Index++]);  //bytes433-435
             dt_DigitalContact.Rows.Clear();
+            A1D_DigitalContact.Clear();
             for (int_L = 0; int_L < int_K; int_L++)
             {
                 dt_DigitalContact.Rows.Add();
+                A1D_DigitalContact.Add(new PublicClass.DigitalContact());
                 A1D_DigitalContact[int_L].str_ContactName = A1D_SetPara[int_Index++];
                 A1D_DigitalContact[int_L].int_ContactType = Convert.ToInt32(A1D_SetPara[int_Index++]);
                 A1D_DigitalContact[int_L].str_ContactID = A1D_SetPara[int_Index++];
@@ -216,10 +221,12 @@ namespace SyveTro
             Temp[19] = A1D_SetPara[int_Index++];  //bytes441-480
             int_N = Convert.ToInt32(Temp[19]);
             comboBox_RxGroName.Items.Clear();
+            A1D_CFRXGRPList.Clear();
             if (int_N > 0)
             {
                 for (int_I = 0; int_I < int_N; int_I++)
                 {
+                    A1D_CFRXGRPList.Add(new PublicClass.Rec_GroList());
                     A1D_CFRXGRPList[int_I].int_RxGroNameIndex = Convert.ToInt32(A1D_SetPara[int_Index++]);
                     A1D_CFRXGRPList[int_I].str_RxGroName = A1D_SetPara[int_Index++];
                     comboBox_RxGroName.Items.Add(A1D_CFRXGRPList[int_I].str_RxGroName);
@@ -239,6 +246,7 @@ namespace SyveTro
             }
             else
             {
+                A1D_CFRXGRPList.Add(new PublicClass.Rec_GroList());
                 comboBox_RxGroName.Items.Add(GetRXGRPListName(0));
             }
             comboBox_RxGroName.SelectedIndex = 0;
@@ -247,14 +255,18 @@ namespace SyveTro
             Temp[22] = A1D_SetPara[int_Index++];  //2019/05/24 ADDITION_DT = bytes481-496
             Temp[23] = A1D_SetPara[int_Index++];  //2019/05/24 ADDITION_DT = bytes497-500
             Temp[24] = A1D_SetPara[int_Index++];  //2019/05/24 ADDITION_DT = bytes501-504
+            A1D_ProgramKey.SMS_Content.Clear();
             A1D_ProgramKey.SMS_Content.Add("无");  //为列表框第一项赋值(无)
             Temp[25] = A1D_SetPara[int_Index++];    // count of outboxlist 2019/05/24 ADDITION_DT = bytes505-508
             int_M = Convert.ToInt32(Temp[25]);
             dt_OutBox.Rows.Clear();
+            A1D_SMS_OutBox.Clear();
             for (int_N = 0; int_N < int_M; int_N++)
             {
                 dt_OutBox.Rows.Add();
+                A1D_SMS_OutBox.Add(new PublicClass.OutBox());
                 A1D_SMS_OutBox[int_N].str_OutSMSContent = A1D_SetPara[int_Index++];
+                A1D_ProgramKey.SMS_Content.Add(A1D_SMS_OutBox[int_N].str_OutSMSContent);
                 dt_OutBox.Rows[int_N][0] = A1D_SMS_OutBox[int_N].str_OutSMSContent;
             }
             dt_OutBox.AcceptChanges();
@@ -262,9 +274,11 @@ namespace SyveTro
             Temp[26] = A1D_SetPara[int_Index++];  // count of inbox list
             int_M = Convert.ToInt32(Temp[26]);
             dt_InBox.Rows.Clear();
+            A1D_SMS_InBox.Clear();
             for (int_N = 0; int_N < int_M; int_N++)
             {
                 dt_InBox.Rows.Add();
+                A1D_SMS_InBox.Add(new PublicClass.InBox());
                 A1D_SMS_InBox[int_N].str_InSMSContent = A1D_SetPara[int_Index++];
                 A1D_SMS_InBox[int_N].str_InSenderID = A1D_SetPara[int_Index++];
                 A1D_SMS_InBox[int_N].str_InSMSStatus = A1D_SetPara[int_Index++];
@@ -281,6 +295,7 @@ namespace SyveTro
             {
                 A1D_Chinfo[int_O].str_CHName = A1D_SetPara[int_Index++];
                 A1D_Chinfo[int_O].str_RxFreq = A1D_SetPara[int_Index++];
+                A1D_ProgramKey.updata_programkey(int_O, A1D_Chinfo[int_O].str_RxFreq);
                 A1D_Chinfo[int_O].str_TxFreq = A1D_SetPara[int_Index++];
                 A1D_Chinfo[int_O].int_CHType = Convert.ToInt32(A1D_SetPara[int_Index++]);
                 A1D_Chinfo[int_O].int_TxPower = Convert.ToInt32(A1D_SetPara[int_Index++]);

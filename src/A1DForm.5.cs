@@ -424,6 +424,8 @@ namespace SyveTro
                 catch
                 {
                     MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    A1D_default_parameters();
+                    return;
                 }
                 FileInfo PWWyfile = new FileInfo(path);
                 byte[] forchecksum = new byte[Bytelength];
@@ -441,6 +443,8 @@ namespace SyveTro
                 if (checkSUM != Rd_FileCheckSUM)
                 {
                     MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    A1D_default_parameters();
+                    return;
                 }
                 A1D_Set_DefPara(this.A1D_SetPara);
             }

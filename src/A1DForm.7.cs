@@ -68,6 +68,7 @@ namespace SyveTro
 
         private void textBox_ServicePWd_TextChanged(object sender, EventArgs e)
         {
+            A1D_RadioInfo.str_ServicePassWd = textBox_ServicePWd.Text;
             if (textBox_ServicePWd.Text == ServicePassWord)
             {
                 richTextBox_ServiceInfo.Enabled = true;
@@ -806,7 +807,7 @@ namespace SyveTro
         {
             A1D_ScanList[0].int_AvailableCH_List.AddRange(new int[] { });
             A1D_ScanList[0].int_CHMember_List.AddRange(new int[] { 1, 2 });
-            A1D_ScanList[0].int_SpecifiedCH_List.AddRange(new int[] { 0, 1, 2 });
+            A1D_ScanList[0].int_SpecifiedCH_List.AddRange(new int[] { 255, 1, 2 });
             for (int i = 0; i < 1; i++)
             {
                 A1D_ScanList[i].int_ScanMode = 1;           //扫描方式开启

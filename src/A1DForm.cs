@@ -68,6 +68,7 @@ namespace SyveTro
             this.A1D_CFRXGRPList_ComponentInit();        //接收组列表初始化
             this.A1D_ChInfo_ComponentInit();             //信道编程参数设置初始化
             this.A1D_DLDPL_ComponentInit();              //自定义DLDPL变量初始化
+            this.A1D_UIDis(g_A1D_SelectTreeNo);
         }
 
         private void A1DRegistEvent()
