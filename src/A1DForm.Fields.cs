@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace SyveTro
@@ -142,7 +141,7 @@ namespace SyveTro
         private readonly string SerialNo           =  "SerialNo_";
         private readonly string ServiceInfo        =   "ServiceInfo_";
         private readonly string ServicePassWd      =   "ServicePassWd_";
-        private readonly string ServicePassWord        =       "MAGA1D";
+        private const string ServicePassWord        =       "MAGA1D";
         private readonly string SetKey1            =  "SetKey1_";
         private const int    SetKey1_Index         =        23;
         private readonly string SetKey2            =  "SetKey2_";
@@ -157,8 +156,6 @@ namespace SyveTro
         private readonly string TOTReKey           =  "TOTReKey_";
         private readonly string TOTReset           =  "TOTReset_";
         private readonly string TOTWaming          =  "TOTWaming_";
-        private const int TVIS_STATEIMAGEMASK       =       0xF000;
-        private const int TVM_SETITEM               =       (TV_FIRST + 63);
         private readonly string TalkAround         =  "TalkAround_";
         private readonly string Tone               =  "Tone_";
         private readonly string ToneMode           =  "ToneMode_";
@@ -194,27 +191,6 @@ namespace SyveTro
         private readonly string calltable          =  "CallTable_";
         private readonly string calltype           =  "CallType_";
         private readonly string sms                =  "SMS_";
-
-        private const int TV_FIRST = 0x1100;
-
-        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
-        private struct TVITEM
-        {
-            public int mask;
-            public IntPtr hItem;
-            public int state;
-            public int stateMask;
-            [MarshalAs(UnmanagedType.LPTStr)]
-            public String lpszText;
-            public int cchTextMax;
-            public int iImage;
-            public int iSelectedImage;
-            public int cChildren;
-            public IntPtr lParam;
-        }
-
-        [DllImport("user32.dll", CharSet = CharSet.Auto)]
-        private static extern IntPtr SendMessage(IntPtr hWnd, int Msg, IntPtr wParam, ref TVITEM lParam);
 
         private Panel[] panels;
         private int tag;
@@ -421,7 +397,6 @@ namespace SyveTro
         private System.Windows.Forms.Label label_DPL218;
         private System.Windows.Forms.Label label_DPL219;
         private System.Windows.Forms.Panel panel_DigitalContact;
-        private System.Windows.Forms.ComboBox comboBox_gCallPriority;
         private System.Windows.Forms.ComboBox comboBox_ContactType;
         private SyveTro.MyDataGridView dataGridView_DigitalContact;
         private System.Windows.Forms.Button button_ContactClear;
