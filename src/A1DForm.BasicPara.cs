@@ -87,6 +87,9 @@ namespace SyveTro
             comboBox_TxDesCH.SelectedIndex = A1D_ScanList[g_A1D_CurrentScanIndex].int_TxDesigCH;
             comboBox_PriorityCH.SelectedIndex = A1D_ScanList[g_A1D_CurrentScanIndex].ComPriorityCH_Index;
             comboBox_SpecifiedCH.SelectedIndex = A1D_ScanList[g_A1D_CurrentScanIndex].ComSpecifiedCH_Index;
+            comboBox_AutoScanCH.SelectedIndex = A1D_ScanList[g_A1D_CurrentScanIndex].ComAutoScanCH_Index;
+            checkBox_SAutoScan.Checked = A1D_ScanList[g_A1D_CurrentScanIndex].int_AutoScancheck == 1;
+            SetAutoScanCh();
             comboBox_StayTime.SelectedIndex = A1D_ScanList[g_A1D_CurrentScanIndex].int_StayTime;
             comboBox_PrioScanTime.SelectedIndex = A1D_ScanList[g_A1D_CurrentScanIndex].int_PriorityScanTime;
             comboBox_ResumeDelay.SelectedIndex = A1D_ScanList[g_A1D_CurrentScanIndex].int_ResumeDelayTime;
@@ -440,6 +443,7 @@ namespace SyveTro
         private void A1D_SpecifiedCH_Updata()
         {
             comboBox_SpecifiedCH.Items.Clear();
+            comboBox_AutoScanCH.Items.Clear();
 
             SpeciCH_MAX_NUM = A1D_ScanList[g_A1D_CurrentScanIndex].int_SpecifiedCH_List.Count;
             for (int i = 0; i < SpeciCH_MAX_NUM; i++)
@@ -448,6 +452,7 @@ namespace SyveTro
                 if (CH_Index > A1D_MAX_CH_NUM || (CH_Index == 0))
                 {
                     comboBox_SpecifiedCH.Items.Add(A1D_LanValue_Array[0]);
+                    comboBox_AutoScanCH.Items.Add(A1D_LanValue_Array[0]);
                 }
                 else
                 {
@@ -458,6 +463,7 @@ namespace SyveTro
                         CH_IndexName = ChInfo_GetChName(CH_Index);
                     }
                     comboBox_SpecifiedCH.Items.Add(CH_IndexName);
+                    comboBox_AutoScanCH.Items.Add(CH_IndexName);
                 }
             }
 
