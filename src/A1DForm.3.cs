@@ -411,6 +411,7 @@ namespace SyveTro
             }
             //tooltip中文字
             componentResourceManager.ApplyResources(this, "$this");
+            this.Text = "A1D UHF";     //A12DForm 的资源集中的标题是 A12D 的
         }
         #endregion
     }

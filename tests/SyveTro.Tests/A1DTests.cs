@@ -552,6 +552,7 @@ namespace SyveTro.Tests
                 Assert.NotEqual(chinese, label.Text);
                 Assert.Matches("[A-Za-z]", label.Text);
                 Assert.Equal("File", main.MainMenuStrip.Items[0].Text);
+                Assert.Equal("A1D UHF", form.Text);
                 A1DForm english = main.NewA1DForm();
                 Assert.Equal(label.Text, Ui.Find<Label>(english, "label_serialno").Text);
                 ((ToolStripMenuItem)main.MainMenuStrip.Items[1]).DropDownItems[0].PerformClick();
@@ -591,6 +592,54 @@ namespace SyveTro.Tests
                 });
             }
             finally { File.Delete(beside); }
+        }
+
+        [Fact]
+        public void ContactNameOrIdAlreadyTakenIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5Contact");
+                DataGridView grid = C<DataGridView>("dataGridView_DigitalContact");
+                grid.Focus();
+                grid.CurrentCell = grid[0, 0];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "";
+                Ui.Keys(grid.EditingControl, "CALL ALL");
+                List<string> shown = Ui.Answering(() => grid.EndEdit());
+                Assert.Single(shown);
+                Assert.Equal("GRP-123", grid[0, 0].Value);
+
+                C<Button>("button_ContactAdd").PerformClick();
+                int added = grid.Rows.Count - 1;
+                string id = (string)grid[2, added].Value;
+                grid.CurrentCell = grid[2, added];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "";
+                Ui.Keys(grid.EditingControl, "123000");
+                shown = Ui.Answering(() => grid.EndEdit());
+                Assert.Single(shown);
+                Assert.Equal(id, grid[2, added].Value);
+                Assert.Contains("ContactID_" + id, Save());
+            });
+        }
+
+        [Fact]
+        public void ConfirmPasswordMustMatch()
+        {
+            Ui.Run(() =>
+            {
+                Show("BasicPra");
+                Type("textBox_CodePlugPWd", "12345678");
+                List<string> shown = Ui.Answering(() => Type("textBox_VerifyPWd", "87654321"));
+                Assert.Single(shown);
+                Assert.Equal("", C<TextBox>("textBox_VerifyPWd").Text);
+                Type("textBox_VerifyPWd", "12345678");
+
+                List<string> lines = Save();
+                Assert.Contains("CodeplugPW_12345678", lines);
+                Assert.Contains("ConfirmPW_12345678", lines);
+            });
         }
 
         [Fact]
