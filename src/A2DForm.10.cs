@@ -8,7 +8,6 @@ using System.Resources;
 using System.Collections.Generic;
 using PublicClass;
 using SyveTro;
-using Cps97Customer;
 
 namespace SyveTro
 {
@@ -110,7 +109,7 @@ namespace SyveTro
         {
             string str = e.Text1;
 
-            ProgramKey key = new Program(A2D_ProgramKey);
+            ProgramKey key = new ProgramKey(A2D_ProgramKey);
 
             key.updata_programkey(g_A2D_CurrentChIndex, str);
         }

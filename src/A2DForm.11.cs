@@ -6,56 +6,6 @@ namespace SyveTro
 {
     public partial class A2DForm : Form
     {
-        private const string RadioInfo = "RadioInfo";
-
-        private const int HomeKey_Index = 19;
-        private const int SetKey1_Index = 20;
-        private const int SetKey2_Index = 21;
-
-        private string[] A2D_LanValue_Array;
-        public PublicClass.ProgramKey A2D_ProgramKey;
-
-        private string CancelFnMSG;
-        private string Hint;
-
-        public System.Collections.Generic.List<OneTouch> A2D_OneKeySet;
-        private PublicClass.RadioInfo A2D_RadioInfo;
-
-        private System.Data.DataTable dt_OneKeySet;
-
-        private System.Windows.Forms.ComboBox comboBox_CallMode;
-        private System.Windows.Forms.ComboBox comboBox_CallTable;
-
-        private System.Windows.Forms.ComboBox comboBox_CallType;
-        private System.Windows.Forms.ComboBox comboBox_HomeKey;
-
-        private System.Windows.Forms.ComboBox comboBox_LongKeyTime;
-        private System.Windows.Forms.ComboBox comboBox_LPA;
-        private System.Windows.Forms.ComboBox comboBox_LPB;
-        private System.Windows.Forms.ComboBox comboBox_LPC;
-
-        private System.Windows.Forms.ComboBox comboBox_LPSB1;
-        private System.Windows.Forms.ComboBox comboBox_LPSB2;
-        private System.Windows.Forms.ComboBox comboBox_SetKeyOne;
-        private System.Windows.Forms.ComboBox comboBox_SetKeyTwo;
-        private System.Windows.Forms.ComboBox comboBox_SMS;
-        private System.Windows.Forms.ComboBox comboBox_SPA;
-        private System.Windows.Forms.ComboBox comboBox_SPB;
-        private System.Windows.Forms.ComboBox comboBox_SPC;
-        private System.Windows.Forms.ComboBox comboBox_SPSB1;
-        private System.Windows.Forms.ComboBox comboBox_SPSB2;
-        private System.Windows.Forms.DataGridView dataGridView_OneKeySet;
-
-        private bool g_CallTableComSel;
-        private bool g_OneKeyCall1_En;
-        private bool g_OneKeyCall2_En;
-        private bool g_OneKeyCall3_En;
-        private bool g_OneKeyCall4_En;
-        private bool g_OneKeyCall5_En;
-        private bool g_OneKeyCall6_En;
-        private bool g_SMSComSel;
-        private string RecSelKeyMSG;
-
         public PublicClass.RadioInfo A2D_RadioInfo_Ext
         {
             get { return A2D_RadioInfo; }

@@ -151,7 +151,7 @@ namespace SyveTro
         private void A2D_ScanList_AvailableCH(object sender, CpsControlEventArgs e)
         {
             string str    = e.Text1;
-            scan _scan = new scan(A2D_ScanList);
+            ScanList _scan = new ScanList(A2D_ScanList);
             _scan.updata_scanlist(g_A2D_CurrentChIndex, str);
         }
 

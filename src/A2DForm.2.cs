@@ -44,7 +44,7 @@ namespace SyveTro
         public List<ChannelInfo> A2D_Chinfo = new List<ChannelInfo>();          /*通道信息参数*/
         public CustomPLDPL A2D_CustomDLDPL = new CustomPLDPL(); 
 
-        String[] A2D_GetPara = new String[3000];                       /*接收到的参数值*/
+        internal String[] A2D_GetPara = new String[3000];                       /*接收到的参数值*/
         String[] A2D_SetPara = new String[3000];                       /*总的参数值长度*/
 
         public ProgramKey A2D_ProgramKey = new ProgramKey();                 /*编程按键参数*/

@@ -62,41 +62,41 @@ namespace SyveTro
             g_A2D_SelectTreeNo = TreeNo;
             switch (TreeNo)
             {
-                case (int)ModeTwo.RadioInfo:
+                case Tree_RadioInfo:
                     A2D_RadioInfo_UIDis();
                     break;
-                case (int)ModeTwo.BasePara:
+                case Tree_BasicPara:
                     A2D_BasicPara_UIDis();
                     break;
-                case (int)ModeTwo.LED_Tone://LED+Tone
+                case Tree_Tone_LED://LED+Tone
                     A2D_Tone_LED_UIDis();
                     break;
-                case (int)ModeTwo.Scan:
+                case Tree_ScanList:
                     A2D_Scan_UIDis();
                     break;
-                case (int)ModeTwo.ProgrammableKey:
+                case Tree_ProgramKey:
                     A2D_ProgramKey_UIDis();
                     break;
-                case (int)ModeTwo.AdvbaseSet:
+                case Tree_BasicSetting:
                     A2D_CFBasicSet_UIDis();
                     break;
-                case (int)ModeTwo.OneKeySet:
+                case Tree_DigitalContact:
                     A2D_ProgramKey_UIDis();
                     A2D_DigitalContact_UIDis();
                     break;
-                case (int)ModeTwo.ListLen90:
+                case Tree_Rec_GroList:
                     A2D_CFRXGRPList_UIDis();
                     break;
-                case (int)ModeTwo.UnitSMS:
+                case Tree_SMSSetting:
                     A2D_SMSSetting_UIDis();
                     break;
                 case (int)Tree_ChannelInfo:
                     A2D_ChInfo_UpdateUIDis();
                     break;
-                case (int)ModeTwo.CPL:
+                case Tree_UserDefPL:
                     A2D_CustomPL_UpdateUIDis();
                     break;
-                case (int)ModeTwo.DCPL:
+                case Tree_UserDefDPL:
                     A2D_CustomDPL_UpdateUIDis();
                     break;
                 default:
@@ -219,7 +219,6 @@ namespace SyveTro
 
         private void dataGridView_OneKeySet_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
-            dataGridView_DigitalContact.AutoGenerateColumns = false;
             Rectangle rtByRow = new Rectangle(e.RowBounds.Location.X, e.RowBounds.Location.Y, dataGridView_DigitalContact.RowHeadersWidth - 4, e.RowBounds.Height);
             TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), dataGridView_DigitalContact.RowHeadersDefaultCellStyle.Font,
                                     rtByRow, dataGridView_DigitalContact.RowHeadersDefaultCellStyle.ForeColor,
@@ -331,13 +330,13 @@ namespace SyveTro
 
         public void A2D_LanguageSel()
         {
-            if (Lan_Select.LANGUAGE_SEL == (int)LanSel.English)
+            if (Lan_Select.LANGUAGE_SEL == (int)Lan_Select.LANGUAGE.ENGLISH)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("en");
                 ApplyResource();
                 A2D_Lan.SetLanguage_EN();
             }
-            else if (Lan_Select.LANGUAGE_SEL == (int)LanSel.Chinese)
+            else if (Lan_Select.LANGUAGE_SEL == (int)Lan_Select.LANGUAGE.CHINESE)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("zh");
                 ApplyResource();

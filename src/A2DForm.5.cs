@@ -1,5 +1,5 @@
 using SyveTro;
-using SyveTro.PublicClass;
+using PublicClass;
 using System;
 using System.Collections.Generic;
 using System.Data;

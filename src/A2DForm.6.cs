@@ -536,7 +536,7 @@ namespace SyveTro
                                 A2D_Chinfo[i].int_TxName = 0;
                             }
                         }
-                        A2D_Chinfo[i].int_TxName = (int)TxName.NONE;
+                        A2D_Chinfo[i].int_TxName = 0;
                         A2D_Chinfo[i].str_TxName = (string)comboBox_TxName.Items[A2D_Chinfo[i].int_TxName];
                     }
                 }

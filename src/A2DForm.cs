@@ -8,49 +8,7 @@ namespace SyveTro
     {
         #region 化境结构体
 
-        //A2D_ScanList
-        public struct A2D_ScanList
-        {
-            public string str_AvailableCHlist;
-            public string str_CHMemberlist;
-            public string str_PriorityCHlist;
-            public string str_SpecifiedCHlist;
-            public string str_ScanMode;
-            public string str_TxDesigCH;
-            public string str_PriorityCH;
-            public string str_SpecifiedCH;
-            public string str_ComPriorityCHIndex;
-            public string str_ComSpecifiedCHIndex;
-            public string str_StayTime;
-            public string str_PriorityScanTime;
-            public string str_ResumeDelayTime;
-        }
 
-        //A2D_ProgramKey
-        public struct A2D_ProgramKey
-        {
-            public string str_AutoScanCH;
-            public string str_AutoScancheck;
-            public string str_LongKeyTime;
-            public string str_HomeKey;
-            public string str_SetKey1;
-            public string str_SetKey2;
-            public string str_ComHomeKeyIndex;
-            public string str_ComSetKey1Index;
-            public string str_ComSetKey2Index;
-
-            public string str_SPSB1;
-            public string str_SPSB2;
-            public string str_SPA;
-            public string str_SPB;
-            public string str_SPC;
-
-            public string str_LPSB1;
-            public string str_LPSB2;
-            public string str_LPA;
-            public string str_LPB;
-            public string str_LPC;
-        }
         public struct A2D_2Key
         {
             public string callmode;
@@ -860,7 +818,7 @@ namespace SyveTro
         private int Bytelength;
         private int Rd_FileCheckSUM;
         private int SetIndex;
-        private int DataTotal;
+        internal int DataTotal;
 
         private bool g_CallTableComEnable;
         private bool g_CallTypeComEnable;

@@ -14,7 +14,6 @@ namespace SyveTro
         #region Variable Collection
 
         // Variable Definition
-        DataTable dt_DigitalContact = new DataTable();
 
         public List<PublicClass.DigitalContact> A2D_DigitalContact_Ext { get => A2D_DigitalContact; set => A2D_DigitalContact = value; }
 
