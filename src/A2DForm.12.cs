@@ -63,6 +63,7 @@ namespace SyveTro
         //服务信息密码
         private void textBox_ServicePWd_TextChanged(object sender, EventArgs e)
         {
+            A2D_RadioInfo.str_ServicePassWd = textBox_ServicePWd.Text;
             if (textBox_ServicePWd.Text == ServicePassWord)
             {
                 richTextBox_ServiceInfo.Enabled = true;

@@ -179,9 +179,11 @@ namespace SyveTro
 			string GroupCallCommonPhraseName = A2D_SetPara[int_RadioDataNum++];
 			int_A2DIntegerContactMax = Convert.ToInt32(A2D_SetPara[int_RadioDataNum++]); //联系人
 			dt_DigitalContact.Rows.Clear();
+			A2D_DigitalContact.Clear();
 			for (int i = 0; i < int_A2DIntegerContactMax; i++)
 			{
 				dt_DigitalContact.Rows.Add();
+				A2D_DigitalContact.Add(new PublicClass.DigitalContact());
 				A2D_DigitalContact[i].str_ContactName = A2D_SetPara[int_RadioDataNum++];
 				A2D_DigitalContact[i].int_ContactType = Convert.ToInt32(A2D_SetPara[int_RadioDataNum++]);
 				A2D_DigitalContact[i].str_ContactID = A2D_SetPara[int_RadioDataNum++];
@@ -204,10 +206,12 @@ namespace SyveTro
 			string CFRxGroupCallName = A2D_SetPara[int_RadioDataNum++];
 			int_A2DIntegerRxGroName = Convert.ToInt32(A2D_SetPara[int_RadioDataNum++]); //接收组呼
 			comboBox_RxGroName.Items.Clear();
+			A2D_CFRXGRPList.Clear();
 			if(int_A2DIntegerRxGroName > 0)
             {
 				for (int i = 0; i <  int_A2DIntegerRxGroName; i++)
 				{
+					A2D_CFRXGRPList.Add(new PublicClass.Rec_GroList());
 					A2D_CFRXGRPList[i].int_RxGroNameIndex = Convert.ToInt32(A2D_SetPara[int_RadioDataNum++]);
 					A2D_CFRXGRPList[i].str_RxGroName = A2D_SetPara[int_RadioDataNum++];
 					comboBox_RxGroName.Items.Add(A2D_CFRXGRPList[i].str_RxGroName);
@@ -225,6 +229,7 @@ namespace SyveTro
 			}
 			else
 			{
+				A2D_CFRXGRPList.Add(new PublicClass.Rec_GroList());
 				comboBox_RxGroName.Items.Add(GetRXGRPListName(0));
 			}
 			comboBox_RxGroName.SelectedIndex = 0;
@@ -233,21 +238,27 @@ namespace SyveTro
 			string HotSpotName = A2D_SetPara[int_RadioDataNum++]; //热点设置			
 			string PositionSysName = A2D_SetPara[int_RadioDataNum++]; //定位系统设置			
 			string LocationSetName = A2D_SetPara[int_RadioDataNum++]; //Location设置			
+			A2D_ProgramKey.SMS_Content.Clear();
 			A2D_ProgramKey.SMS_Content.Add("无");
 			int_A2DIntegerSMSMax = Convert.ToInt32(A2D_SetPara[int_RadioDataNum++]); ////SMS信息
 			dt_OutBox.Rows.Clear();
+			A2D_SMS_OutBox.Clear();
 			for (int i = 0; i < int_A2DIntegerSMSMax; i++)
 			{
 				dt_OutBox.Rows.Add();
+				A2D_SMS_OutBox.Add(new PublicClass.OutBox());
 				A2D_SMS_OutBox[i].str_OutSMSContent = A2D_SetPara[int_RadioDataNum++];
+				A2D_ProgramKey.SMS_Content.Add(A2D_SMS_OutBox[i].str_OutSMSContent);
 				dt_OutBox.Rows[i][0] = A2D_SMS_OutBox[i].str_OutSMSContent;
 			}
 			dt_OutBox.AcceptChanges();
 			int_A2DIntegerInSMSMax = Convert.ToInt32(A2D_SetPara[int_RadioDataNum++]);
 			dt_InBox.Rows.Clear();
+			A2D_SMS_InBox.Clear();
 			for (int i = 0; i < int_A2DIntegerInSMSMax; i++)
 			{
 				dt_InBox.Rows.Add();
+				A2D_SMS_InBox.Add(new PublicClass.InBox());
 				A2D_SMS_InBox[i].str_InSMSContent = A2D_SetPara[int_RadioDataNum++];
 				A2D_SMS_InBox[i].str_InSenderID = A2D_SetPara[int_RadioDataNum++];
 				A2D_SMS_InBox[i].str_InSMSStatus = A2D_SetPara[int_RadioDataNum++];

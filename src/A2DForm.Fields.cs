@@ -34,6 +34,13 @@ namespace SyveTro
         /// </summary>
         public void A2D_OpenPara(string[] para)
         {
+            //文件中的扫描列表加入空列表 (A2D_Set_DefPara 按构造函数的空列表编写)
+            foreach (PublicClass.ScanList scan in A2D_ScanList)
+            {
+                scan.int_AvailableCH_List.Clear();
+                scan.int_CHMember_List.Clear();
+                scan.int_SpecifiedCH_List.Clear();
+            }
             A2D_Set_DefPara(para);
             UpdataCallTableContact();
             A2D_BasicPara_ComponentInit();
