@@ -91,6 +91,7 @@ namespace SyveTro
             #endregion
 
             A2D_ZoneUIDis();
+            A2D_UIDis(Tree_RadioInfo);
         }
 
         /// <summary>

@@ -438,6 +438,8 @@ namespace SyveTro
             catch
             {
                 System.Windows.Forms.MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                A2D_default_parameters();
+                return;
             }
             FileInfo fInfo = new FileInfo(strPath);
             byte[] dat = new byte[Bytelength];
@@ -456,6 +458,8 @@ namespace SyveTro
             if (checkSUM != Rd_FileCheckSUM)
             {
                 System.Windows.Forms.MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                A2D_default_parameters();
+                return;
             }
             A2D_Set_DefPara(A2D_SetPara);
         }

@@ -305,6 +305,7 @@ namespace SyveTro
 			A2D_CustomDLDPL.str_UDef127 = A2D_SetPara[int_RadioDataNum++];
 			A2D_CustomDLDPL.str_UDef128 = A2D_SetPara[int_RadioDataNum++];
 			A2D_CustomDLDPL.str_UDef129 = A2D_SetPara[int_RadioDataNum++];
+			A2D_ProgramKey_AvailableCHLoad();
 		}
         #endregion
 	}

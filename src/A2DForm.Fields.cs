@@ -57,5 +57,16 @@ namespace SyveTro
             mainform.RemoveRECORDDataHead = checkBox1.Checked;
             mainform.READRECORDDATA();
         }
+
+        /// <summary>
+        /// 载入参数后: 按键的可用信道跟随有频率的信道 (可用信道不在参数文件中)
+        /// </summary>
+        private void A2D_ProgramKey_AvailableCHLoad()
+        {
+            for (int i = 0; i < A2D_Chinfo.Count; i++)
+            {
+                A2D_ProgramKey.updata_programkey(i, A2D_Chinfo[i].str_RxFreq);
+            }
+        }
     }
 }
