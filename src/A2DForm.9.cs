@@ -93,16 +93,19 @@ namespace SyveTro
 			for (int i = 0; i < 1; i++)
 			{
 				string strScanChMember = A2D_SetPara[int_RadioDataNum++];
+				A2D_ScanList[i].int_AvailableCH_List.Clear();
 				for (int int_ScanBitCount = 0; int_ScanBitCount < strScanChMember.Length; int_ScanBitCount++)
 				{
 					A2D_ScanList[i].int_AvailableCH_List.Add(Convert.ToInt32(strScanChMember.Substring(int_ScanBitCount, 1)));
 				}
 				strScanChMember = A2D_SetPara[int_RadioDataNum++];
+				A2D_ScanList[i].int_CHMember_List.Clear();
 				for (int int_ScanBitCount = 0; int_ScanBitCount < strScanChMember.Length; int_ScanBitCount++)
 				{
 					A2D_ScanList[i].int_CHMember_List.Add(Convert.ToInt32(strScanChMember.Substring(int_ScanBitCount, 1)));
 				}
 				strScanChMember = A2D_SetPara[int_RadioDataNum++];
+				A2D_ScanList[i].int_SpecifiedCH_List.Clear();
                 for (int int_ScanBitCount = 0; int_ScanBitCount < strScanChMember.Length - 2; int_ScanBitCount++)
 				{
 					if (int_ScanBitCount == 0)
@@ -275,6 +278,7 @@ namespace SyveTro
 			{
 				A2D_Chinfo[i].str_CHName = A2D_SetPara[int_RadioDataNum++];
 				A2D_Chinfo[i].str_RxFreq = A2D_SetPara[int_RadioDataNum++];
+				A2D_ProgramKey.updata_programkey(i, A2D_Chinfo[i].str_RxFreq);
 				A2D_Chinfo[i].str_TxFreq = A2D_SetPara[int_RadioDataNum++];
 				A2D_Chinfo[i].int_CHType = Convert.ToInt32(A2D_SetPara[int_RadioDataNum++]);
 				A2D_Chinfo[i].int_TxPower = Convert.ToInt32(A2D_SetPara[int_RadioDataNum++]);
@@ -305,7 +309,6 @@ namespace SyveTro
 			A2D_CustomDLDPL.str_UDef127 = A2D_SetPara[int_RadioDataNum++];
 			A2D_CustomDLDPL.str_UDef128 = A2D_SetPara[int_RadioDataNum++];
 			A2D_CustomDLDPL.str_UDef129 = A2D_SetPara[int_RadioDataNum++];
-			A2D_ProgramKey_AvailableCHLoad();
 		}
         #endregion
 	}

@@ -34,13 +34,6 @@ namespace SyveTro
         /// </summary>
         public void A2D_OpenPara(string[] para)
         {
-            //文件中的扫描列表加入空列表 (A2D_Set_DefPara 按构造函数的空列表编写)
-            foreach (PublicClass.ScanList scan in A2D_ScanList)
-            {
-                scan.int_AvailableCH_List.Clear();
-                scan.int_CHMember_List.Clear();
-                scan.int_SpecifiedCH_List.Clear();
-            }
             A2D_Set_DefPara(para);
             UpdataCallTableContact();
             A2D_BasicPara_ComponentInit();
@@ -56,17 +49,6 @@ namespace SyveTro
             MainForm mainform = (MainForm)MdiParent;
             mainform.RemoveRECORDDataHead = checkBox1.Checked;
             mainform.READRECORDDATA();
-        }
-
-        /// <summary>
-        /// 载入参数后: 按键的可用信道跟随有频率的信道 (可用信道不在参数文件中)
-        /// </summary>
-        private void A2D_ProgramKey_AvailableCHLoad()
-        {
-            for (int i = 0; i < A2D_Chinfo.Count; i++)
-            {
-                A2D_ProgramKey.updata_programkey(i, A2D_Chinfo[i].str_RxFreq);
-            }
         }
     }
 }

@@ -147,7 +147,7 @@ namespace SyveTro.Tests
             Ui.Run(() =>
             {
                 // the A2D's one scan list holds every channel that has a frequency
-                Show("ScanList1");
+                Show("Scan");
                 ListBox available = C<ListBox>("listBox_AvaildCH");
                 ListBox members = C<ListBox>("listBox_CHMember");
                 Assert.Empty(available.Items.Cast<object>());
