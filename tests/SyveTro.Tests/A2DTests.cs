@@ -586,8 +586,7 @@ namespace SyveTro.Tests
                     Show("CH3");
                     Assert.Equal("信道 03", C<TextBox>("textBox_CHName").Text);
 
-                    string[] lines = saved.Split(new[] { "\r\n" }, StringSplitOptions.None);
-                    File.WriteAllText(beside, string.Join("\r\n", lines.Take(lines.Length / 2)) + "\r\n");
+                    File.WriteAllText(beside, saved.Substring(0, saved.Length / 2));
                     shown = Ui.Answering(() => form = main.NewA2DForm());
                     Assert.NotEmpty(shown);
                     Show("CH3");
