@@ -276,6 +276,11 @@ namespace SyveTro.Tests
                 Show("CF12.5RxGrpList");
                 Assert.Contains("Boss", C<ListBox>("listBox_ContactAvaila").Items.Cast<string>());
                 Assert.DoesNotContain(added, C<ListBox>("listBox_ContactAvaila").Items.Cast<string>());
+                Show("CH1");
+                Assert.Contains("Boss", C<ComboBox>("comboBox_TxName").Items.Cast<object>().Select(o => o.ToString()));
+                Show("programKey");
+                Assert.Contains("Boss", C<ComboBox>("comboBox_CallTable").Items.Cast<object>().Select(o => o.ToString()));
+                Show("CF12.5Contact");
 
                 grid.CurrentCell = grid[1, rows];
                 C<ComboBox>("comboBox_ContactType").SelectedIndex = 0;
