@@ -602,6 +602,33 @@ namespace SyveTro.Tests
         }
 
         [Fact]
+        public void OutboxAndRxGroupListsStopAtSixteen()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5SMS");
+                DataGridView outbox = C<DataGridView>("dataGridView_OutBox");
+                while (outbox.Rows.Count < 16) C<Button>("button_SMSAdd").PerformClick();
+                List<string> shown = Ui.Answering(() => C<Button>("button_SMSAdd").PerformClick());
+                Assert.Single(shown);
+                Assert.Equal(16, outbox.Rows.Count);
+
+                Show("CF12.5RxGrpList");
+                ComboBox lists = C<ComboBox>("comboBox_RxGroName");
+                while (lists.Items.Count < 16) C<Button>("button_RxListAdd").PerformClick();
+                shown = Ui.Answering(() => C<Button>("button_RxListAdd").PerformClick());
+                Assert.Single(shown);
+                Assert.Equal(16, lists.Items.Count);
+
+                SaveAndReopen();
+                Show("CF12.5RxGrpList");
+                Assert.Equal(16, C<ComboBox>("comboBox_RxGroName").Items.Count);
+                Show("CF12.5SMS");
+                Assert.Equal(16, C<DataGridView>("dataGridView_OutBox").Rows.Count);
+            });
+        }
+
+        [Fact]
         public void SaveOpenSaveGivesTheSameFile()
         {
             Ui.Run(() =>
