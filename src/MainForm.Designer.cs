@@ -20,6 +20,7 @@ namespace SyveTro
             this.ToolItem_New = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA12D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA1D = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_NewA2D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Open = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Save = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Exit = new System.Windows.Forms.ToolStripMenuItem();
@@ -50,7 +51,8 @@ namespace SyveTro
             // 
             this.ToolItem_New.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ToolItem_NewA12D,
-            this.ToolItem_NewA1D});
+            this.ToolItem_NewA1D,
+            this.ToolItem_NewA2D});
             this.ToolItem_New.Name = "ToolItem_New";
             this.ToolItem_New.Text = "新建";
             // 
@@ -65,6 +67,12 @@ namespace SyveTro
             this.ToolItem_NewA1D.Name = "ToolItem_NewA1D";
             this.ToolItem_NewA1D.Text = "A1D";
             this.ToolItem_NewA1D.Click += new System.EventHandler(this.ToolItem_NewA1D_Click);
+            // 
+            // ToolItem_NewA2D
+            // 
+            this.ToolItem_NewA2D.Name = "ToolItem_NewA2D";
+            this.ToolItem_NewA2D.Text = "A2D";
+            this.ToolItem_NewA2D.Click += new System.EventHandler(this.ToolItem_NewA2D_Click);
             // 
             // ToolItem_Open
             // 
@@ -125,6 +133,7 @@ namespace SyveTro
         private System.Windows.Forms.ToolStripMenuItem ToolItem_New;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA12D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA1D;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA2D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Open;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Save;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Exit;

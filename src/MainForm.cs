@@ -14,6 +14,7 @@ namespace SyveTro
 
         public List<A12DForm> A12DFormArry = new List<A12DForm>();
         public List<A1DForm> A1DFormArry = new List<A1DForm>();
+        public List<A2DForm> A2DFormArry = new List<A2DForm>();
 
         private const string Warning = "警告";
         private const string FileFilter = "参数文件 (*.Rce)|*.Rce|所有文件 (*.*)|*.*";
@@ -49,6 +50,20 @@ namespace SyveTro
             A1DForm form = new A1DForm();
             form.MdiParent = this;
             A1DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA2D_Click(object sender, EventArgs e)
+        {
+            NewA2DForm();
+        }
+
+        public A2DForm NewA2DForm()
+        {
+            A2DForm form = new A2DForm();
+            form.MdiParent = this;
+            A2DFormArry.Add(form);
             form.Show();
             return form;
         }
@@ -111,6 +126,12 @@ namespace SyveTro
                 A1DForm a1d = (A1DForm)form;
                 a1d.A1D_Get_DefPara();
                 return SubArray(a1d.A1D_GetPara, a1d.DataTotal);
+            }
+            if (form is A2DForm)
+            {
+                A2DForm a2d = (A2DForm)form;
+                a2d.A2D_Get_DefPara();
+                return SubArray(a2d.A2D_GetPara, a2d.DataTotal);
             }
             return new string[0];
         }
@@ -182,6 +203,10 @@ namespace SyveTro
                     A1DForm a1d = NewA1DForm();
                     a1d.A1D_OpenPara(para);
                     return a1d;
+                case "A2D":
+                    A2DForm a2d = NewA2DForm();
+                    a2d.A2D_OpenPara(para);
+                    return a2d;
                 default:
                     MessageBox.Show("不支持的机型: " + model, Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
@@ -212,6 +237,10 @@ namespace SyveTro
             foreach (A1DForm form in A1DFormArry)
             {
                 form.A1D_LanguageSel();
+            }
+            foreach (A2DForm form in A2DFormArry)
+            {
+                form.A2D_LanguageSel();
             }
         }
 
