@@ -412,6 +412,7 @@ namespace SyveTro
             //tooltip中文字
             componentResourceManager.ApplyResources(this, "$this");
             this.Text = "A1D UHF";     //A12DForm 的资源集中的标题是 A12D 的
+            label_ResumeDel.Top = comboBox_ResumeDelay.Top + (comboBox_ResumeDelay.Height - label_ResumeDel.Height) / 2;     //HideItem 把恢复延迟移到了上一行, 资源集中的位置是 A12D 的
         }
         #endregion
     }

@@ -553,6 +553,8 @@ namespace SyveTro.Tests
                 Assert.Matches("[A-Za-z]", label.Text);
                 Assert.Equal("File", main.MainMenuStrip.Items[0].Text);
                 Assert.Equal("A1D UHF", form.Text);
+                Show("Scan");
+                Assert.False(C<Label>("label_ResumeDel").Bounds.IntersectsWith(C<Label>("label_SAutoScan").Bounds));
                 A1DForm english = main.NewA1DForm();
                 Assert.Equal(label.Text, Ui.Find<Label>(english, "label_serialno").Text);
                 ((ToolStripMenuItem)main.MainMenuStrip.Items[1]).DropDownItems[0].PerformClick();
