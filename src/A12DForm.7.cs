@@ -624,7 +624,6 @@ namespace SyveTro
             // listBox_AvaildCH
             // 
             this.listBox_AvaildCH.FormattingEnabled = true;
-            this.listBox_AvaildCH.ItemHeight = 12;
             this.listBox_AvaildCH.Items.AddRange(new object[]
             {
                 ""
@@ -655,7 +654,6 @@ namespace SyveTro
             // listBox_CHMember
             // 
             this.listBox_CHMember.FormattingEnabled = true;
-            this.listBox_CHMember.ItemHeight = 12;
             this.listBox_CHMember.Items.AddRange(new object[]
             {
                 "当前信道"

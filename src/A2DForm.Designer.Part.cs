@@ -3118,7 +3118,6 @@ namespace SyveTro
             // listBox_ContactMember
             // 
             this.listBox_ContactMember.FormattingEnabled = true;
-            this.listBox_ContactMember.ItemHeight = 12;
             this.listBox_ContactMember.Location = new System.Drawing.Point(305, 78);
             this.listBox_ContactMember.Name = "listBox_ContactMember";
             this.listBox_ContactMember.Size = new System.Drawing.Size(156, 244);
@@ -3127,7 +3126,6 @@ namespace SyveTro
             // listBox_ContactAvaila
             // 
             this.listBox_ContactAvaila.FormattingEnabled = true;
-            this.listBox_ContactAvaila.ItemHeight = 12;
             this.listBox_ContactAvaila.Items.AddRange(new object[] {
             ""});
             this.listBox_ContactAvaila.Location = new System.Drawing.Point(29, 79);
@@ -3985,7 +3983,6 @@ namespace SyveTro
             // listBox_AvaildCH
             // 
             this.listBox_AvaildCH.FormattingEnabled = true;
-            this.listBox_AvaildCH.ItemHeight = 12;
             this.listBox_AvaildCH.Items.AddRange(new object[]
             {
                 ""
@@ -4016,7 +4013,6 @@ namespace SyveTro
             // listBox_CHMember
             // 
             this.listBox_CHMember.FormattingEnabled = true;
-            this.listBox_CHMember.ItemHeight = 12;
             this.listBox_CHMember.Items.AddRange(new object[]
             {
                 "当前信道"
