@@ -3073,7 +3073,6 @@ namespace SyveTro
             // listBox_ContactMember
             // 
             this.listBox_ContactMember.FormattingEnabled = true;
-            this.listBox_ContactMember.ItemHeight = 12;
             this.listBox_ContactMember.Location = new System.Drawing.Point(305, 78);
             this.listBox_ContactMember.Name = "listBox_ContactMember";
             this.listBox_ContactMember.Size = new System.Drawing.Size(156, 244);
@@ -3082,7 +3081,6 @@ namespace SyveTro
             // listBox_ContactAvaila
             // 
             this.listBox_ContactAvaila.FormattingEnabled = true;
-            this.listBox_ContactAvaila.ItemHeight = 12;
             this.listBox_ContactAvaila.Items.AddRange(new object[] {
             ""});
             this.listBox_ContactAvaila.Location = new System.Drawing.Point(29, 79);
@@ -3956,7 +3954,6 @@ namespace SyveTro
             // listBox_AvaildCH
             // 
             this.listBox_AvaildCH.FormattingEnabled = true;
-            this.listBox_AvaildCH.ItemHeight = 12;
             this.listBox_AvaildCH.Items.AddRange(new object[]
             {
                 ""
@@ -3987,7 +3984,6 @@ namespace SyveTro
             // listBox_CHMember
             // 
             this.listBox_CHMember.FormattingEnabled = true;
-            this.listBox_CHMember.ItemHeight = 12;
             this.listBox_CHMember.Items.AddRange(new object[]
             {
                 "当前信道"
