@@ -372,8 +372,9 @@ namespace SyveTro.Tests
             });
         }
 
+        // A1D's SMS screen hides the inbox (its grid and buttons): the entries a file holds are kept.
         [Fact]
-        public void InboxEntriesOfAFileAreShownAndKept()
+        public void InboxEntriesOfAFileAreKept()
         {
             Ui.Run(() =>
             {
