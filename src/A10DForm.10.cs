@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.SQLite;
 using System.Security.Cryptography;
 using System.Data;
-using CpsExceptionHandling;
 
 namespace SyveTro
 {
@@ -60,7 +59,7 @@ namespace SyveTro
         /// <summary>
         /// MCU信息
         /// </summary>
-        private string[] A10D_GetPara = new string[3000];
+        internal string[] A10D_GetPara = new string[3000];
         private string[] A10D_SetPara = new string[3000];
 
         /// <summary>

@@ -413,7 +413,6 @@ namespace SyveTro
         private void dataGridView_OneKeySet_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
 
-            dataGridView_DigitalContact.AutoGenerateColumns = false;
             Rectangle rectangle;
             rectangle = new Rectangle(e.RowBounds.Location.X,
                     e.RowBounds.Location.Y, this.dataGridView_DigitalContact.RowHeadersWidth - 4, e.RowBounds.Height);

@@ -144,7 +144,7 @@ namespace SyveTro
                 int row_index = this.dataGridView_DigitalContact.CurrentRow.Index;
                 int last_type = A10D_DigitalContact[row_index].int_ContactType;
                 string contact_name = A10D_DigitalContact[row_index].str_ContactName;
-                if (comboBox_ContactType.SelectedIndex == (int)DigitalContactType.contactTypeAllCall)
+                if (comboBox_ContactType.SelectedIndex == (int)DigitalContactType.AllCall)
                 {
                     if (A10D_CFBasicSet.int_AllCallPermi == (int)Allow_Disable.Disable)
                     {
@@ -214,14 +214,14 @@ namespace SyveTro
         /// <param name="contact_name">对讲接触人名称</param>
         private void comboBox_ContactType_UpdateRXGRPList(int last_type, string contact_name)
         {
-            if ((comboBox_ContactType.SelectedIndex != (int)DigitalContactType.contactTypeGroupCall)
-                && (last_type == (int)DigitalContactType.contactTypeGroupCall))
+            if ((comboBox_ContactType.SelectedIndex != (int)DigitalContactType.GroupCall)
+                && (last_type == (int)DigitalContactType.GroupCall))
             {
                 A10D_CFRXGRPList_AvailableRemoveAll(contact_name);
                 A10D_CFRXGRPList_GrpMenRemoveAll(contact_name);
             }
-            else if ((comboBox_ContactType.SelectedIndex == (int)DigitalContactType.contactTypeGroupCall)
-                    && (last_type != (int)DigitalContactType.contactTypeGroupCall))
+            else if ((comboBox_ContactType.SelectedIndex == (int)DigitalContactType.GroupCall)
+                    && (last_type != (int)DigitalContactType.GroupCall))
             {
                 A10D_CFRXGRPList_AvailableAddAll(contact_name);
             }
@@ -229,7 +229,7 @@ namespace SyveTro
 
         private void GetContactTypeChange(int last_contact_type, int row_index)
         {
-            if (last_contact_type == (int)DigitalContactType.contactTypeAllCall)
+            if (last_contact_type == (int)DigitalContactType.AllCall)
             {
                 if ((A10D_DigitalContact[row_index].str_ContactID == A10D_CFBasicSet.str_AllCallID)
                     || (A10D_DigitalContact[row_index].str_ContactID == "*******"))
@@ -303,7 +303,7 @@ namespace SyveTro
                 index = this.A10D_DigitalContact.Count - 1;              //添加的行号
                 //覆盖默认值
                 A10D_DigitalContact[index].str_ContactName = str_contact_name;
-                A10D_DigitalContact[index].int_ContactType = (int)DigitalContactType.contactTypeGroupCall;
+                A10D_DigitalContact[index].int_ContactType = (int)DigitalContactType.GroupCall;
                 A10D_DigitalContact[index].str_ContactID = str_contact_id;
                 A10D_DigitalContact[index].int_gCallPriority = (int)CarllLevel.calllevelNormal;
                 this.dt_DigitalContact.Rows[index][0] = A10D_DigitalContact[index].str_ContactName;
@@ -429,7 +429,7 @@ namespace SyveTro
             A10D_CFRXGRPList[grp_index].str_AvailableContact.Clear();
             for (i = 0; i < A10D_DigitalContact.Count; i++)
             {
-                if (A10D_DigitalContact[i].int_ContactType == (int)DigitalContactType.contactTypeGroupCall)
+                if (A10D_DigitalContact[i].int_ContactType == (int)DigitalContactType.GroupCall)
                 {
                     A10D_CFRXGRPList[grp_index].str_AvailableContact.Add(A10D_DigitalContact[i].str_ContactName);
                 }

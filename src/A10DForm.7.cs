@@ -124,7 +124,7 @@ namespace SyveTro
         private void A10D_ProgramKey_AvailableCH(object sender, CpsControlEventArgs e)
         {
             string str = e.Text1;
-            Program p = new Program(A10D_ProgramKey);
+            ProgramKey p = new ProgramKey(A10D_ProgramKey);
             p.updata_programkey(
                 g_A10D_CurrentChIndex, //位置
                 str //字符串

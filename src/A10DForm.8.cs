@@ -3,8 +3,6 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Management;
 using System.Windows.Forms;
-using SyveTro.Languages;
-using OneTouch_7B.Properties;
 
 
 namespace SyveTro

@@ -208,7 +208,7 @@ namespace SyveTro
         private void A10D_ScanList_AvailableCH(object sender, CpsControlEventArgs e)
         {
             String str_CHData = e.Text1;
-            PublicClass.ScanList updataScanList = new scan(A10D_ScanList);
+            PublicClass.ScanList updataScanList = new PublicClass.ScanList(A10D_ScanList);
             updataScanList.updata_scanlist(g_A10D_CurrentChIndex, str_CHData);
         }
 

@@ -13,6 +13,7 @@ namespace SyveTro
         public static bool isMainFormExits = false;
 
         public List<A12DForm> A12DFormArry = new List<A12DForm>();
+        public List<A10DForm> A10DFormArry = new List<A10DForm>();
 
         private const string Warning = "警告";
         private const string FileFilter = "参数文件 (*.Rce)|*.Rce|所有文件 (*.*)|*.*";
@@ -34,6 +35,20 @@ namespace SyveTro
             A12DForm form = new A12DForm();
             form.MdiParent = this;
             A12DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA10D_Click(object sender, EventArgs e)
+        {
+            NewA10DForm();
+        }
+
+        public A10DForm NewA10DForm()
+        {
+            A10DForm form = new A10DForm();
+            form.MdiParent = this;
+            A10DFormArry.Add(form);
             form.Show();
             return form;
         }
@@ -90,6 +105,12 @@ namespace SyveTro
                 A12DForm a12d = (A12DForm)form;
                 a12d.A12D_Get_DefPara();
                 return SubArray(a12d.A12D_GetPara, a12d.DataTotal);
+            }
+            if (form is A10DForm)
+            {
+                A10DForm a10d = (A10DForm)form;
+                a10d.A10D_Get_DefPara();
+                return SubArray(a10d.A10D_GetPara, a10d.DataTotal);
             }
             return new string[0];
         }
@@ -157,6 +178,10 @@ namespace SyveTro
                     A12DForm a12d = NewA12DForm();
                     a12d.A12D_OpenPara(para);
                     return a12d;
+                case "A10D":
+                    A10DForm a10d = NewA10DForm();
+                    a10d.A10D_OpenPara(para);
+                    return a10d;
                 default:
                     MessageBox.Show("不支持的机型: " + model, Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
@@ -183,6 +208,10 @@ namespace SyveTro
             foreach (A12DForm form in A12DFormArry)
             {
                 form.A12D_LanguageSel();
+            }
+            foreach (A10DForm form in A10DFormArry)
+            {
+                form.A10D_LanguageSel();
             }
         }
 
