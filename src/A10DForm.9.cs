@@ -122,6 +122,7 @@ namespace SyveTro
 
         private void textBox_ServicePWd_TextChanged(object sender, EventArgs e)
         {
+            this.A10D_RadioInfo.str_ServicePassWd = this.textBox_ServicePWd.Text;
             if (this.textBox_ServicePWd.Text == ServicePassWord)
             {
                 this.richTextBox_ServiceInfo.Enabled = true;

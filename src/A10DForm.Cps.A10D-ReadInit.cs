@@ -195,9 +195,11 @@ public partial class A10DForm : Form
 
         int_TempDimContactTypeIndex = Convert.ToInt32(A10D_SetPara[int_type++]);
         dt_DigitalContact.Rows.Clear();
+        A10D_DigitalContact.Clear();
         for (int_TempContactIndex = 0; int_TempContactIndex < int_TempDimContactTypeIndex; int_TempContactIndex++)
         {
             dt_DigitalContact.Rows.Add();
+            A10D_DigitalContact.Add(new PublicClass.DigitalContact());
 
             A10D_DigitalContact[int_TempContactIndex].str_ContactName = A10D_SetPara[int_type++];
             A10D_DigitalContact[int_TempContactIndex].int_ContactType = Convert.ToInt32(A10D_SetPara[int_type++]);
@@ -226,10 +228,12 @@ public partial class A10DForm : Form
         int_type = int_TempMem;//更新
         int_TempGroupListIndex = Convert.ToInt32(A10D_SetPara[int_type++]);
         this.comboBox_RxGroName.Items.Clear();
+        A10D_CFRXGRPList.Clear();
         if (int_TempGroupListIndex > 0)
         {
             for (int_TempContactIndex = 0; int_TempContactIndex < int_TempGroupListIndex; int_TempContactIndex++)
             {
+                A10D_CFRXGRPList.Add(new PublicClass.Rec_GroList());
                 A10D_CFRXGRPList[int_TempContactIndex].int_RxGroNameIndex = Convert.ToInt32(A10D_SetPara[int_type++]);
                 A10D_CFRXGRPList[int_TempContactIndex].str_RxGroName = A10D_SetPara[int_type++];
                 this.comboBox_RxGroName.Items.Add(A10D_CFRXGRPList[int_TempContactIndex].str_RxGroName);
@@ -251,6 +255,7 @@ public partial class A10DForm : Form
         }
         else
         {
+            A10D_CFRXGRPList.Add(new PublicClass.Rec_GroList());
             this.comboBox_RxGroName.Items.Add(GetRXGRPListName(0));
         }
         this.comboBox_RxGroName.SelectedIndex = 0;
@@ -262,21 +267,27 @@ public partial class A10DForm : Form
         int_type = int_TempMem;//更新
 
         //short message
+        A10D_ProgramKey.SMS_Content.Clear();
         A10D_ProgramKey.SMS_Content.Add("无");
         int_TempOutSMSQty = Convert.ToInt32(A10D_SetPara[int_type++]);
         this.dt_OutBox.Rows.Clear();
+        A10D_SMS_OutBox.Clear();
         for (int_TempMem = 0; int_TempMem < int_TempOutSMSQty; int_TempMem++)
         {
             this.dt_OutBox.Rows.Add();
+            A10D_SMS_OutBox.Add(new PublicClass.OutBox());
             A10D_SMS_OutBox[int_TempMem].str_OutSMSContent = A10D_SetPara[int_type++];
+            A10D_ProgramKey.SMS_Content.Add(A10D_SMS_OutBox[int_TempMem].str_OutSMSContent);
             this.dt_OutBox.Rows[int_TempMem][0] = A10D_SMS_OutBox[int_TempMem].str_OutSMSContent;
         }
         this.dt_OutBox.AcceptChanges();
         int_TempInSMSQty = Convert.ToInt32(A10D_SetPara[int_type++]);
         this.dt_InBox.Rows.Clear();
+        A10D_SMS_InBox.Clear();
         for (int_TempMem = 0; int_TempMem < int_TempInSMSQty; int_TempMem++)
         {
             dt_InBox.Rows.Add();
+            A10D_SMS_InBox.Add(new PublicClass.InBox());
             A10D_SMS_InBox[int_TempMem].str_InSMSContent = A10D_SetPara[int_type++];
             A10D_SMS_InBox[int_TempMem].str_InSenderID = A10D_SetPara[int_type++];
             A10D_SMS_InBox[int_TempMem].str_InSMSStatus = A10D_SetPara[int_type++];
