@@ -142,6 +142,7 @@ namespace SyveTro
 
             //自定义亚音/数字亚音
             A10D_DLDPL_ComponentInit();
+            A10D_UIDis(g_A10D_SelectTreeNo);
         }
 
         private void A10DRegistEvent()

@@ -493,6 +493,8 @@ namespace SyveTro
             {
 
                 System.Windows.Forms.MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                A10D_default_parameters();
+                return;
             }
 
             FileInfo fl = new FileInfo(openname);
@@ -512,6 +514,8 @@ namespace SyveTro
             if (checkSUM != Rd_FileCheckSUM)
             {
                 System.Windows.Forms.MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                A10D_default_parameters();
+                return;
             }
 
 

@@ -217,7 +217,7 @@ namespace SyveTro
         {
             A10D_ScanList[0].int_AvailableCH_List.AddRange(new int[] { });
             A10D_ScanList[0].int_CHMember_List.AddRange(new int[] { 1, 2 });
-            A10D_ScanList[0].int_SpecifiedCH_List.AddRange(new int[] { 0, 1, 2 });
+            A10D_ScanList[0].int_SpecifiedCH_List.AddRange(new int[] { 255, 1, 2 });
             for (int i = 0; i < 1; i++)//扫描表个数。i值=0表示扫描表1，i值=1表示扫描表2
             {
                 A10D_ScanList[i].int_ScanMode = 1;

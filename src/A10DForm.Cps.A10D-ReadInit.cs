@@ -103,16 +103,19 @@ public partial class A10DForm : Form
         for (int_TempContactIndex = 0; int_TempContactIndex < 1; int_TempContactIndex++)
         {
             str_Temp = A10D_SetPara[int_type++];
+            A10D_ScanList[int_TempContactIndex].int_AvailableCH_List.Clear();
             for (int_TempMem = 0; int_TempMem < str_Temp.Length; int_TempMem++)
             {
                 A10D_ScanList[int_TempContactIndex].int_AvailableCH_List.Add(Convert.ToInt32(str_Temp.Substring(int_TempMem, 1)));
             }
             str_Temp = A10D_SetPara[int_type++];
+            A10D_ScanList[int_TempContactIndex].int_CHMember_List.Clear();
             for (int_TempMem = 0; int_TempMem < str_Temp.Length; int_TempMem++)
             {
                 A10D_ScanList[int_TempContactIndex].int_CHMember_List.Add(Convert.ToInt32(str_Temp.Substring(int_TempMem, 1)));
             }
             str_Temp = A10D_SetPara[int_type++];
+            A10D_ScanList[int_TempContactIndex].int_SpecifiedCH_List.Clear();
             for (int_TempMem = 0; int_TempMem < str_Temp.Length - 2; int_TempMem++)
             {
                 {
@@ -305,6 +308,7 @@ public partial class A10DForm : Form
         {
             A10D_Chinfo[int_TempContactIndex].str_CHName = A10D_SetPara[int_type++];
             A10D_Chinfo[int_TempContactIndex].str_RxFreq = A10D_SetPara[int_type++];
+            A10D_ProgramKey.updata_programkey(int_TempContactIndex, A10D_Chinfo[int_TempContactIndex].str_RxFreq);
             A10D_Chinfo[int_TempContactIndex].str_TxFreq = A10D_SetPara[int_type++];
             A10D_Chinfo[int_TempContactIndex].int_CHType = Convert.ToInt32(A10D_SetPara[int_type++]);
             A10D_Chinfo[int_TempContactIndex].int_TxPower = Convert.ToInt32(A10D_SetPara[int_type++]);
