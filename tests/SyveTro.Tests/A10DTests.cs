@@ -179,17 +179,17 @@ namespace SyveTro.Tests
             Ui.Run(() =>
             {
                 Show("programKey");
-                C<ComboBox>("comboBox_SPA").SelectedIndex = 5;
-                ComboBox spb = C<ComboBox>("comboBox_SPB");
-                int before = spb.SelectedIndex;
-                List<string> shown = Ui.Answering(() => spb.SelectedIndex = 5);
+                C<ComboBox>("comboBox_SPSB1").SelectedIndex = 5;
+                ComboBox sb2 = C<ComboBox>("comboBox_SPSB2");
+                int before = sb2.SelectedIndex;
+                List<string> shown = Ui.Answering(() => sb2.SelectedIndex = 5);
                 Assert.Single(shown);
-                Assert.Equal(before, spb.SelectedIndex);
+                Assert.Equal(before, sb2.SelectedIndex);
 
-                Assert.Contains("SPA_5", Save());
+                Assert.Contains("SPSB1_5", Save());
                 SaveAndReopen();
                 Show("programKey");
-                Assert.Equal(5, C<ComboBox>("comboBox_SPA").SelectedIndex);
+                Assert.Equal(5, C<ComboBox>("comboBox_SPSB1").SelectedIndex);
             });
         }
 
@@ -304,6 +304,31 @@ namespace SyveTro.Tests
                 Show("CF12.5Contact");
                 Ui.Answering(() => C<Button>("button_ContactClear").PerformClick(), DialogResult.Yes);
                 Assert.Equal(1, grid.Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void AllCallTypeIsRefusedWhenNotPermittedOrTaken()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5Contact");
+                DataGridView grid = C<DataGridView>("dataGridView_DigitalContact");
+                ComboBox type = C<ComboBox>("comboBox_ContactType");
+                grid.CurrentCell = grid[1, 0];
+                List<string> shown = Ui.Answering(() => type.SelectedIndex = (int)DigitalContactType.AllCall);
+                Assert.Equal(new[] { "已经存在全呼联系人！" }, shown);
+                Assert.Equal((int)DigitalContactType.GroupCall, type.SelectedIndex);
+
+                Show("CF12.5BasicSet");
+                C<CheckBox>("checkBox_AllCallPermi").Checked = false;
+                Show("CF12.5Contact");
+                grid.CurrentCell = grid[1, 1];
+                grid.CurrentCell = grid[1, 0];
+                shown = Ui.Answering(() => type.SelectedIndex = (int)DigitalContactType.AllCall);
+                Assert.Equal(new[] { "全呼未允许，不能选择全呼！" }, shown);
+                Assert.Equal((int)DigitalContactType.GroupCall, type.SelectedIndex);
+                Assert.Contains("ContactType_1", Save());
             });
         }
 
