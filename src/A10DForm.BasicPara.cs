@@ -61,7 +61,7 @@ namespace SyveTro
             A10D_BasicPara.int_HomeChMode = 0;
             A10D_BasicPara.int_PWRChIndex = 0;
             A10D_BasicPara.int_PWRZone = 0;
-            A10D_BasicPara.int_WorkZone = 0;                //工作区域 = Zone1 (树形菜单中显示, 见 A10D_ZoneUIDis)
+            A10D_BasicPara.int_WorkZone = 0;                //工作区域 = Zone1
         }// end private void A10D_BasicPara_DefaultValue()
 
         private void A10D_BasicPara_UIDis()

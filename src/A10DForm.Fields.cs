@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace SyveTro
@@ -149,8 +148,6 @@ namespace SyveTro
         private const string TOTReKey           =  "TOTReKey_";
         private const string TOTReset           =  "TOTReset_";
         private const string TOTWaming          =  "TOTWaming_";
-        private const int TVIS_STATEIMAGEMASK       =       0xF000;
-        private const int TVM_SETITEM               =       (TV_FIRST + 63);
         private const string TalkAround         =  "TalkAround_";
         private const string Tone               =  "Tone_";
         private const string ToneMode           =  "ToneMode_";
@@ -188,34 +185,13 @@ namespace SyveTro
         private const string sms                =  "SMS_";
 
         // 全呼许可 (CF基本设置)
-        private enum Allow_Disable { Disable = 0, Allow = 1 }
+        private enum Allow_Disable { Disable = 0 }
         // 联系人呼叫级别
         private enum CarllLevel { calllevelNormal = 0 }
         // 一键呼叫表格的列
-        private enum EM_ONESET { EM_CALLMODE = 0, EM_CALLTABLE = 1, EM_CALLTYPE = 2, EM_SMS = 3 }
+        private enum EM_ONESET { EM_CALLTABLE = 1, EM_CALLTYPE = 2, EM_SMS = 3 }
         // 一键呼叫表格的行
         private enum EM_OneKeyCall { EM_DIRECTCALL1 = 0, EM_DIRECTCALL2, EM_DIRECTCALL3, EM_DIRECTCALL4, EM_DIRECTCALL5, EM_DIRECTCALL6 }
-
-        private const int TV_FIRST = 0x1100;
-
-        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
-        private struct TVITEM
-        {
-            public int mask;
-            public IntPtr hItem;
-            public int state;
-            public int stateMask;
-            [MarshalAs(UnmanagedType.LPTStr)]
-            public String lpszText;
-            public int cchTextMax;
-            public int iImage;
-            public int iSelectedImage;
-            public int cChildren;
-            public IntPtr lParam;
-        }
-
-        [DllImport("user32.dll", CharSet = CharSet.Auto)]
-        private static extern IntPtr SendMessage(IntPtr hWnd, int Msg, IntPtr wParam, ref TVITEM lParam);
 
         private Panel[] panels;
         private int tag;
