@@ -14,6 +14,7 @@ namespace SyveTro
 
         public List<A12DForm> A12DFormArry = new List<A12DForm>();
         public List<A10DForm> A10DFormArry = new List<A10DForm>();
+        public List<A2DForm> A2DFormArry = new List<A2DForm>();
 
         private const string Warning = "警告";
         private const string FileFilter = "参数文件 (*.Rce)|*.Rce|所有文件 (*.*)|*.*";
@@ -49,6 +50,20 @@ namespace SyveTro
             A10DForm form = new A10DForm();
             form.MdiParent = this;
             A10DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA2D_Click(object sender, EventArgs e)
+        {
+            NewA2DForm();
+        }
+
+        public A2DForm NewA2DForm()
+        {
+            A2DForm form = new A2DForm();
+            form.MdiParent = this;
+            A2DFormArry.Add(form);
             form.Show();
             return form;
         }
@@ -111,6 +126,12 @@ namespace SyveTro
                 A10DForm a10d = (A10DForm)form;
                 a10d.A10D_Get_DefPara();
                 return SubArray(a10d.A10D_GetPara, a10d.DataTotal);
+            }
+            if (form is A2DForm)
+            {
+                A2DForm a2d = (A2DForm)form;
+                a2d.A2D_Get_DefPara();
+                return SubArray(a2d.A2D_GetPara, a2d.DataTotal);
             }
             return new string[0];
         }
@@ -182,6 +203,10 @@ namespace SyveTro
                     A10DForm a10d = NewA10DForm();
                     a10d.A10D_OpenPara(para);
                     return a10d;
+                case "A2D":
+                    A2DForm a2d = NewA2DForm();
+                    a2d.A2D_OpenPara(para);
+                    return a2d;
                 default:
                     MessageBox.Show("不支持的机型: " + model, Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
@@ -212,6 +237,10 @@ namespace SyveTro
             foreach (A10DForm form in A10DFormArry)
             {
                 form.A10D_LanguageSel();
+            }
+            foreach (A2DForm form in A2DFormArry)
+            {
+                form.A2D_LanguageSel();
             }
         }
 
