@@ -3091,7 +3091,6 @@ namespace SyveTro
             // listBox_ContactMember
             // 
             this.listBox_ContactMember.FormattingEnabled = true;
-            this.listBox_ContactMember.ItemHeight = 12;
             this.listBox_ContactMember.Location = new System.Drawing.Point(305, 78);
             this.listBox_ContactMember.Name = "listBox_ContactMember";
             this.listBox_ContactMember.Size = new System.Drawing.Size(156, 244);
@@ -3100,7 +3099,6 @@ namespace SyveTro
             // listBox_ContactAvaila
             // 
             this.listBox_ContactAvaila.FormattingEnabled = true;
-            this.listBox_ContactAvaila.ItemHeight = 12;
             this.listBox_ContactAvaila.Items.AddRange(new object[] {
             ""});
             this.listBox_ContactAvaila.Location = new System.Drawing.Point(29, 79);
@@ -3961,7 +3959,6 @@ namespace SyveTro
             // listBox_AvaildCH
             // 
             this.listBox_AvaildCH.FormattingEnabled = true;
-            this.listBox_AvaildCH.ItemHeight = 12;
             this.listBox_AvaildCH.Items.AddRange(new object[]
             {
                 ""
@@ -3992,7 +3989,6 @@ namespace SyveTro
             // listBox_CHMember
             // 
             this.listBox_CHMember.FormattingEnabled = true;
-            this.listBox_CHMember.ItemHeight = 12;
             this.listBox_CHMember.Items.AddRange(new object[]
             {
                 "当前信道"
@@ -4152,9 +4148,9 @@ namespace SyveTro
             // 
             // button_ScanRemove
             // 
-            this.button_ScanRemove.Location = new System.Drawing.Point(172, 174);
+            this.button_ScanRemove.Location = new System.Drawing.Point(172, 177);
             this.button_ScanRemove.Name = "button_ScanRemove";
-            this.button_ScanRemove.Size = new System.Drawing.Size(106, 29);
+            this.button_ScanRemove.Size = new System.Drawing.Size(106, 22);
             this.button_ScanRemove.TabIndex = 16;
             this.button_ScanRemove.Text = "移除<<[&R]";
             this.button_ScanRemove.UseVisualStyleBackColor = true;
@@ -4244,9 +4240,9 @@ namespace SyveTro
             // 
             // button_ScanAdd
             // 
-            this.button_ScanAdd.Location = new System.Drawing.Point(172, 102);
+            this.button_ScanAdd.Location = new System.Drawing.Point(172, 105);
             this.button_ScanAdd.Name = "button_ScanAdd";
-            this.button_ScanAdd.Size = new System.Drawing.Size(106, 29);
+            this.button_ScanAdd.Size = new System.Drawing.Size(106, 22);
             this.button_ScanAdd.TabIndex = 15;
             this.button_ScanAdd.Text = "添加>>[&A]";
             this.button_ScanAdd.UseVisualStyleBackColor = true;
