@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.SQLite;
 using System.Security.Cryptography;
 using System.Data;
-using CpsExceptionHandling;
 
 namespace SyveTro
 {
@@ -60,7 +59,7 @@ namespace SyveTro
         /// <summary>
         /// MCU信息
         /// </summary>
-        private string[] A10D_GetPara = new string[3000];
+        internal string[] A10D_GetPara = new string[3000];
         private string[] A10D_SetPara = new string[3000];
 
         /// <summary>
@@ -143,6 +142,7 @@ namespace SyveTro
 
             //自定义亚音/数字亚音
             A10D_DLDPL_ComponentInit();
+            A10D_UIDis(g_A10D_SelectTreeNo);
         }
 
         private void A10DRegistEvent()

@@ -14,6 +14,7 @@ namespace SyveTro
 
         public List<A12DForm> A12DFormArry = new List<A12DForm>();
         public List<A1DForm> A1DFormArry = new List<A1DForm>();
+        public List<A10DForm> A10DFormArry = new List<A10DForm>();
         public List<A2DForm> A2DFormArry = new List<A2DForm>();
 
         private const string Warning = "警告";
@@ -50,6 +51,20 @@ namespace SyveTro
             A1DForm form = new A1DForm();
             form.MdiParent = this;
             A1DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA10D_Click(object sender, EventArgs e)
+        {
+            NewA10DForm();
+        }
+
+        public A10DForm NewA10DForm()
+        {
+            A10DForm form = new A10DForm();
+            form.MdiParent = this;
+            A10DFormArry.Add(form);
             form.Show();
             return form;
         }
@@ -127,6 +142,12 @@ namespace SyveTro
                 a1d.A1D_Get_DefPara();
                 return SubArray(a1d.A1D_GetPara, a1d.DataTotal);
             }
+            if (form is A10DForm)
+            {
+                A10DForm a10d = (A10DForm)form;
+                a10d.A10D_Get_DefPara();
+                return SubArray(a10d.A10D_GetPara, a10d.DataTotal);
+            }
             if (form is A2DForm)
             {
                 A2DForm a2d = (A2DForm)form;
@@ -203,6 +224,10 @@ namespace SyveTro
                     A1DForm a1d = NewA1DForm();
                     a1d.A1D_OpenPara(para);
                     return a1d;
+                case "A10D":
+                    A10DForm a10d = NewA10DForm();
+                    a10d.A10D_OpenPara(para);
+                    return a10d;
                 case "A2D":
                     A2DForm a2d = NewA2DForm();
                     a2d.A2D_OpenPara(para);
@@ -237,6 +262,10 @@ namespace SyveTro
             foreach (A1DForm form in A1DFormArry)
             {
                 form.A1D_LanguageSel();
+            }
+            foreach (A10DForm form in A10DFormArry)
+            {
+                form.A10D_LanguageSel();
             }
             foreach (A2DForm form in A2DFormArry)
             {
