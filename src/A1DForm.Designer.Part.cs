@@ -2605,14 +2605,14 @@ namespace SyveTro
             "2.0",
             "2.5",
             "3.0"});
-            this.comboBox_LongKeyTime.Location = new System.Drawing.Point(159, 11);
+            this.comboBox_LongKeyTime.Location = new System.Drawing.Point(159, 15);
             this.comboBox_LongKeyTime.Name = "comboBox_LongKeyTime";
             this.comboBox_LongKeyTime.Size = new System.Drawing.Size(62, 20);
             this.comboBox_LongKeyTime.TabIndex = 21;
             // 
             // label_LongKTime
             // 
-            this.label_LongKTime.Location = new System.Drawing.Point(13, 11);
+            this.label_LongKTime.Location = new System.Drawing.Point(13, 17);
             this.label_LongKTime.Name = "label_LongKTime";
             this.label_LongKTime.Size = new System.Drawing.Size(145, 16);
             this.label_LongKTime.TabIndex = 20;
@@ -3289,7 +3289,7 @@ namespace SyveTro
             // 
             this.button_ContactClear.Location = new System.Drawing.Point(421, 336);
             this.button_ContactClear.Name = "button_ContactClear";
-            this.button_ContactClear.Size = new System.Drawing.Size(87, 24);
+            this.button_ContactClear.Size = new System.Drawing.Size(87, 29);
             this.button_ContactClear.TabIndex = 4;
             this.button_ContactClear.Text = "清除[&C]";
             this.button_ContactClear.UseVisualStyleBackColor = true;
@@ -3298,7 +3298,7 @@ namespace SyveTro
             // 
             this.button_ContactAdd.Location = new System.Drawing.Point(35, 336);
             this.button_ContactAdd.Name = "button_ContactAdd";
-            this.button_ContactAdd.Size = new System.Drawing.Size(87, 24);
+            this.button_ContactAdd.Size = new System.Drawing.Size(87, 29);
             this.button_ContactAdd.TabIndex = 2;
             this.button_ContactAdd.Text = "增加[&A]";
             this.button_ContactAdd.UseVisualStyleBackColor = true;
@@ -3307,7 +3307,7 @@ namespace SyveTro
             // 
             this.button_ContactDel.Location = new System.Drawing.Point(233, 336);
             this.button_ContactDel.Name = "button_ContactDel";
-            this.button_ContactDel.Size = new System.Drawing.Size(87, 24);
+            this.button_ContactDel.Size = new System.Drawing.Size(87, 29);
             this.button_ContactDel.TabIndex = 3;
             this.button_ContactDel.Text = "删除[&D]";
             this.button_ContactDel.UseVisualStyleBackColor = true;
