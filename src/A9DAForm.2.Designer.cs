@@ -160,7 +160,7 @@ namespace SyveTro
                     }
                 }
             }
-            resources.ApplyResources(this, "$this");
+            new System.ComponentModel.ComponentResourceManager(typeof(A9DAForm)).ApplyResources(this, "$this");
         }
     }
 }

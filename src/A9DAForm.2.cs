@@ -27,6 +27,7 @@ namespace SyveTro
         /// </summary>
         private void A9DA_Com_Items_Updata()
         {
+            LanguageClass language = A9DA_Lan;
             // Remove drops the Chinese literal only if an item equal to it is present, and Insert
             // then puts table entry 7 at position 0. The rest of the list is untouched. With the
             // literal at 0 and N other items, the count goes from N+1 to N and back to N+1, and

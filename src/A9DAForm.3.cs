@@ -5,7 +5,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using SyveTro.Properties;
 using System.Timers;
 
 using System.Data.SQLite;

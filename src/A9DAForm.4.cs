@@ -4,7 +4,6 @@
  */
 namespace SyveTro
 {
-    using SyveTro.Properties;
     using System.Data.SQLite;
     using System.Drawing;
     using System.Management;

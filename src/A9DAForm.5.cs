@@ -1,4 +1,3 @@
-using SyveTro.PublicClass;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -460,11 +459,11 @@ namespace SyveTro
         public void A9DA_DigitalContact_DefaultValue()
         {
             A9DA_DigitalContact[0].str_ContactName = "GRP-123";
-            A9DA_DigitalContact[0].int_ContactType = (int)A9DA_Common.DigitalContactType.PrivateCall;
+            A9DA_DigitalContact[0].int_ContactType = (int)DigitalContactType.PrivateCall;
             A9DA_DigitalContact[0].str_ContactID = "0123000";
 
             A9DA_DigitalContact[1].str_ContactName = "CALL ALL";
-            A9DA_DigitalContact[1].int_ContactType = (int)A9DA_Common.DigitalContactType.AllCall;
+            A9DA_DigitalContact[1].int_ContactType = (int)DigitalContactType.AllCall;
             A9DA_DigitalContact[1].str_ContactID = "*******";
         }
         public void A9DA_DigitalContact_UIReUpdate()
@@ -478,7 +477,7 @@ namespace SyveTro
                 contact_type = A9DA_DigitalContact[i].int_ContactType;
                 dt_DigitalContact.Rows[i][0] = A9DA_DigitalContact[i].str_ContactName;
                 dt_DigitalContact.Rows[i][1] = GetDigitalContactType(contact_type);
-                if (contact_type == (int)A9DA_Common.DigitalContactType.AllCall)
+                if (contact_type == (int)DigitalContactType.AllCall)
                 {
                     dt_DigitalContact.Rows[i][2] = A9DA_CFBasicSet.str_AllCallID;
                 }
@@ -499,7 +498,7 @@ namespace SyveTro
                 contact_type = A9DA_DigitalContact[i].int_ContactType;
                 dt_DigitalContact.Rows[i][0] = A9DA_DigitalContact[i].str_ContactName;
                 dt_DigitalContact.Rows[i][1] = GetDigitalContactType(contact_type);
-                if (contact_type == (int)A9DA_Common.DigitalContactType.AllCall)
+                if (contact_type == (int)DigitalContactType.AllCall)
                 {
                     dt_DigitalContact.Rows[i][2] = A9DA_CFBasicSet.str_AllCallID;
                 }
@@ -512,7 +511,7 @@ namespace SyveTro
         }
         private void A9DA_DigitalContact_CallAllDis(int contact_type, int row_index)
         {
-            if (contact_type == (int)A9DA_Common.DigitalContactType.AllCall)
+            if (contact_type == (int)DigitalContactType.AllCall)
             {
                 if (!dataGridView_DigitalContact.Rows[row_index].Cells[2].ReadOnly)
                 {
@@ -537,13 +536,13 @@ namespace SyveTro
             string str = "";
             switch (contact_type)
             {
-                case (int)A9DA_Common.DigitalContactType.GroupCall://Group Call
+                case (int)DigitalContactType.GroupCall://Group Call
                     str = A9DA_LanValue_Array[15];
                     break;
-                case (int)A9DA_Common.DigitalContactType.PrivateCall://Private Call
+                case (int)DigitalContactType.PrivateCall://Private Call
                     str = A9DA_LanValue_Array[16];
                     break;
-                case (int)A9DA_Common.DigitalContactType.AllCall://All Call
+                case (int)DigitalContactType.AllCall://All Call
                     str = A9DA_LanValue_Array[17];
                     break;
                 default:
@@ -594,7 +593,7 @@ namespace SyveTro
             {
                 if (number != row_index)
                 {
-                    if (contact_type == (int)A9DA_Common.DigitalContactType.AllCall)
+                    if (contact_type == (int)DigitalContactType.AllCall)
                     {
                         if (contact_type == A9DA_DigitalContact[number].int_ContactType)
                         {

@@ -169,7 +169,7 @@ namespace SyveTro
                 int last_type_buf = A9DA_DigitalContact[curr_row_index].int_ContactType;
                 string name_buf = A9DA_DigitalContact[curr_row_index].str_ContactName;
 
-                if (this.comboBox_ContactType.SelectedIndex == (int)CallType.CallType_CallAll)
+                if (this.comboBox_ContactType.SelectedIndex == (int)DigitalContactType.AllCall)
                 {
                     if (A9DA_CFBasicSet.int_AllCallPermi == 0)
                     {
@@ -230,12 +230,12 @@ namespace SyveTro
         /// 联系人名称</param>
         private void comboBox_ContactType_UpdateRXGRPList(int last_type, string contact_name)
         {
-            if ((comboBox_ContactType.SelectedIndex != (int)CallType.CallType_GoupCall) && (last_type == (int)CallType.CallType_GoupCall))
+            if ((comboBox_ContactType.SelectedIndex != (int)DigitalContactType.GroupCall) && (last_type == (int)DigitalContactType.GroupCall))
             {
                 A9DA_CFRXGRPList_AvailableRemoveAll(contact_name);
                 A9DA_CFRXGRPList_GrpMenRemoveAll(contact_name);
             }
-            else if ((comboBox_ContactType.SelectedIndex == (int)CallType.CallType_GoupCall) && (last_type != (int)CallType.CallType_GoupCall))
+            else if ((comboBox_ContactType.SelectedIndex == (int)DigitalContactType.GroupCall) && (last_type != (int)DigitalContactType.GroupCall))
             {
                 A9DA_CFRXGRPList_AvailableAddAll(contact_name);
             }
@@ -251,7 +251,7 @@ namespace SyveTro
         /// 行索引</param>
         private void GetContactTypeChange(int last_contact_type, int row_index)
         {
-            if (last_contact_type == (int)CallType.CallType_CallAll)
+            if (last_contact_type == (int)DigitalContactType.AllCall)
             {
                 if ((A9DA_DigitalContact[row_index].str_ContactID == A9DA_CFBasicSet.str_AllCallID) || (A9DA_DigitalContact[row_index].str_ContactID == "*******"))
                 {
@@ -334,7 +334,7 @@ namespace SyveTro
                 A9DA_DigitalContact.Add(new DigitalContact());
                 add_buf = A9DA_DigitalContact.Count - 1;
                 A9DA_DigitalContact[add_buf].str_ContactName = new_contact_name;
-                A9DA_DigitalContact[add_buf].int_ContactType = (int)CallType.CallType_GoupCall;
+                A9DA_DigitalContact[add_buf].int_ContactType = (int)DigitalContactType.GroupCall;
                 A9DA_DigitalContact[add_buf].str_ContactID = new_contact_id;
                 
                 dt_DigitalContact.Rows[add_buf][0] = A9DA_DigitalContact[add_buf].str_ContactName;
@@ -483,7 +483,7 @@ namespace SyveTro
             A9DA_CFRXGRPList[grp_index].str_AvailableContact.Clear();
             for (int i = 0; i < A9DA_DigitalContact.Count; i++)			// 拨号单元
             {
-                if (A9DA_DigitalContact[i].int_ContactType == (int)CallType.CallType_GoupCall)
+                if (A9DA_DigitalContact[i].int_ContactType == (int)DigitalContactType.GroupCall)
                 {
                     A9DA_CFRXGRPList[grp_index].str_AvailableContact.Add(A9DA_DigitalContact[i].str_ContactName);
                 }

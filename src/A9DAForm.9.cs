@@ -97,7 +97,7 @@ namespace SyveTro
         private void A9DA_ProgramKey_AvailableCH(object sender, CpsControlEventArgs e)
         {
             string str = e.Text1;
-            ProgramKey prog_key = new Program(A9DA_ProgramKey);
+            ProgramKey prog_key = new ProgramKey(A9DA_ProgramKey);
             prog_key.updata_programkey(g_A9DA_CurrentChIndex, str);
         }
         private int Check_ContactTypeImage(string Items)

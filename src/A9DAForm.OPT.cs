@@ -463,7 +463,6 @@ namespace SyveTro
         //一键设置
         private void dataGridView_OneKeySet_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
-            dataGridView_DigitalContact.AutoGenerateColumns = false;
             Rectangle rectangle = new Rectangle(
                 e.RowBounds.Location.X,
                 e.RowBounds.Location.Y,
@@ -522,13 +521,13 @@ namespace SyveTro
 
         public void A9DA_LanguageSel()
         {
-            if (Lan_Select.LANGUAGE_SEL == (int)LanSel.e_enLang)
+            if (Lan_Select.LANGUAGE_SEL == (int)Lan_Select.LANGUAGE.ENGLISH)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("en");
                 ApplyResource();
                 A9DA_Lan.SetLanguage_EN();
             }
-            else if (Lan_Select.LANGUAGE_SEL == (int)LanSel.e_zhLang)
+            else if (Lan_Select.LANGUAGE_SEL == (int)Lan_Select.LANGUAGE.CHINESE)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("zh");
                 ApplyResource();

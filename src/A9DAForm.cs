@@ -50,7 +50,7 @@ namespace SyveTro
         public CustomPLDPL A9DA_CustomDLDPL = new CustomPLDPL();
 
         //Write File
-        private string[] A9DA_GetPara = new string[3000];
+        internal string[] A9DA_GetPara = new string[3000];
         private string[] A9DA_SetPara = new string[3000];
 
 

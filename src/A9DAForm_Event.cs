@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using SyveTro;
 using PublicClass;
-using CustomControl;
 
 namespace SyveTro
 {
@@ -813,7 +812,7 @@ namespace SyveTro
         private void A9DA_ScanList_AvailableCH(object sender, CpsControlEventArgs e)
         {
             string s1 = e.Text1;
-            scan c_scan = new scan(A9DA_ScanList);
+            ScanList c_scan = new ScanList(A9DA_ScanList);
             c_scan.updata_scanlist(g_A9DA_CurrentChIndex, s1);
         }
     }

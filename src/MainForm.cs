@@ -13,6 +13,7 @@ namespace SyveTro
         public static bool isMainFormExits = false;
 
         public List<A12DForm> A12DFormArry = new List<A12DForm>();
+        public List<A9DAForm> A9DAFormArry = new List<A9DAForm>();
 
         private const string Warning = "警告";
         private const string FileFilter = "参数文件 (*.Rce)|*.Rce|所有文件 (*.*)|*.*";
@@ -34,6 +35,20 @@ namespace SyveTro
             A12DForm form = new A12DForm();
             form.MdiParent = this;
             A12DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA9DA_Click(object sender, EventArgs e)
+        {
+            NewA9DAForm();
+        }
+
+        public A9DAForm NewA9DAForm()
+        {
+            A9DAForm form = new A9DAForm();
+            form.MdiParent = this;
+            A9DAFormArry.Add(form);
             form.Show();
             return form;
         }
@@ -90,6 +105,12 @@ namespace SyveTro
                 A12DForm a12d = (A12DForm)form;
                 a12d.A12D_Get_DefPara();
                 return SubArray(a12d.A12D_GetPara, a12d.DataTotal);
+            }
+            if (form is A9DAForm)
+            {
+                A9DAForm a9da = (A9DAForm)form;
+                a9da.A9DA_Get_DefPara();
+                return SubArray(a9da.A9DA_GetPara, a9da.DataTotal);
             }
             return new string[0];
         }
@@ -157,6 +178,10 @@ namespace SyveTro
                     A12DForm a12d = NewA12DForm();
                     a12d.A12D_OpenPara(para);
                     return a12d;
+                case "A9D+":
+                    A9DAForm a9da = NewA9DAForm();
+                    a9da.A9DA_OpenPara(para);
+                    return a9da;
                 default:
                     MessageBox.Show("不支持的机型: " + model, Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
@@ -183,6 +208,10 @@ namespace SyveTro
             foreach (A12DForm form in A12DFormArry)
             {
                 form.A12D_LanguageSel();
+            }
+            foreach (A9DAForm form in A9DAFormArry)
+            {
+                form.A9DA_LanguageSel();
             }
         }
 
