@@ -505,6 +505,8 @@ namespace SyveTro
            catch
            {
                MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+               A9DA_default_parameters();
+               return;
            }
 
            FileInfo allUserFileinfo = new FileInfo(file_path);
@@ -525,6 +527,8 @@ namespace SyveTro
            if (checkSUM != Rd_FileCheckSUM)
            {
                MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+               A9DA_default_parameters();
+               return;
            }
 
            A9DA_Set_DefPara(A9DA_SetPara);

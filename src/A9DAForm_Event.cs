@@ -730,6 +730,7 @@ namespace SyveTro
 
         private void textBox_ServicePWd_TextChanged(object sender, EventArgs e)
         {
+            A9DA_RadioInfo.str_ServicePassWd = textBox_ServicePWd.Text;
             if (this.textBox_ServicePWd.Text == ServicePassWord)
             {
                 this.richTextBox_ServiceInfo.Enabled = true;

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using PublicClass;
 
 
 namespace SyveTro
@@ -104,15 +105,15 @@ namespace SyveTro
                 }
 
                 String str_scanPriCH = A9DA_SetPara[A9DA_radioInfo_setnum++];
-                for (int i = 0; i < str_scanPriCH.Length - 2; i++)
+                for (int i = 0; i < str_scanPriCH.Length; i++)
                 {
                     if (i == 0)
                     {
-                        A9DA_ScanList[int_eachScan].int_SpecifiedCH_List.Add(Convert.ToInt32(str_scanPriCH.Substring(i, 3)));
+                        A9DA_ScanList[int_eachScan].int_SpecifiedCH_List.Add(Convert.ToInt32(str_scanPriCH.Substring(i, 1)));
                     }
                     else
                     {
-                        A9DA_ScanList[int_eachScan].int_SpecifiedCH_List.Add(Convert.ToInt32(str_scanPriCH.Substring(i + 2, 1)));
+                        A9DA_ScanList[int_eachScan].int_SpecifiedCH_List.Add(Convert.ToInt32(str_scanPriCH.Substring(i, 1)));
                     }
                 }
                 A9DA_ScanList[int_eachScan].int_ScanMode = Convert.ToInt32(A9DA_SetPara[A9DA_radioInfo_setnum++]);
@@ -194,9 +195,11 @@ namespace SyveTro
             String str_A9DACDTOTReset2 = A9DA_SetPara[A9DA_radioInfo_setnum++];//预留
             int int_A9DA_DigitalContactNumber = Convert.ToInt32(A9DA_SetPara[A9DA_radioInfo_setnum++]);
             dt_DigitalContact.Rows.Clear();
+            A9DA_DigitalContact.Clear();
             for (int i = 0; i < int_A9DA_DigitalContactNumber; i++)
             {
                 dt_DigitalContact.Rows.Add();
+                A9DA_DigitalContact.Add(new DigitalContact());
                 A9DA_DigitalContact[i].str_ContactName = A9DA_SetPara[A9DA_radioInfo_setnum++];//联系人别名
                 A9DA_DigitalContact[i].int_ContactType = Convert.ToInt32(A9DA_SetPara[A9DA_radioInfo_setnum++]);//联系人类型
                 A9DA_DigitalContact[i].str_ContactID = A9DA_SetPara[A9DA_radioInfo_setnum++];//联系人ID
@@ -223,10 +226,12 @@ namespace SyveTro
             String str_getRecGroupNumber = A9DA_SetPara[A9DA_radioInfo_setnum++];
             int int_getRecGroupNumber = Convert.ToInt32(str_getRecGroupNumber);
             comboBox_RxGroName.Items.Clear();
+            A9DA_CFRXGRPList.Clear();
             if (int_getRecGroupNumber > 0)
             {
                 for (int i = 0; i < int_getRecGroupNumber; i++)
                 {
+                    A9DA_CFRXGRPList.Add(new Rec_GroList());
                     A9DA_CFRXGRPList[i].int_RxGroNameIndex = Convert.ToInt32(A9DA_SetPara[A9DA_radioInfo_setnum++]); 
                     A9DA_CFRXGRPList[i].str_RxGroName = A9DA_SetPara[A9DA_radioInfo_setnum++];//接收组名称
                     comboBox_RxGroName.Items.Add(A9DA_CFRXGRPList[i].str_RxGroName);
@@ -244,6 +249,7 @@ namespace SyveTro
             }
             else
             {
+                A9DA_CFRXGRPList.Add(new Rec_GroList());
                 comboBox_RxGroName.Items.Add(GetRXGRPListName(0));
             }
             
@@ -255,13 +261,17 @@ namespace SyveTro
             String str_A9DAContact1 = A9DA_SetPara[A9DA_radioInfo_setnum++];
             String str_A9DAContact2 = A9DA_SetPara[A9DA_radioInfo_setnum++];
             //初始化快速短信
+            A9DA_ProgramKey.SMS_Content.Clear();
             A9DA_ProgramKey.SMS_Content.Add("无");
             int int_get_SMSOutBox = Convert.ToInt32(A9DA_SetPara[A9DA_radioInfo_setnum++]);
             dt_OutBox.Rows.Clear();
+            A9DA_SMS_OutBox.Clear();
             for (int i = 0; i < int_get_SMSOutBox; i++)
             {
                 dt_OutBox.Rows.Add();
+                A9DA_SMS_OutBox.Add(new OutBox());
                 A9DA_SMS_OutBox[i].str_OutSMSContent = A9DA_SetPara[A9DA_radioInfo_setnum++];
+                A9DA_ProgramKey.SMS_Content.Add(A9DA_SMS_OutBox[i].str_OutSMSContent);
                 dt_OutBox.Rows[i][0] = A9DA_SMS_OutBox[i].str_OutSMSContent;
             }
             dt_OutBox.AcceptChanges();
@@ -269,9 +279,11 @@ namespace SyveTro
             //初始化收件箱短信
             int int_get_SMSInBox = Convert.ToInt32(A9DA_SetPara[A9DA_radioInfo_setnum++]);
             dt_InBox.Rows.Clear();
+            A9DA_SMS_InBox.Clear();
             for (int i = 0; i < int_get_SMSInBox; i++)
             {
                 dt_InBox.Rows.Add();
+                A9DA_SMS_InBox.Add(new InBox());
                 A9DA_SMS_InBox[i].str_InSMSContent = A9DA_SetPara[A9DA_radioInfo_setnum++];
                 A9DA_SMS_InBox[i].str_InSenderID = A9DA_SetPara[A9DA_radioInfo_setnum++];
                 A9DA_SMS_InBox[i].str_InSMSStatus = A9DA_SetPara[A9DA_radioInfo_setnum++];
@@ -323,6 +335,9 @@ namespace SyveTro
             A9DA_CustomDLDPL.str_UDef127 = A9DA_SetPara[A9DA_radioInfo_setnum++];
             A9DA_CustomDLDPL.str_UDef128 = A9DA_SetPara[A9DA_radioInfo_setnum++];
             A9DA_CustomDLDPL.str_UDef129 = A9DA_SetPara[A9DA_radioInfo_setnum++];
+            //按键的可用信道不在文件中: 跟随载入的信道
+            for (int i = 0; i < A9DA_MAX_CH_NUM; i++)
+                new ProgramKey(A9DA_ProgramKey).updata_programkey(i, A9DA_Chinfo[i].str_RxFreq);
         }
     }
 
