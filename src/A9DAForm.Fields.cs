@@ -588,9 +588,6 @@ namespace SyveTro
         /// </summary>
         public void A9DA_OpenPara(string[] para)
         {
-            // A9DA_Set_DefPara 把文件中的扫描信道加到已有的列表后面: 先换成空的扫描列表
-            A9DA_ScanList.Clear();
-            A9DA_ScanList.Add(new PublicClass.ScanList());
             A9DA_Set_DefPara(para);
             UpdataCallTableContact();
             A9DA_BasicPara_ComponentInit();

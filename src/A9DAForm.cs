@@ -95,6 +95,7 @@ namespace SyveTro
             A9DA_ChInfo_ComponentInit();
             A9DA_DLDPL_ComponentInit(); 
             A9DA_ZoneUIDis();
+            A9DA_UIDis(g_A9DA_SelectTreeNo);
         }
         
         /// <summary>

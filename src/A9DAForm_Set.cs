@@ -93,18 +93,21 @@ namespace SyveTro
             for (int int_eachScan = 0; int_eachScan < 1; int_eachScan++)
             {
                 String str_ScanChannel = A9DA_SetPara[A9DA_radioInfo_setnum++];//扫描信道
+                A9DA_ScanList[int_eachScan].int_AvailableCH_List.Clear();
                 for (int i = 0; i < str_ScanChannel.Length; i++)
                 {
                     A9DA_ScanList[int_eachScan].int_AvailableCH_List.Add(Convert.ToInt32(str_ScanChannel.Substring(i, 1)));
                 }
 
                 String str_scanGetCH = A9DA_SetPara[A9DA_radioInfo_setnum++];//扫描成员
+                A9DA_ScanList[int_eachScan].int_CHMember_List.Clear();
                 for (int i = 0; i < str_scanGetCH.Length; i++)
                 {
                     A9DA_ScanList[int_eachScan].int_CHMember_List.Add(Convert.ToInt32(str_scanGetCH.Substring(i, 1)));
                 }
 
                 String str_scanPriCH = A9DA_SetPara[A9DA_radioInfo_setnum++];
+                A9DA_ScanList[int_eachScan].int_SpecifiedCH_List.Clear();
                 for (int i = 0; i < str_scanPriCH.Length; i++)
                 {
                     if (i == 0)
@@ -304,6 +307,7 @@ namespace SyveTro
             {
                 A9DA_Chinfo[i].str_CHName = A9DA_SetPara[A9DA_radioInfo_setnum++];//名称
                 A9DA_Chinfo[i].str_RxFreq = A9DA_SetPara[A9DA_radioInfo_setnum++];
+                A9DA_ProgramKey.updata_programkey(i, A9DA_Chinfo[i].str_RxFreq);
                 A9DA_Chinfo[i].str_TxFreq = A9DA_SetPara[A9DA_radioInfo_setnum++];
                 A9DA_Chinfo[i].int_CHType = Convert.ToInt32(A9DA_SetPara[A9DA_radioInfo_setnum++]);
                 A9DA_Chinfo[i].int_TxPower = Convert.ToInt32(A9DA_SetPara[A9DA_radioInfo_setnum++]);
@@ -335,9 +339,6 @@ namespace SyveTro
             A9DA_CustomDLDPL.str_UDef127 = A9DA_SetPara[A9DA_radioInfo_setnum++];
             A9DA_CustomDLDPL.str_UDef128 = A9DA_SetPara[A9DA_radioInfo_setnum++];
             A9DA_CustomDLDPL.str_UDef129 = A9DA_SetPara[A9DA_radioInfo_setnum++];
-            //按键的可用信道不在文件中: 跟随载入的信道
-            for (int i = 0; i < A9DA_MAX_CH_NUM; i++)
-                new ProgramKey(A9DA_ProgramKey).updata_programkey(i, A9DA_Chinfo[i].str_RxFreq);
         }
     }
 
