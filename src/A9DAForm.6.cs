@@ -387,10 +387,12 @@ namespace SyveTro
             {
                 // 由于接下来的删除联系人操作会改变联系人数量，所以从最后一行开始倒序删除，保留第一个联系人。
                 int i = (dt_DigitalContact.Rows.Count - 1);
+                A9DA_DeleteContact_FLAG = true;
                 for (; i > 0; i--)
                 {
                     DeleteContact(i);
                 }
+                A9DA_DeleteContact_FLAG = false;
             } 
         }
 

@@ -345,6 +345,7 @@ namespace SyveTro
                 label_CHMember.Left = 264;
                 groupBox_Zone2.Left = 426;
                 groupBox_Zone2.Width = 400;
+                panel_Scan.Width = groupBox_Zone2.Right + groupBox_Zone1.Left;
                 listBox_AvaildCH2.Left = 8;
                 listBox_AvaildCH2.Width = A9DA_CUSTOM_CTCSS_124;
                 button_ScanAdd2.Left = 140;

@@ -667,5 +667,99 @@ namespace SyveTro.Tests
                 Assert.Null(opened);
             });
         }
+
+        // Rules of the form's own code that the job tests above do not reach.
+
+        [Fact]
+        public void ContactRulesAllCallDeletingWhileChoosingATypeAndLastContact()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5Contact");
+                DataGridView grid = C<DataGridView>("dataGridView_DigitalContact");
+                C<Button>("button_ContactAdd").PerformClick();
+                int row = grid.Rows.Count - 1;
+                object type = grid[1, row].Value;
+                grid.CurrentCell = grid[1, row];
+                List<string> shown = Ui.Answering(() => C<ComboBox>("comboBox_ContactType").SelectedIndex = 2);
+                Assert.Single(shown);
+                grid.CurrentCell = grid[0, row];
+                Assert.Equal(type, grid[1, row].Value);
+
+                Show("CF12.5BasicSet");
+                C<CheckBox>("checkBox_AllCallPermi").Checked = false;
+                Show("CF12.5Contact");
+                grid.CurrentCell = grid[1, row];
+                shown = Ui.Answering(() => C<ComboBox>("comboBox_ContactType").SelectedIndex = 2);
+                Assert.Single(shown);
+                Assert.Contains("AllCallPermi_0", Save());
+
+                C<Button>("button_ContactAdd").PerformClick();
+                grid.CurrentCell = grid[1, grid.Rows.Count - 1];
+                C<Button>("button_ContactDel").PerformClick();
+                Assert.False(C<ComboBox>("comboBox_ContactType").Visible);
+                grid.CurrentCell = grid[1, grid.Rows.Count - 1];
+                Ui.Answering(() => C<Button>("button_ContactClear").PerformClick(), DialogResult.Yes);
+                Assert.Equal(1, grid.Rows.Count);
+                shown = Ui.Answering(() => C<Button>("button_ContactDel").PerformClick());
+                Assert.Single(shown);
+                Assert.Equal(1, grid.Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void LastRxGroupListIsKept()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5RxGrpList");
+                ComboBox lists = C<ComboBox>("comboBox_RxGroName");
+                Assert.Equal(1, lists.Items.Count);
+                List<string> shown = Ui.Answering(() => C<Button>("button_RxListDel").PerformClick());
+                Assert.Single(shown);
+                Assert.Equal(1, lists.Items.Count);
+            });
+        }
+
+        [Fact]
+        public void OutboxHoldsSixteenMessages()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5SMS");
+                DataGridView outbox = C<DataGridView>("dataGridView_OutBox");
+                while (outbox.Rows.Count < 16)
+                    C<Button>("button_SMSAdd").PerformClick();
+                List<string> shown = Ui.Answering(() => C<Button>("button_SMSAdd").PerformClick());
+                Assert.Single(shown);
+                Assert.Equal(16, outbox.Rows.Count);
+                Assert.Contains("OutSMSNo_16", Save());
+            });
+        }
+
+        [Fact]
+        public void ScanZoneTwoMembersAreAddedAndRemoved()
+        {
+            Ui.Run(() =>
+            {
+                Show("CH18");
+                Type("textBox_RxFreq", "450.00000");
+                Show("Scan");
+                ListBox available = C<ListBox>("listBox_AvaildCH2");
+                ListBox members = C<ListBox>("listBox_CHMember2");
+                Assert.Equal(1, available.Items.Count);
+                Assert.Empty(C<ListBox>("listBox_AvaildCH").Items.Cast<object>());
+                available.SelectedIndex = 0;
+                C<Button>("button_ScanAdd2").PerformClick();
+                Assert.Equal(1, members.Items.Count);
+                Assert.Empty(available.Items.Cast<object>());
+                Assert.Equal(2, C<ListBox>("listBox_CHMember").Items.Count);
+
+                members.SelectedIndex = 0;
+                C<Button>("button_ScanRemove2").PerformClick();
+                Assert.Empty(members.Items.Cast<object>());
+                Assert.Equal(1, available.Items.Count);
+            });
+        }
     }
 }
