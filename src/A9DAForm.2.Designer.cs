@@ -6,7 +6,7 @@ namespace SyveTro
     {
         private void ApplyResource()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(A12DForm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(A9DAForm));
             foreach (Control control in this.Controls)
             {
                 resources.ApplyResources(control, control.Name);
@@ -160,7 +160,7 @@ namespace SyveTro
                     }
                 }
             }
-            new System.ComponentModel.ComponentResourceManager(typeof(A9DAForm)).ApplyResources(this, "$this");
+            resources.ApplyResources(this, "$this");
         }
     }
 }
