@@ -1267,68 +1267,6 @@ namespace SyveTro
             A9DA_Chinfo[g_A9DA_CurrentChIndex].str_CHRxGroListName = str;
         }
 
-        private void A9DA_ChInfo_ComboBox_CHRxGroListAdd(int grp_index)
-        {
-
-            if ((A9DA_CFRXGRPList[grp_index].str_GroupMember.Count > 0) && (comboBox_CHRxGroList.Items.IndexOf(A9DA_CFRXGRPList[grp_index].str_RxGroName) < 0))
-            {
-
-                int itemCount = comboBox_CHRxGroList.Items.Count;
-                A9DA_ChInfo_ComboBox_CHRxGroListUpdate();
-
-                //通道信息界面表项变更
-                string str_temp;
-                // 接收组呼叫
-                for (int i = 0; i < A9DA_Chinfo.Count; i++)
-                {
-                    str_temp = A9DA_Chinfo[i].str_CHRxGroListName;   //当前界面能匹配到的索引
-                    //遍历Combox所有项
-                    int j = 0;
-                    for (; j < comboBox_CHRxGroList.Items.Count; j++)
-                    {
-                        if (str_temp == (string)comboBox_CHRxGroList.Items[j])
-                        {
-                            A9DA_Chinfo[i].int_CHRxGroList = j;		//赋予表内数据
-                            break;
-                        }
-                    }
-
-                    //判断是否是索引现有的项:如果没有找到索引就重新赋值通道
-                    if (j >= comboBox_CHRxGroList.Items.Count)
-                    {
-                        //判断是否存在多余索引项
-
-                        //条件成立，给表赋值
-                        if (comboBox_CHRxGroList.Items.Count > 1)
-                        {
-                            A9DA_Chinfo[i].int_CHRxGroList = 1;   //初始化选择“RxGroup1”
-                        }
-                        else
-                        {
-                            A9DA_Chinfo[i].int_CHRxGroList = 0;   //初始化选择“无”
-                        }
-                        //处理信道信息中的Item
-                        A9DA_Chinfo[i].str_CHRxGroListName = (string)comboBox_CHRxGroList.Items[A9DA_Chinfo[i].int_CHRxGroList];
-                    }
-                }
-                if (comboBox_CHRxGroList.Items.Count > 1)
-                {
-                    for (int i = 0; i < A9DA_Chinfo.Count; i++)
-                    {
-                        if (itemCount == 1 && A9DA_Chinfo[i].int_CHRxGroList == 0)
-                        {
-                            A9DA_Chinfo[i].int_CHRxGroList = 1;
-                            //处理信道信息中的Item
-                            A9DA_Chinfo[i].str_CHRxGroListName = (string)comboBox_CHRxGroList.Items[A9DA_Chinfo[i].int_CHRxGroList];
-                        }
-                    }
-                }
-
-
-                A9DA_ChInfo_ComboBox_CHRxGroListSetIndex();
-            }
-        }
-
         private void A9DA_ChInfo_ComboBox_CHRxGroListRemove(int grp_index)
         {
 
