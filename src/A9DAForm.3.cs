@@ -322,7 +322,6 @@ namespace SyveTro
             this.label_CHMember2.TabIndex = 24;
             this.label_CHMember2.Text = "信道成员：";
             this.listBox_AvaildCH2.FormattingEnabled = true;
-            this.listBox_AvaildCH2.ItemHeight = 12;
             this.listBox_AvaildCH2.Items.AddRange(new object[] {
             ""});
             this.listBox_AvaildCH2.Location = new System.Drawing.Point(7, 36);
@@ -336,7 +335,6 @@ namespace SyveTro
             this.label_AvaildCH2.TabIndex = 23;
             this.label_AvaildCH2.Text = "可用到的信道：";
             this.listBox_CHMember2.FormattingEnabled = true;
-            this.listBox_CHMember2.ItemHeight = 12;
             this.listBox_CHMember2.Location = new System.Drawing.Point(207, 36);
             this.listBox_CHMember2.Name = "listBox_CHMember2";
             this.listBox_CHMember2.Size = new System.Drawing.Size(97, 184);
@@ -661,7 +659,6 @@ namespace SyveTro
             this.label_CHMember.TabIndex = 24;
             this.label_CHMember.Text = "信道成员：";
             this.listBox_AvaildCH.FormattingEnabled = true;
-            this.listBox_AvaildCH.ItemHeight = 12;
             this.listBox_AvaildCH.Items.AddRange(new object[] {
             ""});
             this.listBox_AvaildCH.Location = new System.Drawing.Point(17, 36);
@@ -675,7 +672,6 @@ namespace SyveTro
             this.label_AvaildCH.TabIndex = 23;
             this.label_AvaildCH.Text = "可用到的信道：";
             this.listBox_CHMember.FormattingEnabled = true;
-            this.listBox_CHMember.ItemHeight = 12;
             this.listBox_CHMember.Location = new System.Drawing.Point(198, 36);
             this.listBox_CHMember.Name = "listBox_CHMember";
             this.listBox_CHMember.Size = new System.Drawing.Size(97, 184);
