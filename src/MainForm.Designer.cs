@@ -22,6 +22,7 @@ namespace SyveTro
             this.ToolItem_NewA1D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA10D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA2D = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_NewA9DA = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Open = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Save = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Exit = new System.Windows.Forms.ToolStripMenuItem();
@@ -54,7 +55,8 @@ namespace SyveTro
             this.ToolItem_NewA12D,
             this.ToolItem_NewA1D,
             this.ToolItem_NewA10D,
-            this.ToolItem_NewA2D});
+            this.ToolItem_NewA2D,
+            this.ToolItem_NewA9DA});
             this.ToolItem_New.Name = "ToolItem_New";
             this.ToolItem_New.Text = "新建";
             // 
@@ -81,6 +83,12 @@ namespace SyveTro
             this.ToolItem_NewA2D.Name = "ToolItem_NewA2D";
             this.ToolItem_NewA2D.Text = "A2D";
             this.ToolItem_NewA2D.Click += new System.EventHandler(this.ToolItem_NewA2D_Click);
+            // 
+            // ToolItem_NewA9DA
+            // 
+            this.ToolItem_NewA9DA.Name = "ToolItem_NewA9DA";
+            this.ToolItem_NewA9DA.Text = "A9DA";
+            this.ToolItem_NewA9DA.Click += new System.EventHandler(this.ToolItem_NewA9DA_Click);
             // 
             // ToolItem_Open
             // 
@@ -143,6 +151,7 @@ namespace SyveTro
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA1D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA10D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA2D;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA9DA;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Open;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Save;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Exit;

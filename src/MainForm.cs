@@ -16,6 +16,7 @@ namespace SyveTro
         public List<A1DForm> A1DFormArry = new List<A1DForm>();
         public List<A10DForm> A10DFormArry = new List<A10DForm>();
         public List<A2DForm> A2DFormArry = new List<A2DForm>();
+        public List<A9DAForm> A9DAFormArry = new List<A9DAForm>();
 
         private const string Warning = "警告";
         private const string FileFilter = "参数文件 (*.Rce)|*.Rce|所有文件 (*.*)|*.*";
@@ -79,6 +80,20 @@ namespace SyveTro
             A2DForm form = new A2DForm();
             form.MdiParent = this;
             A2DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA9DA_Click(object sender, EventArgs e)
+        {
+            NewA9DAForm();
+        }
+
+        public A9DAForm NewA9DAForm()
+        {
+            A9DAForm form = new A9DAForm();
+            form.MdiParent = this;
+            A9DAFormArry.Add(form);
             form.Show();
             return form;
         }
@@ -153,6 +168,12 @@ namespace SyveTro
                 A2DForm a2d = (A2DForm)form;
                 a2d.A2D_Get_DefPara();
                 return SubArray(a2d.A2D_GetPara, a2d.DataTotal);
+            }
+            if (form is A9DAForm)
+            {
+                A9DAForm a9da = (A9DAForm)form;
+                a9da.A9DA_Get_DefPara();
+                return SubArray(a9da.A9DA_GetPara, a9da.DataTotal);
             }
             return new string[0];
         }
@@ -232,6 +253,10 @@ namespace SyveTro
                     A2DForm a2d = NewA2DForm();
                     a2d.A2D_OpenPara(para);
                     return a2d;
+                case "A9D+":
+                    A9DAForm a9da = NewA9DAForm();
+                    a9da.A9DA_OpenPara(para);
+                    return a9da;
                 default:
                     MessageBox.Show("不支持的机型: " + model, Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
@@ -270,6 +295,10 @@ namespace SyveTro
             foreach (A2DForm form in A2DFormArry)
             {
                 form.A2D_LanguageSel();
+            }
+            foreach (A9DAForm form in A9DAFormArry)
+            {
+                form.A9DA_LanguageSel();
             }
         }
 
