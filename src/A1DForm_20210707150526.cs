@@ -235,10 +235,12 @@ namespace SyveTro
             {
                 if (dt_DigitalContact.Rows.Count > 1)
                 {
+                    A1D_DeleteContact_FLAG = true;
                     for (int index = dt_DigitalContact.Rows.Count - 1; index > 0; index--)
                     {
                         DeleteContact(index);
                     }
+                    A1D_DeleteContact_FLAG = false;
                 }
             }
         }

@@ -598,7 +598,7 @@ namespace SyveTro.Tests
         }
 
         [Fact]
-        public void ContactNameOrIdAlreadyTakenIsRefused()
+        public void ContactRulesAndDeletingWhileATypeIsChosen()
         {
             Ui.Run(() =>
             {
@@ -624,6 +624,17 @@ namespace SyveTro.Tests
                 Assert.Single(shown);
                 Assert.Equal(id, grid[2, added].Value);
                 Assert.Contains("ContactID_" + id, Save());
+
+                // deleting, then clearing, while a contact's type is being chosen
+                grid.Focus();
+                grid.CurrentCell = grid[1, added];
+                C<Button>("button_ContactDel").PerformClick();
+                Assert.Equal(added, grid.Rows.Count);
+                C<Button>("button_ContactAdd").PerformClick();
+                grid.CurrentCell = grid[1, added];
+                Ui.Answering(() => C<Button>("button_ContactClear").PerformClick(), DialogResult.Yes);
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.False(C<ComboBox>("comboBox_ContactType").Visible);
             });
         }
 
