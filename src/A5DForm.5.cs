@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Text;
 
 using PublicClass;
-using NumberUserControl;
 
 namespace SyveTro
 {

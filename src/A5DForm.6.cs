@@ -34,13 +34,13 @@ namespace SyveTro
 			{
 				switch (A5D_DigitalContact[ui_arrayIndex].int_ContactType)
 				{
-					case  (int)enumContactType.CallType_PrivateCall:
+					case  (int)PublicClass.DigitalContactType.PrivateCall:
 						i_type=imageList2.Images[1];
 						break;
-					case (int)enumContactType.CallType_GroupCall:
+					case (int)PublicClass.DigitalContactType.GroupCall:
 						i_type=imageList2.Images[2];
 						break;
-					case  (int)enumContactType.CallType_AllCall:
+					case  (int)PublicClass.DigitalContactType.AllCall:
 						i_type=imageList2.Images[3];
 						break;
 					default :

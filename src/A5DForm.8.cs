@@ -593,7 +593,7 @@ namespace SyveTro
         private void A5D_ScanList_AvailableCH(object sender, CpsControlEventArgs e)
         {
             string supportTypeStr = e.Text1;
-            scan updata = new scan(this.A5D_ScanList);
+            PublicClass.ScanList updata = new PublicClass.ScanList(this.A5D_ScanList);
             updata.updata_scanlist(this.g_A5D_CurrentChIndex, supportTypeStr);
         }
 

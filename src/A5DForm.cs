@@ -59,7 +59,7 @@ namespace SyveTro
         public PublicClass.CustomPLDPL A5D_CustomDLDPL = new PublicClass.CustomPLDPL();//当前定义的值
 
         //节点：“编程按键”
-        private string[] A5D_GetPara = new string[3000];//保存读出来的参参数
+        internal string[] A5D_GetPara = new string[3000];//保存读出来的参参数
         private string[] A5D_SetPara = new string[3000];//保存要写入的参数
         //一键呼叫项
         public PublicClass.ProgramKey A5D_ProgramKey = new PublicClass.ProgramKey();

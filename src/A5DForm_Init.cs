@@ -1,6 +1,5 @@
 namespace SyveTro
 {
-    using SyveTro.Properties;
     using System;
     using System.Data.SQLite;
     using System.Management;

@@ -13,6 +13,7 @@ namespace SyveTro
         public static bool isMainFormExits = false;
 
         public List<A12DForm> A12DFormArry = new List<A12DForm>();
+        public List<A5DForm> A5DFormArry = new List<A5DForm>();
 
         private const string Warning = "警告";
         private const string FileFilter = "参数文件 (*.Rce)|*.Rce|所有文件 (*.*)|*.*";
@@ -34,6 +35,20 @@ namespace SyveTro
             A12DForm form = new A12DForm();
             form.MdiParent = this;
             A12DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA5D_Click(object sender, EventArgs e)
+        {
+            NewA5DForm();
+        }
+
+        public A5DForm NewA5DForm()
+        {
+            A5DForm form = new A5DForm();
+            form.MdiParent = this;
+            A5DFormArry.Add(form);
             form.Show();
             return form;
         }
@@ -90,6 +105,12 @@ namespace SyveTro
                 A12DForm a12d = (A12DForm)form;
                 a12d.A12D_Get_DefPara();
                 return SubArray(a12d.A12D_GetPara, a12d.DataTotal);
+            }
+            if (form is A5DForm)
+            {
+                A5DForm a5d = (A5DForm)form;
+                a5d.A5D_Get_DefPara();
+                return SubArray(a5d.A5D_GetPara, a5d.DataTotal);
             }
             return new string[0];
         }
@@ -157,6 +178,10 @@ namespace SyveTro
                     A12DForm a12d = NewA12DForm();
                     a12d.A12D_OpenPara(para);
                     return a12d;
+                case "A5D":
+                    A5DForm a5d = NewA5DForm();
+                    a5d.A5D_OpenPara(para);
+                    return a5d;
                 default:
                     MessageBox.Show("不支持的机型: " + model, Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
@@ -183,6 +208,10 @@ namespace SyveTro
             foreach (A12DForm form in A12DFormArry)
             {
                 form.A12D_LanguageSel();
+            }
+            foreach (A5DForm form in A5DFormArry)
+            {
+                form.A5D_LanguageSel();
             }
         }
 
