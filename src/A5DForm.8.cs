@@ -523,6 +523,7 @@ namespace SyveTro
         }
         private void textBox_ServicePWd_TextChanged(object sender, EventArgs e)
         {
+            this.A5D_RadioInfo.str_ServicePassWd = this.textBox_ServicePWd.Text;
             if (this.textBox_ServicePWd.Text == ServicePassWord)
             {
                 this.richTextBox_ServiceInfo.Enabled = true;

@@ -20,7 +20,7 @@ namespace SyveTro
         private const decimal A5D_CTCSS_MIN = 60.0m;     //自定义亚音频率下限[Hz]
         private const decimal A5D_CTCSS_MAX = 260.0m;    //自定义亚音频率上限[Hz]
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void A5D_BasicPara_ComponentInit()
         {
             //CodePlug密码/确认密码: 8个数字 (见 label_CodePW 与提示信息)
@@ -32,7 +32,7 @@ namespace SyveTro
             textBox_VoxDelayTime.MaxLength = 4;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void A5D_BasicPara_DefaultValue()
         {
             A5D_BasicPara.str_CodeplugPW = "";             //编程密码: 无
@@ -70,7 +70,7 @@ namespace SyveTro
             A5D_BasicPara.int_WorkZone = 0;                //工作区域 = Zone1 (树形菜单中显示, 见 A5D_ZoneUIDis)
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void A5D_BasicPara_UIDis()
         {
             textBox_CodePlugPWd.Text = A5D_BasicPara.str_CodeplugPW;
@@ -100,7 +100,7 @@ namespace SyveTro
             comboBox_VOXSensit.SelectedIndex = A5D_BasicPara.int_Sensitivity;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void A5D_CFBasicSet_DefaultValue()
         {
             A5D_CFBasicSet.str_RadioAlias = "A5D";            //对讲机别名
@@ -126,7 +126,7 @@ namespace SyveTro
             A5D_CFBasicSet.int_DisConnect = 0;                 //优先挂机
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void A5D_CFBasicSet_UIDis()
         {
             textBox_RadioAlias.Text = A5D_CFBasicSet.str_RadioAlias;
@@ -158,7 +158,7 @@ namespace SyveTro
             SetOACSUPara();
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void A5D_ChInfo_ComboBox_CHRxGroListRemove(int grp_index)
         {
 
@@ -199,7 +199,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void A5D_ChInfo_ComboBox_CHRxGroListUpdate()
         {
             //按顺序命名Items
@@ -213,7 +213,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void A5D_ChInfo_ComboBox_TxNameAdd(object sender, CpsControlEventArgs e)
         {
             ////	新增加的Item插入到Items的最后位置
@@ -221,7 +221,7 @@ namespace SyveTro
             comboBox_TxName.Items.Add(str);
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void A5D_ChInfo_ComboBox_TxNameRemove(object sender, CpsControlEventArgs e)
         {
             //Combox 删除处理
@@ -275,7 +275,7 @@ namespace SyveTro
             comboBox_TxName.SelectedIndex = A5D_Chinfo[g_A5D_CurrentChIndex].int_TxName;
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void A5D_ChInfo_ComboBox_TxNameRename(object sender, CpsControlEventArgs e)
         {
             //需要修改的文本
@@ -304,7 +304,7 @@ namespace SyveTro
 
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         public void A5D_ChInfo_ComponentInit()
         {
             #region Combox and 通道信息设置
@@ -323,7 +323,7 @@ namespace SyveTro
             #endregion
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void A5D_ChInfo_DefaultValue()
         {
 
@@ -418,7 +418,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void A5D_ChInfo_Init()
         {
             //通道信息界面
@@ -430,7 +430,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void A5D_ChInfo_UpdateUIDis()
         {
             PublicClass.ChannelInfo chinfo = A5D_Chinfo[g_A5D_CurrentChIndex];
@@ -479,7 +479,7 @@ namespace SyveTro
             label_TreeName.Text = A5D_ChInfo_DisName(g_A5D_CurrentChIndex);
         }
 
-        // from A5DForm.3.cs
+        // as in A12DForm.3.cs
         private void A5D_Com_Items_Updata()
         {
             LanguageClass languageSource = A5D_Lan;
@@ -1095,7 +1095,7 @@ namespace SyveTro
             A5D_LanValue_Array[67] = languageSource.SetLan_CN_EN[167];     //CT/CS解码时间 0.1秒 汉语 索引   
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void A5D_CustomDPL_UpdateUIDis()
         {
             textBox_DPL214.Text = A5D_CustomDLDPL.str_UDef214;
@@ -1106,7 +1106,7 @@ namespace SyveTro
             textBox_DPL219.Text = A5D_CustomDLDPL.str_UDef219;
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void A5D_CustomPLDPL_DefaultValue()
         {
             //自定义×10 - PL/DPL
@@ -1126,7 +1126,7 @@ namespace SyveTro
             A5D_CustomDLDPL.str_UDef219 = "023";
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void A5D_CustomPL_UpdateUIDis()
         {
             textBox_UDef124.Text = A5D_CustomDLDPL.str_UDef124;
@@ -1138,7 +1138,7 @@ namespace SyveTro
             g_KeyPress = false;
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         public void A5D_DLDPL_ComponentInit()
         {
             //自定义频偏,DPL,UDEF控件的属性
@@ -1158,7 +1158,7 @@ namespace SyveTro
 
         }
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void A5D_OneKeySet_Com_CallTableAdd(object sender, CpsControlEventArgs e)
 		{
 			string text1 = e.Text1;
@@ -1171,7 +1171,7 @@ namespace SyveTro
 
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void A5D_OneKeySet_Com_CallTableRemove(object sender, CpsControlEventArgs e)
 		{
 			string text1 = e.Text1;
@@ -1209,7 +1209,7 @@ namespace SyveTro
 			}
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void A5D_OneKeySet_Com_CallTableRename(object sender, CpsControlEventArgs e)
 		{
 			string text1 = e.Text1; //Old
@@ -1229,7 +1229,7 @@ namespace SyveTro
 			}
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void A5D_OneKeySet_Com_SMSAdd(object sender, CpsControlEventArgs e)
 		{
 			string text1 = e.Text1;
@@ -1240,7 +1240,7 @@ namespace SyveTro
 			this.comboBox_SMS.Items.AddRange(this.A5D_ProgramKey.SMS_Content.ToArray());
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void A5D_OneKeySet_Com_SMSChange(object sender, CpsControlEventArgs e)
 		{
 			string text1 = e.Text1; //Old
@@ -1266,7 +1266,7 @@ namespace SyveTro
 			}
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void A5D_OneKeySet_Com_SMSDel(object sender, CpsControlEventArgs e)
 		{
 			string text1 = e.Text1;
@@ -1293,7 +1293,7 @@ namespace SyveTro
 			}
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void A5D_OneKeySet_Init()
 		{
 			this.A5D_OneKeySet.Clear();
@@ -1304,7 +1304,7 @@ namespace SyveTro
 			}
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void A5D_OneKeySet_InitComponent()
 		{
 			RecSelKeyMSG = A5D_LanValue_Array[59];
@@ -1392,7 +1392,7 @@ namespace SyveTro
 			this.A5D_CpsControl.UpdataAvailableCh += new CpsControlEventHandler(A5D_ProgramKey_AvailableCH);
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void A5D_ProgramKey_DefaultValue()
 		{
 			A5D_ProgramKey.int_LongKeyTime = 0;
@@ -1431,7 +1431,7 @@ namespace SyveTro
 			}
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void A5D_ProgramKey_UIDis()
 		{
 			comboBox_LongKeyTime.SelectedIndex = this.A5D_ProgramKey.int_LongKeyTime;
@@ -1520,7 +1520,7 @@ namespace SyveTro
 			
 		}
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void A5D_SMSSetting_UIDis()
         {
             //输出信息一般是由一个列表传到程序的
@@ -1541,7 +1541,7 @@ namespace SyveTro
 
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void A5D_Scan_UIDis()
         {
             listBox_AvaildCH.Items.Clear();
@@ -1623,7 +1623,7 @@ namespace SyveTro
             SetPrioScanTime();
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void A5D_Tone_LED_DefaultValue()
         {
             A5D_Tone_LED.int_EnableTone = 1;
@@ -1644,7 +1644,7 @@ namespace SyveTro
             A5D_Tone_LED.int_LEDBatteryLow = 1;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void A5D_Tone_LED_UIDis()
         {
             comboBox_VoicePrompt.SelectedIndex = A5D_Tone_LED.int_VoicePromptLanguage;
@@ -1666,7 +1666,7 @@ namespace SyveTro
             SetBatLowLed();
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private bool CheckCallAllID(string all_call_id)
         {
             for (int i = 0; i < A5D_DigitalContact.Count; i++)
@@ -1683,7 +1683,7 @@ namespace SyveTro
             return false;
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private string GetString(string str, int len)
         {
             string result = string.Empty;
@@ -1713,7 +1713,7 @@ namespace SyveTro
             return result;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private bool RadioID_valid_assert(ref string radio_id)
         {
             if (radio_id == null)
@@ -1752,7 +1752,7 @@ namespace SyveTro
             return true;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void SetOACSUPara()
         {
             bool enable = (A5D_CFBasicSet.int_OACSU == 1);
@@ -1761,13 +1761,13 @@ namespace SyveTro
             comboBox_ACKReplyTime.Enabled = enable;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void SetStunType()
         {
             comboBox_StunType.Enabled = (A5D_CFBasicSet.int_StunDecode == 1);
         }
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void UpdataCallTableContact()
 		{
 			this.A5D_ProgramKey.CallTable_Contact.Clear();
@@ -1778,7 +1778,7 @@ namespace SyveTro
 			}
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void Updata_onekeyset_calltype()
 		{
 			for (int i = 0; i < 6; i++)
@@ -1788,14 +1788,14 @@ namespace SyveTro
 			}
 		}
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void button_DelRecord_Click(object sender, EventArgs e)
         {
             //删除对讲机中的录音: 参数数据中没有录音数据, 与对讲机的通讯协议(MainForm.Record.cs)也只有读取录音("RREC"),
             //没有删除录音的命令, 所以这里不做任何操作, 不修改任何参数.
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void button_SMSAdd_Click(object sender, EventArgs e)
         {
             if (dt_OutBox.Rows.Count < A5D_SMS_MAXNUM)
@@ -1815,7 +1815,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void button_SMSClear_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show(A5D_LanValue_Array[54],   //你确定要清除全部的消息吗?
@@ -1835,7 +1835,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void button_SMSDelete_Click(object sender, EventArgs e)
         {
             if (dt_OutBox.Rows.Count > 0)
@@ -1845,7 +1845,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void button_ScanAdd_Click(object sender, EventArgs e)
         {
             CHMember_MAX_NUM = A5D_ScanList[g_A5D_CurrentScanIndex].int_CHMember_List.Count;
@@ -1876,7 +1876,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void button_ScanRemove_Click(object sender, EventArgs e)
         {
             if (listBox_CHMember.SelectedItem != null)
@@ -1900,7 +1900,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void button_inboxclear_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show(A5D_LanValue_Array[54], A5D_LanValue_Array[55],
@@ -1919,7 +1919,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void checkBox_AllLed_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_AllLed.Checked)
@@ -1933,7 +1933,7 @@ namespace SyveTro
             SetAllLed();
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void checkBox_AutoScan_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_AutoScan.Checked)
@@ -1946,7 +1946,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void checkBox_AutoSwitch_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_AutoSwitch.Checked)
@@ -1959,7 +1959,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void checkBox_BatLowLed_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_BatLowLed.Checked)
@@ -1972,7 +1972,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void checkBox_BatLowTone_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_BatLowTone.Checked)
@@ -1985,7 +1985,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void checkBox_CallEndTone_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_CallEndTone.Checked)
@@ -1998,7 +1998,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void checkBox_ConvEndTone_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_ConvEndTone.Checked)
@@ -2011,7 +2011,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void checkBox_GroCall_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_GroCall.Checked)
@@ -2024,7 +2024,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void checkBox_KeyTone_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_KeyTone.Checked)
@@ -2037,7 +2037,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void checkBox_PriCall_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_PriCall.Checked)
@@ -2050,7 +2050,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void checkBox_PwOn_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_PwOn.Checked)
@@ -2063,7 +2063,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void checkBox_RxLed_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_RxLed.Checked)
@@ -2076,7 +2076,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void checkBox_SMSTone_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_SMSTone.Checked)
@@ -2089,7 +2089,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void checkBox_ScanLed_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_ScanLed.Checked)
@@ -2102,7 +2102,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void checkBox_TalkAround_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_TalkAround.Checked)
@@ -2115,7 +2115,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void checkBox_Tone_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_Tone.Checked)
@@ -2129,7 +2129,7 @@ namespace SyveTro
             SetTone();
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void checkBox_TxLed_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_TxLed.Checked)
@@ -2142,19 +2142,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void comboBox_AnaLock_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void comboBox_AnaLock_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void comboBox_AnaLock_SelectedIndexChanged(System.Object sender, System.EventArgs e)
         {
             if (comboBox_AnaLock.SelectedIndex >= 0)
@@ -2163,19 +2163,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_BackLightTime_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_BackLightTime_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_BackLightTime_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_BackLightTime.SelectedIndex >= 0)
@@ -2184,19 +2184,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_BackLight_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_BackLight_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_BackLight_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_BackLight.SelectedIndex >= 0)
@@ -2205,19 +2205,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void comboBox_BandWidth_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void comboBox_BandWidth_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void comboBox_BandWidth_SelectedIndexChanged(System.Object sender, System.EventArgs e)
         {
             if (comboBox_BandWidth.SelectedIndex >= 0)
@@ -2226,19 +2226,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void comboBox_CHScanList_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void comboBox_CHScanList_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void comboBox_CHScanList_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_CHScanList.SelectedIndex >= 0)
@@ -2247,19 +2247,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void comboBox_CHType_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void comboBox_CHType_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void comboBox_CHType_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_CHType.SelectedIndex >= 0)
@@ -2269,19 +2269,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.16.cs
+        // as in A12DForm.16.cs
         private void comboBox_CallMode_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.16.cs
+        // as in A12DForm.16.cs
         private void comboBox_CallMode_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.16.cs
+        // as in A12DForm.16.cs
         private void comboBox_CallMode_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_CallMode.SelectedIndex >= 0)
@@ -2313,7 +2313,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void comboBox_CallTable_DrawItem(object sender, DrawItemEventArgs e)
 		{
 			ComboBox lst = (ComboBox)sender;
@@ -2368,7 +2368,7 @@ namespace SyveTro
 			
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void comboBox_CallTable_DropDownClosed(object sender, EventArgs e)
 		{
 			this.comboBox_CallTable.DrawMode = System.Windows.Forms.DrawMode.Normal;
@@ -2382,25 +2382,25 @@ namespace SyveTro
 			Com_Type_Change(dgv_SelectIndex);
 		}
 
-        // from A5DForm.16.cs
+        // as in A12DForm.16.cs
         private void comboBox_CallTable_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void comboBox_CallTable_MouseLeave(object sender, EventArgs e)
 		{
 			this.comboBox_CallTable.DrawMode = System.Windows.Forms.DrawMode.Normal;
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void comboBox_CallTable_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			this.comboBox_CallTable.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 		}
 
-        // from A5DForm.16.cs
+        // as in A12DForm.16.cs
         private void comboBox_CallTable_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_CallTable.SelectedIndex >= 0 && g_CallTableComSel == true)
@@ -2413,7 +2413,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.16.cs
+        // as in A12DForm.16.cs
         private void comboBox_CallType_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_CallType.SelectedIndex >= 0)
@@ -2429,19 +2429,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_ESCAlert_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_ESCAlert_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_ESCAlert_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_ESCAlert.SelectedIndex >= 0)
@@ -2450,19 +2450,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_Interfer_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_Interfer_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_Interfer_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_Interfer.SelectedIndex >= 0)
@@ -2471,19 +2471,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_KeyLock_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_KeyLock_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_KeyLock_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_KeyLock.SelectedIndex >= 0)
@@ -2492,19 +2492,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_MenuLanguage_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_MenuLanguage_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_MenuLanguage_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_MenuLanguage.SelectedIndex >= 0)
@@ -2513,19 +2513,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_MenuReTime_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_MenuReTime_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_MenuReTime_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_MenuReTime.SelectedIndex >= 0)
@@ -2534,19 +2534,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_OnDisplay_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_OnDisplay_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_OnDisplay_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_OnDisplay.SelectedIndex >= 0)
@@ -2555,19 +2555,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void comboBox_PTTID_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void comboBox_PTTID_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void comboBox_PTTID_SelectedIndexChanged(System.Object sender, System.EventArgs e)
         {
             if (comboBox_PTTID.SelectedIndex >= 0)
@@ -2576,19 +2576,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_PrioScanTime_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_PrioScanTime_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_PrioScanTime_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_PrioScanTime.SelectedIndex >= 0)
@@ -2597,19 +2597,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_PriorityCH_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_PriorityCH_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_PriorityCH_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_PriorityCH.SelectedIndex >= 0)
@@ -2619,19 +2619,19 @@ namespace SyveTro
             SetPrioScanTime();
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_RecordingStandby_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_RecordingStandby_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_RecordingStandby_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_RecordingStandby.SelectedIndex >= 0)
@@ -2640,19 +2640,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_RemoteMonitor_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_RemoteMonitor_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_RemoteMonitor_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_RemoteMonitor.SelectedIndex >= 0)
@@ -2661,19 +2661,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_ResumeDelay_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_ResumeDelay_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_ResumeDelay_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_ResumeDelay.SelectedIndex >= 0)
@@ -2682,19 +2682,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_ReverseBurst_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_ReverseBurst_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_ReverseBurst_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_ReverseBurst.SelectedIndex >= 0)
@@ -2703,7 +2703,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void comboBox_RxPL_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_RxPL.SelectedIndex >= 0)
@@ -2712,19 +2712,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_SBatDelay_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_SBatDelay_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_SBatDelay_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_SBatDelay.SelectedIndex >= 0)
@@ -2733,19 +2733,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_SBatModel_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_SBatModel_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_SBatModel_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_SBatModel.SelectedIndex >= 0)
@@ -2754,7 +2754,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.16.cs
+        // as in A12DForm.16.cs
         private void comboBox_SMS_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_SMS.SelectedIndex >= 0 && g_SMSComSel == true)
@@ -2765,19 +2765,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_SQLevel_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_SQLevel_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_SQLevel_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_SQLevel.SelectedIndex >= 0)
@@ -2786,19 +2786,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_ScanModel_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_ScanModel_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_ScanModel_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_ScanModel.SelectedIndex >= 0)
@@ -2808,19 +2808,19 @@ namespace SyveTro
             SetStayTime();
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_SpecifiedCH_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_SpecifiedCH_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_SpecifiedCH_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_SpecifiedCH.SelectedIndex >= 0)
@@ -2829,19 +2829,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void comboBox_SquelchModel_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void comboBox_SquelchModel_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void comboBox_SquelchModel_SelectedIndexChanged(System.Object sender, System.EventArgs e)
         {
             if (comboBox_SquelchModel.SelectedIndex >= 0)
@@ -2850,19 +2850,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_StayTime_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_StayTime_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_StayTime_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_StayTime.SelectedIndex >= 0)
@@ -2871,19 +2871,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_TOTReKey_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_TOTReKey_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_TOTReKey_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_TOTReKey.SelectedIndex >= 0)
@@ -2892,19 +2892,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_TOTReset_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_TOTReset_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_TOTReset_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_TOTReset.SelectedIndex >= 0)
@@ -2913,19 +2913,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_TOTWarning_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_TOTWarning_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_TOTWarning_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_TOTWarning.SelectedIndex >= 0)
@@ -2934,19 +2934,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_TOT_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_TOT_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_TOT_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_TOT.SelectedIndex >= 0)
@@ -2955,19 +2955,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_ToneModel_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_ToneModel_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_ToneModel_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_ToneModel.SelectedIndex >= 0)
@@ -2976,19 +2976,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_TxDesCH_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_TxDesCH_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_TxDesCH_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_TxDesCH.SelectedIndex >= 0)
@@ -2998,19 +2998,19 @@ namespace SyveTro
             SetSpecifiedCH();
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void comboBox_TxName_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void comboBox_TxName_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void comboBox_TxName_SelectedIndexChanged(System.Object sender, System.EventArgs e)
         {
             if (comboBox_TxName.SelectedIndex >= 0)
@@ -3020,7 +3020,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void comboBox_TxPL_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_TxPL.SelectedIndex >= 0)
@@ -3029,19 +3029,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void comboBox_TxPW_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void comboBox_TxPW_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void comboBox_TxPW_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_TxPW.SelectedIndex >= 0)
@@ -3050,19 +3050,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_VOXSensit_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_VOXSensit_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_VOXSensit_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_VOXSensit.SelectedIndex >= 0)
@@ -3071,19 +3071,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_VOX_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_VOX_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void comboBox_VOX_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_VOX.SelectedIndex >= 0)
@@ -3092,19 +3092,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_VoicePrompt_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_VoicePrompt_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void comboBox_VoicePrompt_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_VoicePrompt.SelectedIndex >= 0)
@@ -3113,13 +3113,13 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.16.cs
+        // as in A12DForm.16.cs
         private void dataGridView_OneKeySet_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
 
         }
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void dataGridView_OneKeySet_CellEnter(object sender, DataGridViewCellEventArgs e)
 		{
 			if (this.dataGridView_OneKeySet.Focus())
@@ -3191,7 +3191,7 @@ namespace SyveTro
 			}
 		}
 
-        // from A5DForm.16.cs
+        // as in A12DForm.16.cs
         private void dataGridView_OneKeySet_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
             string Name = dataGridView_OneKeySet.Rows[e.RowIndex].Cells[0].Value.ToString();
@@ -3254,13 +3254,13 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.16.cs
+        // as in A12DForm.16.cs
         private void dataGridView_OneKeySet_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
 
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void dataGridView_OutBox_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             int i = e.RowIndex;
@@ -3273,7 +3273,7 @@ namespace SyveTro
             g_KeyPress = false;
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void dataGridView_OutBox_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             //记录短信编辑框:DataGridView修改事件。由于DataGridView内置编辑功能比较弱，
@@ -3293,7 +3293,7 @@ namespace SyveTro
             dataGridView_OutBox.CellValueChanged += new DataGridViewCellEventHandler(dataGridView_OutBox_CellEndEdit);
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void listBox_CHMember_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (listBox_CHMember.SelectedIndex == 0)
@@ -3306,13 +3306,13 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_CHName_KeyPress(object sender, KeyPressEventArgs e)
         {
             g_KeyPress = true;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_CHName_Leave(object sender, EventArgs e)
         {
             string name = textBox_CHName.Text;
@@ -3340,7 +3340,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void textBox_CodePlugPWd_KeyPress(object sender, KeyPressEventArgs e)
         {
             //只接收数字键, 退格, 回车
@@ -3350,7 +3350,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void textBox_CodePlugPWd_Leave(object sender, EventArgs e)
         {
             string str = textBox_CodePlugPWd.Text;
@@ -3386,7 +3386,7 @@ namespace SyveTro
             A5D_BasicPara.str_ConfirmPW = "";
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void textBox_PwOnContent_KeyPress(object sender, KeyPressEventArgs e)
         {
             //回车, 退格, Ctrl+C 不受长度限制
@@ -3434,14 +3434,14 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void textBox_PwOnContent_Leave(object sender, EventArgs e)
         {
             A5D_BasicPara.str_PwrOnContent = textBox_PwOnContent.Text;
             g_KeyPress = false;
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void textBox_PwOnContent_TextChanged(object sender, EventArgs e)
         {
             string str = textBox_PwOnContent.Text;
@@ -3461,7 +3461,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_RadioAlias_KeyPress(object sender, KeyPressEventArgs e)
         {
             //回车, 退格, Ctrl+C 不受长度限制
@@ -3475,13 +3475,13 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_RadioAlias_Leave(object sender, EventArgs e)
         {
             A5D_CFBasicSet.str_RadioAlias = textBox_RadioAlias.Text;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_RadioAlias_TextChanged(object sender, EventArgs e)
         {
             string str = textBox_RadioAlias.Text;
@@ -3496,7 +3496,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.9.cs
+        // as in A12DForm.9.cs
         private void textBox_RadioID_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Delete)
@@ -3505,7 +3505,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.9.cs
+        // as in A12DForm.9.cs
         private void textBox_RadioID_KeyPress(object sender, KeyPressEventArgs e)
         {           
             if ((!Char.IsDigit(e.KeyChar)) && e.KeyChar != '\r' && e.KeyChar != 8)	//Backspace
@@ -3518,19 +3518,19 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_RxFreq_KeyDown(object sender, KeyEventArgs e)
         {
             A5D_Freq_KeyDown(e);
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_RxFreq_KeyPress(object sender, KeyPressEventArgs e)
         {
             A5D_Freq_KeyPress(textBox_RxFreq, e);
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_RxFreq_Leave(object sender, EventArgs e)
         {
             PublicClass.ChannelInfo chinfo = A5D_Chinfo[g_A5D_CurrentChIndex];
@@ -3580,25 +3580,25 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_RxFreq_TextChanged(object sender, EventArgs e)
         {
             A5D_Freq_TextCheck(textBox_RxFreq, A5D_Chinfo[g_A5D_CurrentChIndex].str_RxFreq);
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_TxFreq_KeyDown(object sender, KeyEventArgs e)
         {
             A5D_Freq_KeyDown(e);
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_TxFreq_KeyPress(object sender, KeyPressEventArgs e)
         {
             A5D_Freq_KeyPress(textBox_TxFreq, e);
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_TxFreq_Leave(object sender, EventArgs e)
         {
             PublicClass.ChannelInfo chinfo = A5D_Chinfo[g_A5D_CurrentChIndex];
@@ -3623,13 +3623,13 @@ namespace SyveTro
             textBox_TxFreq.Text = chinfo.str_TxFreq;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_TxFreq_TextChanged(object sender, EventArgs e)
         {
             A5D_Freq_TextCheck(textBox_TxFreq, A5D_Chinfo[g_A5D_CurrentChIndex].str_TxFreq);
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_UDef124_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control)
@@ -3646,7 +3646,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_UDef124_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!g_CombKeyPress && g_CombKeyPress != true && !Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != 3)
@@ -3671,7 +3671,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_UDef124_Leave(object sender, EventArgs e)
         {
             if (true == g_KeyPress)
@@ -3694,7 +3694,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_UDef124_TextChanged(object sender, EventArgs e)
         {
             string temp_str = ((TextBox)sender).Text;
@@ -3709,7 +3709,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_UDef125_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control)
@@ -3726,7 +3726,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_UDef125_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!g_CombKeyPress && g_CombKeyPress != true && !Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != 3)
@@ -3751,7 +3751,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_UDef125_Leave(object sender, EventArgs e)
         {
             if (true == g_KeyPress)
@@ -3774,7 +3774,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_UDef125_TextChanged(object sender, EventArgs e)
         {
             string temp_str = ((TextBox)sender).Text;
@@ -3789,7 +3789,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_UDef126_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control)
@@ -3806,7 +3806,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_UDef126_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!g_CombKeyPress && g_CombKeyPress != true && !Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != 3)
@@ -3831,7 +3831,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_UDef126_Leave(object sender, EventArgs e)
         {
             if (true == g_KeyPress)
@@ -3854,7 +3854,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_UDef126_TextChanged(object sender, EventArgs e)
         {
             string temp_str = ((TextBox)sender).Text;
@@ -3869,7 +3869,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_UDef127_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control)
@@ -3886,7 +3886,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_UDef127_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!g_CombKeyPress && g_CombKeyPress != true && !Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != 3)
@@ -3911,7 +3911,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_UDef127_Leave(object sender, EventArgs e)
         {
             if (true == g_KeyPress)
@@ -3934,7 +3934,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void textBox_UDef127_TextChanged(object sender, EventArgs e)
         {
             string temp_str = ((TextBox)sender).Text;
@@ -3949,7 +3949,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void textBox_UDef128_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control)
@@ -3966,7 +3966,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void textBox_UDef128_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!g_CombKeyPress && g_CombKeyPress != true && !Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != 3)
@@ -3993,7 +3993,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void textBox_UDef128_Leave(object sender, EventArgs e)
         {
             if (true == g_KeyPress)
@@ -4016,7 +4016,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void textBox_UDef128_TextChanged(object sender, EventArgs e)
         {
             string temp_str = ((TextBox)sender).Text;
@@ -4031,7 +4031,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void textBox_UDef129_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control)
@@ -4047,7 +4047,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void textBox_UDef129_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!g_CombKeyPress && g_CombKeyPress != true && !Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != 3)
@@ -4074,7 +4074,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void textBox_UDef129_Leave(object sender, EventArgs e)
         {
             if (true == g_KeyPress)
@@ -4097,7 +4097,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.12.cs
+        // as in A12DForm.12.cs
         private void textBox_UDef129_TextChanged(object sender, EventArgs e)
         {
             string temp_str = ((TextBox)sender).Text;
@@ -4112,7 +4112,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void textBox_VerifyPWd_KeyPress(object sender, KeyPressEventArgs e)
         {
             //只接收数字键, 退格, 回车
@@ -4122,7 +4122,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void textBox_VerifyPWd_Leave(object sender, EventArgs e)
         {
             string str = textBox_VerifyPWd.Text;
@@ -4146,7 +4146,7 @@ namespace SyveTro
             A5D_BasicPara.str_ConfirmPW = str;     //两次输入一致, 密码已确认
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void textBox_VoxDelayTime_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Delete)
@@ -4155,7 +4155,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void textBox_VoxDelayTime_KeyPress(object sender, KeyPressEventArgs e)
         {
             //只接收数字键, 小数点, 退格, 回车
@@ -4184,7 +4184,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.BasicPara.cs
+        // as in A12DForm.BasicPara.cs
         private void textBox_VoxDelayTime_Leave(object sender, EventArgs e)
         {
             const decimal VOX_TIME_MIN = 0.1m;      //声控延迟时间下限[S]
@@ -4212,7 +4212,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void A5D_ChInfo_ComboBox_CHRxGroListSetIndex()
         {
             string str;
@@ -4222,7 +4222,7 @@ namespace SyveTro
             A5D_Chinfo[g_A5D_CurrentChIndex].str_CHRxGroListName = str;
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void A5D_ChInfo_ComboBox_TxNameUpdate()
         {
             //按顺序命名Items
@@ -4237,7 +4237,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private string A5D_ChInfo_DisName(int ch_index)
         {
             string name = A5D_Chinfo[ch_index].str_CHName;
@@ -4248,7 +4248,7 @@ namespace SyveTro
             return name;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void A5D_ChInfo_TreeNodeUpdate(int ch_index)
         {
             TreeNode[] nodes = treeView1.Nodes.Find("CH" + (ch_index + 1).ToString(), true);
@@ -4262,7 +4262,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void A5D_ChInfo_TypeEnable()
         {
             bool digital = (A5D_Chinfo[g_A5D_CurrentChIndex].int_CHType == 1);
@@ -4270,7 +4270,7 @@ namespace SyveTro
             groupBox_DigitalData.Enabled = digital;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void A5D_CustomPL_ComboItemsUpdate()
         {
             string[] udef = new string[] {
@@ -4292,7 +4292,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private bool A5D_Freq_IsNone(string freq)
         {
             if (freq == null || freq.Trim() == "")
@@ -4307,7 +4307,7 @@ namespace SyveTro
             return false;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void A5D_Freq_KeyDown(KeyEventArgs e)
         {
             if (e.Control)
@@ -4324,7 +4324,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void A5D_Freq_KeyPress(TextBox textBox, KeyPressEventArgs e)
         {
             if (!g_CombKeyPress && !Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != 3)
@@ -4353,7 +4353,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private void A5D_Freq_TextCheck(TextBox textBox, string str_saved)
         {
             string str = textBox.Text;
@@ -4382,7 +4382,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private bool A5D_Freq_valid_assert(ref string freq)
         {
             decimal value;
@@ -4410,7 +4410,7 @@ namespace SyveTro
             return true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void A5D_PrioCH_Updata()
         {
             comboBox_PriorityCH.Items.Clear();
@@ -4456,7 +4456,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void A5D_ProgramKey_AvailableCH(object sender, CpsControlEventArgs e)
 		{
 			string availableChIndex = e.Text1;
@@ -4464,7 +4464,7 @@ namespace SyveTro
 			programKey.updata_programkey(g_A5D_CurrentChIndex, availableChIndex);
 		}
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void A5D_SpecifiedCH_Updata()
         {
             comboBox_SpecifiedCH.Items.Clear();
@@ -4503,14 +4503,14 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private string ChInfo_GetChName(int ch_index)
         {
             string str = "信道 " + ch_index.ToString("D2");	//"信道"
             return str;
         }
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void ChangeComHomeKeyCH()
 		{
 			for (int i = 0, j = this.A5D_ProgramKey.int_AvailChannel_NO.Count; i < j; i++)
@@ -4525,7 +4525,7 @@ namespace SyveTro
 			}
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void ChangeComSetKeyOneCH()
 		{
 			for (int i = 0, j = this.A5D_ProgramKey.int_AvailChannel_NO.Count; i < j; i++)
@@ -4540,7 +4540,7 @@ namespace SyveTro
 			}
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void ChangeComSetKeyTwoCH()
 		{
 			for (int i = 0, j = this.A5D_ProgramKey.int_AvailChannel_NO.Count; i < j; i++)
@@ -4555,7 +4555,7 @@ namespace SyveTro
 			}
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void ChangeComboBoxValue(ComboBox com, string cellValue)
 		{
 			com.SelectedIndex = -1;
@@ -4575,7 +4575,7 @@ namespace SyveTro
 			}
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void CheckComEnable(int RowIndex)
 		{
 			if (A5D_OneKeySet[RowIndex].int_CallMode == 0)
@@ -4601,7 +4601,7 @@ namespace SyveTro
 
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void Com_Add_Value()
 		{
 			comboBox_CallMode.Items.Clear();
@@ -4623,7 +4623,7 @@ namespace SyveTro
 
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private void Com_Type_Change(int rowindex)
 		{
 			comboBox_CallType.Items.Clear();
@@ -4649,7 +4649,7 @@ namespace SyveTro
 			}
 		}
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void Del_OutBoxMessage(int index)
         {
             string str = A5D_SMS_OutBox[index].str_OutSMSContent;
@@ -4661,7 +4661,7 @@ namespace SyveTro
             A5D_SMS_OutBox.RemoveAt(index);
         }
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private string GetOneKeySet_CallMode(int Mode)
 		{
 			string ingret;
@@ -4681,7 +4681,7 @@ namespace SyveTro
 			return ingret;
 		}
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private string GetOneKeySet_CallType(int Type)
 		{
 			string ingret;
@@ -4716,7 +4716,7 @@ namespace SyveTro
 			return ingret;
 		}
 
-        // from A5DForm.16.cs
+        // as in A12DForm.16.cs
         private void HomeKey_SetKey_ComEN()
         {
             if (A5D_ProgramKey.int_SP_SB1 == HomeKey_Index || A5D_ProgramKey.int_SP_SB2 == HomeKey_Index || A5D_ProgramKey.int_SP_A == HomeKey_Index || A5D_ProgramKey.int_SP_B == HomeKey_Index || A5D_ProgramKey.int_SP_C == HomeKey_Index || A5D_ProgramKey.int_LP_SB1 == HomeKey_Index || A5D_ProgramKey.int_LP_SB2 == HomeKey_Index || A5D_ProgramKey.int_LP_A == HomeKey_Index || A5D_ProgramKey.int_LP_B == HomeKey_Index || A5D_ProgramKey.int_LP_C == HomeKey_Index)
@@ -4747,7 +4747,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void SMSEditControl_KeyPress(object sender, KeyPressEventArgs e)
         {
             if ((e.KeyChar != (char)Keys.Return) && (e.KeyChar != (char)Keys.Back) && (e.KeyChar != (char)Keys.Cancel))
@@ -4792,7 +4792,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.11.cs
+        // as in A12DForm.11.cs
         private void SMSEditControl_KeyUp(object sender, EventArgs e)
         {
             int n = dataGridView_OutBox.CurrentRow.Index;
@@ -4821,7 +4821,7 @@ namespace SyveTro
                 g_KeyPress = true;
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetAllLed()
         {
             if (A5D_Tone_LED.int_LEDEnableAll == 1)
@@ -4842,7 +4842,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetBatLowLed()
         {
             if (A5D_Tone_LED.int_LEDBatteryLow == 1)
@@ -4855,7 +4855,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetBatLowTone()
         {
             if (A5D_Tone_LED.int_EnableBatteryLowTone == 1)
@@ -4868,7 +4868,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetCallEndTone()
         {
             if (A5D_Tone_LED.int_EnableCallEnd == 1)
@@ -4881,7 +4881,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetConvEndTone()
         {
             if (A5D_Tone_LED.int_EnableConversationEnd == 1)
@@ -4894,7 +4894,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetGroCallTone()
         {
             if (A5D_Tone_LED.int_EnableGroupCall == 1)
@@ -4907,7 +4907,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetKeyTone()
         {
             if (A5D_Tone_LED.int_EnableKeyTone == 1)
@@ -4920,7 +4920,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetPriCallTone()
         {
             if (A5D_Tone_LED.int_EnablePrivateCall == 1)
@@ -4933,7 +4933,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetPrioScanTime()
         {
             if (comboBox_PriorityCH.SelectedIndex == 0)
@@ -4946,7 +4946,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetPwOnTone()
         {
             if (A5D_Tone_LED.int_PowerOnVoicePromptType == 1)
@@ -4959,7 +4959,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetRxLed()
         {
             if (A5D_Tone_LED.int_RxLED == 1)
@@ -4972,7 +4972,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetSMSTone()
         {
             if (A5D_Tone_LED.int_EnableSMSTone == 1)
@@ -4985,7 +4985,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetScanStatuLed()
         {
             if (A5D_Tone_LED.int_LEDScanStatus == 1)
@@ -4998,7 +4998,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetSpecifiedCH()
         {
             if (comboBox_TxDesCH.SelectedIndex == 2)
@@ -5011,7 +5011,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetStayTime()
         {
             if (comboBox_ScanModel.SelectedIndex == 0)
@@ -5024,7 +5024,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetTone()
         {
             if (A5D_Tone_LED.int_EnableTone == 1)
@@ -5057,7 +5057,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.17.cs
+        // as in A12DForm.17.cs
         private void SetTxLed()
         {
             if (A5D_Tone_LED.int_TxLED == 1)
@@ -5070,7 +5070,7 @@ namespace SyveTro
             }
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private bool ctcss_valid_assert(ref string ctcss)
         {
             if (ctcss == null)
@@ -5093,7 +5093,7 @@ namespace SyveTro
             return true;
         }
 
-        // from A5DForm.ChInfo.cs
+        // as in A12DForm.ChInfo.cs
         private string point_check(string str)
         {
             int point = str.IndexOf('.');
@@ -5110,7 +5110,7 @@ namespace SyveTro
             return str.Substring(0, point + 1) + tail;
         }
 
-        // from A5DForm.15.cs
+        // as in A12DForm.15.cs
 		private bool Check_ContactType(int rowindex)
 		{
 			bool ingret = false;

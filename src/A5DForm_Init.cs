@@ -174,9 +174,11 @@ namespace SyveTro
             para_Pos += 3;
             int A5D_ContactNum = Convert.ToInt32(A5D_SetPara[para_Pos++]);
             this.dt_DigitalContact.Rows.Clear();
+            this.A5D_DigitalContact.Clear();
             for (i = 0; i < A5D_ContactNum; i++)
             {
                 this.dt_DigitalContact.Rows.Add(new object[0]);
+                this.A5D_DigitalContact.Add(new PublicClass.DigitalContact());
                 this.A5D_DigitalContact[i].str_ContactName = A5D_SetPara[para_Pos++];
                 this.A5D_DigitalContact[i].int_ContactType = Convert.ToInt32(A5D_SetPara[para_Pos++]);
                 this.A5D_DigitalContact[i].str_ContactID = A5D_SetPara[para_Pos++];
@@ -198,10 +200,12 @@ namespace SyveTro
             para_Pos += 3;
             int A5D_RecivNum = Convert.ToInt32(A5D_SetPara[para_Pos++]);
             this.comboBox_RxGroName.Items.Clear();
+            this.A5D_CFRXGRPList.Clear();
             if (A5D_RecivNum > 0)
             {
                 for (i = 0; i < A5D_RecivNum; i++)
                 {
+                    this.A5D_CFRXGRPList.Add(new PublicClass.Rec_GroList());
                     this.A5D_CFRXGRPList[i].int_RxGroNameIndex = Convert.ToInt32(A5D_SetPara[para_Pos++]);
                     this.A5D_CFRXGRPList[i].str_RxGroName = A5D_SetPara[para_Pos++];
                     this.comboBox_RxGroName.Items.Add(this.A5D_CFRXGRPList[i].str_RxGroName);
@@ -219,27 +223,34 @@ namespace SyveTro
             }
             else
             {
+                this.A5D_CFRXGRPList.Add(new PublicClass.Rec_GroList());
                 this.comboBox_RxGroName.Items.Add(this.GetRXGRPListName(0));
             }
             this.comboBox_RxGroName.SelectedIndex = 0;
             this.A5D_CFRXGRPList_AvailableListBoxUpdate(this.comboBox_RxGroName.SelectedIndex);
             this.A5D_CFRXGRPList_MemListBoxUpdate(this.comboBox_RxGroName.SelectedIndex);
             para_Pos += 3;
+            this.A5D_ProgramKey.SMS_Content.Clear();
             this.A5D_ProgramKey.SMS_Content.Add("无");
             count = Convert.ToInt32(A5D_SetPara[para_Pos++]);
             this.dt_OutBox.Rows.Clear();
+            this.A5D_SMS_OutBox.Clear();
             for (OutBoxIndex = 0; OutBoxIndex < count; OutBoxIndex++)
             {
                 this.dt_OutBox.Rows.Add(new object[0]);
+                this.A5D_SMS_OutBox.Add(new PublicClass.OutBox());
                 this.A5D_SMS_OutBox[OutBoxIndex].str_OutSMSContent = A5D_SetPara[para_Pos++];
+                this.A5D_ProgramKey.SMS_Content.Add(this.A5D_SMS_OutBox[OutBoxIndex].str_OutSMSContent);
                 this.dt_OutBox.Rows[OutBoxIndex][0] = this.A5D_SMS_OutBox[OutBoxIndex].str_OutSMSContent;
             }
             this.dt_OutBox.AcceptChanges();
             count = Convert.ToInt32(A5D_SetPara[para_Pos++]);
             this.dt_InBox.Rows.Clear();
+            this.A5D_SMS_InBox.Clear();
             for (binBoxIndex = 0; binBoxIndex < count; binBoxIndex++)
             {
                 this.dt_InBox.Rows.Add(new object[0]);
+                this.A5D_SMS_InBox.Add(new PublicClass.InBox());
                 this.A5D_SMS_InBox[binBoxIndex].str_InSMSContent = A5D_SetPara[para_Pos++];
                 this.A5D_SMS_InBox[binBoxIndex].str_InSenderID = A5D_SetPara[para_Pos++];
                 this.A5D_SMS_InBox[binBoxIndex].str_InSMSStatus = A5D_SetPara[para_Pos++];
