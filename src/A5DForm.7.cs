@@ -613,6 +613,8 @@ namespace SyveTro
             {
 
                 MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                A5D_default_parameters();
+                return;
 
 
 
@@ -665,6 +667,8 @@ namespace SyveTro
             {
 
                 MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                A5D_default_parameters();
+                return;
 
             }
 

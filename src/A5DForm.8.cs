@@ -602,7 +602,7 @@ namespace SyveTro
         {
             this.A5D_ScanList[0].int_AvailableCH_List.AddRange(new int[] { });
             this.A5D_ScanList[0].int_CHMember_List.AddRange(new int[] { 1, 2 });
-            this.A5D_ScanList[0].int_SpecifiedCH_List.AddRange(new int[] {0, 1, 2 });
+            this.A5D_ScanList[0].int_SpecifiedCH_List.AddRange(new int[] {255, 1, 2 });
 
             for (int i = 0; i < 1; i++)
             {

@@ -101,6 +101,7 @@ namespace SyveTro
             A5D_CFRXGRPList_ComponentInit();//接收组呼叫赋值
             A5D_ChInfo_ComponentInit();//信道信息赋值
             A5D_DLDPL_ComponentInit();//用户定义接收消噪和发射亚音
+            A5D_UIDis(g_A5D_SelectTreeNo);
         }
 
         //事件注册

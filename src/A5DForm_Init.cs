@@ -94,16 +94,19 @@ namespace SyveTro
             for (Index = 0; Index < 1; Index++)
             {
                 str = A5D_SetPara[para_Pos++];
+                this.A5D_ScanList[Index].int_AvailableCH_List.Clear();
                 for (i = 0; i < str.Length; i++)
                 {
                     this.A5D_ScanList[Index].int_AvailableCH_List.Add(Convert.ToInt32(str.Substring(i, 1)));
                 }
                 str = A5D_SetPara[para_Pos++];
+                this.A5D_ScanList[Index].int_CHMember_List.Clear();
                 for (j = 0; j < str.Length; j++)
                 {
                     this.A5D_ScanList[Index].int_CHMember_List.Add(Convert.ToInt32(str.Substring(j, 1)));
                 }
                 str = A5D_SetPara[para_Pos++];
+                this.A5D_ScanList[Index].int_SpecifiedCH_List.Clear();
                 for (k = 0; k < (str.Length - 2); k++)
                 {
                     if (k == 0)
@@ -264,6 +267,7 @@ namespace SyveTro
             {
                 this.A5D_Chinfo[Index].str_CHName = A5D_SetPara[para_Pos++];
                 this.A5D_Chinfo[Index].str_RxFreq = A5D_SetPara[para_Pos++];
+                this.A5D_ProgramKey.updata_programkey(Index, this.A5D_Chinfo[Index].str_RxFreq);
                 this.A5D_Chinfo[Index].str_TxFreq = A5D_SetPara[para_Pos++];
                 this.A5D_Chinfo[Index].int_CHType = Convert.ToInt32(A5D_SetPara[para_Pos++]);
                 this.A5D_Chinfo[Index].int_TxPower = Convert.ToInt32(A5D_SetPara[para_Pos++]);
