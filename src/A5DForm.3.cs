@@ -336,7 +336,7 @@ namespace SyveTro
                 }
             }
 
-            resources.ApplyResources(this, "$this");
+            resources.ApplyResources(this, "A5DForm");
             
         }
 

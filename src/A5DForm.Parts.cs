@@ -932,10 +932,10 @@ namespace SyveTro
             comboBox_TxPL.Items.Remove("无");
             comboBox_TxPL.Items.Insert(0, languageSource.SetLan_CN_EN[0]);
             comboBox_BandWidth.Items.Clear();
-            // The first entry is looked up through the constant A5D_MAX_CH_NUM, the same constant
-            // used below as a slot of A5D_LanValue_Array; the second entry is text 65.
+            // The first entry is text 64, the same number used below as a slot of
+            // A5D_LanValue_Array; the second entry is text 65.
             comboBox_BandWidth.Items.AddRange(new object[] { 
-                                                    languageSource.SetLan_CN_EN[A5D_MAX_CH_NUM],
+                                                    languageSource.SetLan_CN_EN[64],
                                                     languageSource.SetLan_CN_EN[65]});
             comboBox_PTTID.Items.Clear();
             // Text 0 then text 66, so position 0 here shows the same text as position 0 of the key
@@ -1081,9 +1081,8 @@ namespace SyveTro
             A5D_LanValue_Array[61] = languageSource.SetLan_CN_EN[156];  //Wake-Up音效 CTCSS 156                  
             A5D_LanValue_Array[62] = languageSource.SetLan_CN_EN[157];  //Wake-Up音效 CTCSS 157                  
             A5D_LanValue_Array[63] = languageSource.SetLan_CN_EN[158];  //Wake-Up音效 CTCSS 158                    
-            // The slot named by A5D_MAX_CH_NUM takes text 159, the text after slot 63's 158. The
-            // same constant picked the first comboBox_BandWidth entry above.
-            A5D_LanValue_Array[A5D_MAX_CH_NUM] = languageSource.SetLan_CN_EN[159];  //Wake-Up音效 CTCSS 159       
+            // Slot 64 takes text 159, the text after slot 63's 158.
+            A5D_LanValue_Array[64] = languageSource.SetLan_CN_EN[159];  //Wake-Up音效 CTCSS 159       
             // Slots 65 to 67 leave the s + 95 run: slot 65 takes text 116, and slots 66 and 67
             // take texts 166 and 167.
             A5D_LanValue_Array[65] = languageSource.SetLan_CN_EN[116];     //RX限定呼号ID 关闭 汉语 索引  
@@ -1617,6 +1616,9 @@ namespace SyveTro
             comboBox_StayTime.SelectedIndex = A5D_ScanList[g_A5D_CurrentScanIndex].int_StayTime;
             comboBox_PrioScanTime.SelectedIndex = A5D_ScanList[g_A5D_CurrentScanIndex].int_PriorityScanTime;
             comboBox_ResumeDelay.SelectedIndex = A5D_ScanList[g_A5D_CurrentScanIndex].int_ResumeDelayTime;
+            comboBox_AutoScanCH.SelectedIndex = A5D_ScanList[g_A5D_CurrentScanIndex].ComAutoScanCH_Index;
+            checkBox_SAutoScan.Checked = (A5D_ScanList[g_A5D_CurrentScanIndex].int_AutoScancheck == 1);
+            comboBox_AutoScanCH.Enabled = checkBox_SAutoScan.Checked;
 
             SetSpecifiedCH();
             SetStayTime();
@@ -4468,6 +4470,7 @@ namespace SyveTro
         private void A5D_SpecifiedCH_Updata()
         {
             comboBox_SpecifiedCH.Items.Clear();
+            comboBox_AutoScanCH.Items.Clear();
 
             SpeciCH_MAX_NUM = A5D_ScanList[g_A5D_CurrentScanIndex].int_SpecifiedCH_List.Count;
             for (int i = 0; i < SpeciCH_MAX_NUM; i++)
@@ -4476,6 +4479,7 @@ namespace SyveTro
                 if (CH_Index > A5D_MAX_CH_NUM || (CH_Index == 0))
                 {
                     comboBox_SpecifiedCH.Items.Add(A5D_LanValue_Array[0]);
+                    comboBox_AutoScanCH.Items.Add(A5D_LanValue_Array[0]);
                 }
                 else
                 {
@@ -4486,6 +4490,18 @@ namespace SyveTro
                         CH_IndexName = ChInfo_GetChName(CH_Index);
                     }
                     comboBox_SpecifiedCH.Items.Add(CH_IndexName);
+                    comboBox_AutoScanCH.Items.Add(CH_IndexName);
+                }
+            }
+
+            //自动扫描信道 (A5D)
+            A5D_ScanList[g_A5D_CurrentScanIndex].ComAutoScanCH_Index = 0;
+            for (int j = 0; j < SpeciCH_MAX_NUM; j++)
+            {
+                if (A5D_ScanList[g_A5D_CurrentScanIndex].int_SpecifiedCH_List[j] == A5D_ScanList[g_A5D_CurrentScanIndex].int_AutoScanCH)
+                {
+                    A5D_ScanList[g_A5D_CurrentScanIndex].ComAutoScanCH_Index = j;
+                    break;
                 }
             }
 

@@ -253,6 +253,7 @@ namespace SyveTro.Tests
             {
                 Show("CF12.5Contact");
                 DataGridView grid = C<DataGridView>("dataGridView_DigitalContact");
+                Assert.Equal("组呼", grid[1, 0].Value);
                 int rows = grid.Rows.Count;
                 C<Button>("button_ContactAdd").PerformClick();
                 Assert.Equal(rows + 1, grid.Rows.Count);
