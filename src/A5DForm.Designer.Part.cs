@@ -205,7 +205,6 @@ namespace SyveTro
             this.label_DPL218 = new System.Windows.Forms.Label();
             this.label_DPL219 = new System.Windows.Forms.Label();
             this.panel_DigitalContact = new System.Windows.Forms.Panel();
-            this.comboBox_gCallPriority = new System.Windows.Forms.ComboBox();
             this.comboBox_ContactType = new System.Windows.Forms.ComboBox();
             this.dataGridView_DigitalContact = new SyveTro.MyDataGridView();
             this.button_ContactClear = new System.Windows.Forms.Button();
@@ -3280,7 +3279,6 @@ namespace SyveTro
             // 
             this.panel_DigitalContact.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
             this.panel_DigitalContact.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.panel_DigitalContact.Controls.Add(this.comboBox_gCallPriority);
             this.panel_DigitalContact.Controls.Add(this.comboBox_ContactType);
             this.panel_DigitalContact.Controls.Add(this.dataGridView_DigitalContact);
             this.panel_DigitalContact.Controls.Add(this.button_ContactClear);
@@ -3290,15 +3288,6 @@ namespace SyveTro
             this.panel_DigitalContact.Name = "panel_DigitalContact";
             this.panel_DigitalContact.Size = new System.Drawing.Size(581, 551);
             this.panel_DigitalContact.TabIndex = 34;
-            // 
-            // comboBox_gCallPriority
-            // 
-            this.comboBox_gCallPriority.Font = new System.Drawing.Font("SimSun", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.comboBox_gCallPriority.FormattingEnabled = true;
-            this.comboBox_gCallPriority.Location = new System.Drawing.Point(434, 378);
-            this.comboBox_gCallPriority.Name = "comboBox_gCallPriority";
-            this.comboBox_gCallPriority.Size = new System.Drawing.Size(121, 23);
-            this.comboBox_gCallPriority.TabIndex = 6;
             // 
             // comboBox_ContactType
             // 

@@ -391,7 +391,6 @@ namespace SyveTro
         private System.Windows.Forms.Label label_DPL218;
         private System.Windows.Forms.Label label_DPL219;
         private System.Windows.Forms.Panel panel_DigitalContact;
-        private System.Windows.Forms.ComboBox comboBox_gCallPriority;
         private System.Windows.Forms.ComboBox comboBox_ContactType;
         private SyveTro.MyDataGridView dataGridView_DigitalContact;
         private System.Windows.Forms.Button button_ContactClear;

@@ -304,6 +304,66 @@ namespace SyveTro.Tests
             });
         }
 
+        // Edits a cell of the contacts grid as a user does and returns the message boxes shown.
+        List<string> EditContact(DataGridView grid, int column, int row, string text)
+        {
+            return Ui.Answering(() =>
+            {
+                grid.Focus();
+                grid.CurrentCell = grid[column, row];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "";
+                Ui.Keys(grid.EditingControl, text);
+                grid.EndEdit();
+            });
+        }
+
+        [Fact]
+        public void ContactNamesAndIdsMustBeUniqueAndOneContactStays()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5Contact");
+                DataGridView grid = C<DataGridView>("dataGridView_DigitalContact");
+                C<Button>("button_ContactAdd").PerformClick();
+                string added = (string)grid[0, 2].Value;
+                string id = (string)grid[2, 2].Value;
+
+                Assert.Single(EditContact(grid, 0, 2, "GRP-123"));
+                Assert.Equal(added, grid[0, 2].Value);
+                Assert.Single(EditContact(grid, 0, 2, " "));
+                Assert.Equal(added, grid[0, 2].Value);
+                Assert.Single(EditContact(grid, 2, 2, "123000"));
+                Assert.Equal(id, grid[2, 2].Value);
+                Assert.Contains("ContactName_" + added, Save());
+
+                Ui.Answering(() => C<Button>("button_ContactClear").PerformClick(), DialogResult.Yes);
+                Assert.Equal(1, grid.Rows.Count);
+                grid.CurrentCell = grid[0, 0];
+                Assert.Single(Ui.Answering(() => C<Button>("button_ContactDel").PerformClick()));
+                Assert.Equal(1, grid.Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void RxGroupListsAreSixteenAtMostAndOneStays()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5RxGrpList");
+                ComboBox lists = C<ComboBox>("comboBox_RxGroName");
+                Assert.Single(Ui.Answering(() => C<Button>("button_RxListDel").PerformClick()));
+                Assert.Equal(1, lists.Items.Count);
+                while (lists.Items.Count < 16)
+                {
+                    C<Button>("button_RxListAdd").PerformClick();
+                }
+                Assert.Single(Ui.Answering(() => C<Button>("button_RxListAdd").PerformClick()));
+                Assert.Equal(16, lists.Items.Count);
+                Assert.Contains("RxGroListNo_16", Save());
+            });
+        }
+
         [Fact]
         public void ContactsScreenOpensAfterTheKeysScreen()
         {
