@@ -67,7 +67,7 @@ namespace SyveTro
             A5D_BasicPara.int_HomeChMode = 0;
             A5D_BasicPara.int_PWRChIndex = 0;
             A5D_BasicPara.int_PWRZone = 0;
-            A5D_BasicPara.int_WorkZone = 0;                //工作区域 = Zone1 (树形菜单中显示, 见 A5D_ZoneUIDis)
+            A5D_BasicPara.int_WorkZone = 0;                //工作区域
         }
 
         // as in A12DForm.BasicPara.cs

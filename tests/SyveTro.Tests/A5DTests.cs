@@ -440,7 +440,7 @@ namespace SyveTro.Tests
         }
 
         [Fact]
-        public void InboxEntriesOfAFileAreShownAndKept()
+        public void InboxEntriesOfAFileAreKept()
         {
             Ui.Run(() =>
             {
@@ -455,6 +455,7 @@ namespace SyveTro.Tests
                 form = (A5DForm)main.OpenParaFile(path);
                 Show("CF12.5SMS");
                 DataGridView grid = C<DataGridView>("dataGridView_InBox");
+                Assert.False(grid.Visible);
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("Arrived", grid[0, 0].Value);
                 Assert.Contains("InSMSContent_Arrived", Save());
