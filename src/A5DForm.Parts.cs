@@ -1,485 +1,20 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
-using System.Drawing;
 using System.Windows.Forms;
 using PublicClass;
 
 namespace SyveTro
 {
+    // Parts of the A5D form that its first commit calls but lacks, written after the same
+    // parts of A12D (the file each region follows is named at the region).
     public partial class A5DForm : Form
     {
-        private const int A5D_RADIOID_MIN = 1;              //对讲机ID/联系人ID 最小值
-        private const int A5D_RADIOID_MAX = 16776415;       //对讲机ID/联系人ID 最大值 (0xFFFCDF)
-        private const int A5D_RADIOID_LEN = 7;              //ID 固定7个数字, 不足前面补0
-        private const int A5D_RADIOALIAS_MAXBYTE = 16;      //对讲机别名最多16个字节
-        private const int A5D_FREQ_DECIMALS = 6;                //频率保存格式: 6位小数, 如 "403.525000"
-        private const string A5D_FREQ_NONE = "0.000000";        //未使用信道的频率
-        private const decimal A5D_CTCSS_MIN = 60.0m;     //自定义亚音频率下限[Hz]
-        private const decimal A5D_CTCSS_MAX = 260.0m;    //自定义亚音频率上限[Hz]
+        #region as in A12DForm.3.cs
 
-        // as in A12DForm.BasicPara.cs
-        private void A5D_BasicPara_ComponentInit()
-        {
-            //CodePlug密码/确认密码: 8个数字 (见 label_CodePW 与提示信息)
-            textBox_CodePlugPWd.MaxLength = 8;
-            textBox_VerifyPWd.MaxLength = 8;
-            //开机显示内容: 最多 A5D_PowOnContent_MAXBYTE 个字节
-            textBox_PwOnContent.MaxLength = A5D_PowOnContent_MAXBYTE;
-            //声控延迟时间: 0.1 ~ 25.5, 最多4个字符
-            textBox_VoxDelayTime.MaxLength = 4;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void A5D_BasicPara_DefaultValue()
-        {
-            A5D_BasicPara.str_CodeplugPW = "";             //编程密码: 无
-            A5D_BasicPara.str_VerifyPW = "";               //验证密码: 无
-            A5D_BasicPara.str_ConfirmPW = "";              //确认密码: 无
-            A5D_BasicPara.str_PwrOnContent = "";           //开机显示内容
-            A5D_BasicPara.str_VOXDelayTime = "0.5";        //声控延迟时间 0.5S
-
-            A5D_BasicPara.int_SQLevel = 0;                 //静噪等级 = 0
-            A5D_BasicPara.int_BatteryMode = 0;             //省电模式 = 关
-            A5D_BasicPara.int_SaveModeDelay = 0;           //省电延时 = 10
-            A5D_BasicPara.int_BackLight = 0;               //背光 = 关
-            A5D_BasicPara.int_BackLightTime = 0;           //背光时间 = 5
-            A5D_BasicPara.int_KeyLock = 0;                 //键盘锁 = 关
-            A5D_BasicPara.int_ReverseBurst = 0;            //反相爆破 = 无
-            A5D_BasicPara.int_MenuReset = 0;               //菜单返回时间 = 无限制
-            A5D_BasicPara.int_Language = 0;                //菜单语言 = 英文
-            A5D_BasicPara.int_RemoteMonitor = 0;           //远程监听 = OFF
-            A5D_BasicPara.int_RecordingStandby = 0;        //录音待机 = 10
-            A5D_BasicPara.int_ESCAlert = 0;                //紧急告警 = 关
-            A5D_BasicPara.int_InterferenceSuppressor = 0;  //干扰抑制 = 关
-            A5D_BasicPara.int_OnDisplay = 0;               //开机显示 = 关
-            A5D_BasicPara.int_TOT = 0;                     //发射限时 = 关
-            A5D_BasicPara.int_TOTWaming = 0;               //发射限时预警 = 关
-            A5D_BasicPara.int_TOTReKey = 0;                //发射限时再按键时间 = 0
-            A5D_BasicPara.int_TOTReset = 0;                //发射限时复位时间 = 0
-            A5D_BasicPara.int_VOX = 0;                     //声控 = 关
-            A5D_BasicPara.int_Sensitivity = 0;             //声控灵敏度 = 0
-
-            A5D_BasicPara.int_SelectZone = 0;
-            A5D_BasicPara.int_MRMode = 0;
-            A5D_BasicPara.int_HomeChMode = 0;
-            A5D_BasicPara.int_PWRChIndex = 0;
-            A5D_BasicPara.int_PWRZone = 0;
-            A5D_BasicPara.int_WorkZone = 0;                //工作区域
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void A5D_BasicPara_UIDis()
-        {
-            textBox_CodePlugPWd.Text = A5D_BasicPara.str_CodeplugPW;
-            textBox_VerifyPWd.Text = A5D_BasicPara.str_VerifyPW;
-            textBox_PwOnContent.Text = A5D_BasicPara.str_PwrOnContent;
-            textBox_VoxDelayTime.Text = A5D_BasicPara.str_VOXDelayTime;
-
-            comboBox_SQLevel.SelectedIndex = A5D_BasicPara.int_SQLevel;
-            comboBox_SBatModel.SelectedIndex = A5D_BasicPara.int_BatteryMode;
-            comboBox_SBatDelay.SelectedIndex = A5D_BasicPara.int_SaveModeDelay;
-            comboBox_BackLight.SelectedIndex = A5D_BasicPara.int_BackLight;
-            comboBox_BackLightTime.SelectedIndex = A5D_BasicPara.int_BackLightTime;
-            comboBox_KeyLock.SelectedIndex = A5D_BasicPara.int_KeyLock;
-            comboBox_ReverseBurst.SelectedIndex = A5D_BasicPara.int_ReverseBurst;
-            comboBox_MenuReTime.SelectedIndex = A5D_BasicPara.int_MenuReset;
-            comboBox_MenuLanguage.SelectedIndex = A5D_BasicPara.int_Language;
-            comboBox_RemoteMonitor.SelectedIndex = A5D_BasicPara.int_RemoteMonitor;
-            comboBox_RecordingStandby.SelectedIndex = A5D_BasicPara.int_RecordingStandby;
-            comboBox_ESCAlert.SelectedIndex = A5D_BasicPara.int_ESCAlert;
-            comboBox_Interfer.SelectedIndex = A5D_BasicPara.int_InterferenceSuppressor;
-            comboBox_OnDisplay.SelectedIndex = A5D_BasicPara.int_OnDisplay;
-            comboBox_TOT.SelectedIndex = A5D_BasicPara.int_TOT;
-            comboBox_TOTWarning.SelectedIndex = A5D_BasicPara.int_TOTWaming;
-            comboBox_TOTReKey.SelectedIndex = A5D_BasicPara.int_TOTReKey;
-            comboBox_TOTReset.SelectedIndex = A5D_BasicPara.int_TOTReset;
-            comboBox_VOX.SelectedIndex = A5D_BasicPara.int_VOX;
-            comboBox_VOXSensit.SelectedIndex = A5D_BasicPara.int_Sensitivity;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void A5D_CFBasicSet_DefaultValue()
-        {
-            A5D_CFBasicSet.str_RadioAlias = "A5D";            //对讲机别名
-            A5D_CFBasicSet.str_RadioID = "0000001";            //对讲机ID
-            A5D_CFBasicSet.str_AllCallID = "*******";          //全呼码, 与默认联系人"CALL ALL"一致
-            A5D_CFBasicSet.int_PreambleTime = 0;               //发射预载波时间 = 0ms
-            A5D_CFBasicSet.int_VoiceDelTime = 0;               //话音延迟时间 = 0ms
-            A5D_CFBasicSet.int_GroCallTime = 3;                //组呼保持时间 = 3s
-            A5D_CFBasicSet.int_PriCallTime = 3;                //个呼保持时间 = 3s
-            A5D_CFBasicSet.int_MixModeTime = 3;                //混合模式复位时间 = 3s
-            A5D_CFBasicSet.int_ACKWaitTime = 1;                //通讯确认等待时间 = 1s
-            A5D_CFBasicSet.int_ACKRetriesTime = 3;             //通讯失败重传次数 = 3
-            A5D_CFBasicSet.int_ACKReplyTime = 0;               //通讯确认回复延迟时间 = 0.1s
-            A5D_CFBasicSet.int_TxDelTime = 0;                  //发射延迟时间 = 0.1s
-            A5D_CFBasicSet.int_StunType = 0;                   //遥毙类型 = 遥晕
-            A5D_CFBasicSet.int_WakeupHead = 0;                 //唤醒头 = 无
-            A5D_CFBasicSet.int_RepeatMode = 0;                 //中继模式 = 直接模式
-            A5D_CFBasicSet.int_VocoderType = 0;                //声码器类型
-            A5D_CFBasicSet.int_SMSDataType = 0;                //短信息数据类型
-            A5D_CFBasicSet.int_AllCallPermi = 1;               //全呼允许 (默认联系人中有"CALL ALL")
-            A5D_CFBasicSet.int_StunDecode = 1;                 //遥毙/激活解码
-            A5D_CFBasicSet.int_OACSU = 0;                      //OACSU机制
-            A5D_CFBasicSet.int_DisConnect = 0;                 //优先挂机
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void A5D_CFBasicSet_UIDis()
-        {
-            textBox_RadioAlias.Text = A5D_CFBasicSet.str_RadioAlias;
-            textBox_RadioID.Text = A5D_CFBasicSet.str_RadioID;
-            textBox_AllCallID.Text = A5D_CFBasicSet.str_AllCallID;
-
-            comboBox_PreambleTime.SelectedIndex = A5D_CFBasicSet.int_PreambleTime;
-            comboBox_VoiceDelTime.SelectedIndex = A5D_CFBasicSet.int_VoiceDelTime;
-            comboBox_GroupCallTime.SelectedIndex = A5D_CFBasicSet.int_GroCallTime;
-            comboBox_PrivateCallTime.SelectedIndex = A5D_CFBasicSet.int_PriCallTime;
-            comboBox_MixModelTime.SelectedIndex = A5D_CFBasicSet.int_MixModeTime;
-            comboBox_ACKWaitTime.SelectedIndex = A5D_CFBasicSet.int_ACKWaitTime;
-            comboBox_ACKRetriesTimes.SelectedIndex = A5D_CFBasicSet.int_ACKRetriesTime;
-            comboBox_ACKReplyTime.SelectedIndex = A5D_CFBasicSet.int_ACKReplyTime;
-            comboBox_TxDelTime.SelectedIndex = A5D_CFBasicSet.int_TxDelTime;
-            comboBox_StunType.SelectedIndex = A5D_CFBasicSet.int_StunType;
-            comboBox_WakeupHead.SelectedIndex = A5D_CFBasicSet.int_WakeupHead;
-            comboBox_RepeatModel.SelectedIndex = A5D_CFBasicSet.int_RepeatMode;
-            comboBox_VocodeType.SelectedIndex = A5D_CFBasicSet.int_VocoderType;
-            comboBox_SMSData.SelectedIndex = A5D_CFBasicSet.int_SMSDataType;
-
-            checkBox_AllCallPermi.Checked = (A5D_CFBasicSet.int_AllCallPermi == 1);
-            checkBox_StunDecode.Checked = (A5D_CFBasicSet.int_StunDecode == 1);
-            checkBox_OACSU.Checked = (A5D_CFBasicSet.int_OACSU == 1);
-            checkBox_DisConnect.Checked = (A5D_CFBasicSet.int_DisConnect == 1);
-
-            //复选框状态没有变化时不会触发事件, 这里再设置一次相关控件
-            SetStunType();
-            SetOACSUPara();
-        }
-
-        // as in A12DForm.11.cs
-        private void A5D_ChInfo_ComboBox_CHRxGroListRemove(int grp_index)
-        {
-
-            if (A5D_CFRXGRPList[grp_index].str_GroupMember.Count == 0)
-            {
-                //Combox Remove
-                comboBox_CHRxGroList.Items.Remove(A5D_CFRXGRPList[grp_index].str_RxGroName);
-
-                //通道信息界面表变更
-                string str_temp;  //该特定项所在的Items中的索引
-                for (int i = 0; i < A5D_Chinfo.Count; i++)  //遍历64个通道
-                {
-                    str_temp = A5D_Chinfo[i].str_CHRxGroListName;   //当前界面能匹配到的索引
-                    //遍历Combox所有项
-                    int j = 0;
-                    for (; j < comboBox_CHRxGroList.Items.Count; j++)
-                    {
-                        if (str_temp == (string)comboBox_CHRxGroList.Items[j])
-                        {
-                            A5D_Chinfo[i].int_CHRxGroList = j;		//赋予表内数据
-                            break;
-                        }
-                    }
-
-                    //判断是否是索引现有的项:如果没有找到索引就重新赋值通道
-                    if (j >= comboBox_CHRxGroList.Items.Count)
-                    {
-                        //判断是否存在多余索引项
-
-                        A5D_Chinfo[i].int_CHRxGroList = 0;   //初始化选择“无”
-
-                        //处理信道信息中的Item
-                        A5D_Chinfo[i].str_CHRxGroListName = (string)comboBox_CHRxGroList.Items[0];
-                    }
-                }
-
-                A5D_ChInfo_ComboBox_CHRxGroListSetIndex();
-            }
-        }
-
-        // as in A12DForm.11.cs
-        private void A5D_ChInfo_ComboBox_CHRxGroListUpdate()
-        {
-            //按顺序命名Items
-            comboBox_CHRxGroList.Items.Clear();
-            comboBox_CHRxGroList.Items.Add(A5D_LanValue_Array[0]); //"无"
-            ////	Item显示变化项：A12_CFRXGRPList.Count：接收组呼叫项数量
-            ////	A12_CFRXGRPList：接收组呼叫列表
-            for (int i = 0; i < A5D_CFRXGRPList.Count; i++)
-            {
-                comboBox_CHRxGroList.Items.Add(A5D_CFRXGRPList[i].str_RxGroName);
-            }
-        }
-
-        // as in A12DForm.11.cs
-        private void A5D_ChInfo_ComboBox_TxNameAdd(object sender, CpsControlEventArgs e)
-        {
-            ////	新增加的Item插入到Items的最后位置
-            string str = e.Text1;
-            comboBox_TxName.Items.Add(str);
-        }
-
-        // as in A12DForm.11.cs
-        private void A5D_ChInfo_ComboBox_TxNameRemove(object sender, CpsControlEventArgs e)
-        {
-            //Combox 删除处理
-            string str = e.Text1;
-            comboBox_TxName.Items.Remove(str); //Delete the one
-
-            //如果删除多余的Item，需要重设通道值
-
-            //通道信息界面表删除操作 - 信道模数锁
-            string str_temp;  //该特定项所在的Items中的索引
-            for (int i = 0; i < A5D_Chinfo.Count; i++)  //遍历64个通道
-            {
-                str_temp = A5D_Chinfo[i].str_TxName;   //当前界面能匹配到的索引
-
-                //遍历Combox所有项
-                int j = 0;
-                for (; j < comboBox_TxName.Items.Count; j++)
-                {
-                    if (str_temp == (string)comboBox_TxName.Items[j])
-                    {
-                        A5D_Chinfo[i].int_TxName = j;		//赋予表内数据
-                        break;
-                    }
-                }
-
-                //判断是否是索引现有的项:如果没有找到索引就重新赋值通道
-                if (j >= comboBox_TxName.Items.Count)
-                {
-                    if (A5D_Chinfo[i].int_TxName >= comboBox_TxName.Items.Count)
-                    {
-                        //判断是否存在多余索引项
-
-                        //条件成立，给表赋值
-                        if (comboBox_TxName.Items.Count > 1)
-                        {
-                            A5D_Chinfo[i].int_TxName = 1;   //初始化选择“通道01”
-                        }
-                        else
-                        {
-                            A5D_Chinfo[i].int_TxName = 0;   //初始化选择“无”
-                        }
-                    }
-                    A5D_Chinfo[i].int_TxName = 0;   //初始化选择“无”
-
-                    //处理信道信息中的Item
-                    A5D_Chinfo[i].str_TxName = (string)comboBox_TxName.Items[A5D_Chinfo[i].int_TxName];
-                }
-            }
-
-            //索引恢复方式关键:置当前索引到界面 
-            comboBox_TxName.SelectedIndex = A5D_Chinfo[g_A5D_CurrentChIndex].int_TxName;
-        }
-
-        // as in A12DForm.11.cs
-        private void A5D_ChInfo_ComboBox_TxNameRename(object sender, CpsControlEventArgs e)
-        {
-            //需要修改的文本
-            string str_src = e.Text1;
-            string str_temp = e.Text2;
-
-            //先判断所有通道信息中哪些符合要修改条件
-            for (int i = 0; i < A5D_Chinfo.Count; i++)
-            {
-                if (A5D_Chinfo[i].str_TxName == str_src)
-                {
-                    A5D_Chinfo[i].str_TxName = str_temp;
-                }
-            }
-
-            //再判断Combox中哪些符合要修改条件
-            string str;
-            for (int i = 0; i < comboBox_TxName.Items.Count; i++)
-            {
-                str = (string)comboBox_TxName.Items[i];
-                if (str == str_src)
-                {
-                    comboBox_TxName.Items[i] = str_temp;
-                }
-            }
-
-        }
-
-        // as in A12DForm.11.cs
-        public void A5D_ChInfo_ComponentInit()
-        {
-            #region Combox and 通道信息设置
-
-            // Combox TxName的Items显示项
-            A5D_ChInfo_ComboBox_TxNameUpdate();
-            // Combox CHRxGroList的Items显示项
-            A5D_ChInfo_ComboBox_CHRxGroListUpdate();
-            // 初始化信道信息中的TxName和CHRxGroListName
-            for (int i = 0; i < A5D_Chinfo.Count; i++)
-            {
-                A5D_Chinfo[i].str_TxName = (string)comboBox_TxName.Items[A5D_Chinfo[i].int_TxName];
-                A5D_Chinfo[i].str_CHRxGroListName = (string)comboBox_CHRxGroList.Items[A5D_Chinfo[i].int_CHRxGroList];
-            }
-
-            #endregion
-        }
-
-        // as in A12DForm.11.cs
-        private void A5D_ChInfo_DefaultValue()
-        {
-
-
-            for (int i = 0; i < A5D_MAX_CH_NUM; i++)
-            {
-
-                #region 频率初始化信息
-
-                A5D_Chinfo[i].str_CHName = ChInfo_GetChName(i + 1);//信道01	CHName							
-
-                #endregion
-            }
-
-            A5D_Chinfo[0].str_RxFreq = "403.525000";		//接收频率
-            A5D_Chinfo[0].str_TxFreq = "403.525000";		//发射频率
-            A5D_Chinfo[0].int_CHType = 1;								//信道类型 = 数字
-            A5D_Chinfo[0].int_TxPower = 1;								//发射功率索引 = 中功率
-            A5D_Chinfo[0].int_CHScanList = 0;								//扫描表索引 = 无
-            A5D_Chinfo[0].int_AutoSwitch = 0;								//自动切换 = 关闭 
-            A5D_Chinfo[0].int_TalkAround = 0;								//OC State = 关闭
-            A5D_Chinfo[0].int_AutoScan = 0;								//自动扫描 = 关闭
-            A5D_Chinfo[0].int_RxPL = 0;											//模拟接收哑音-步进 = OFF
-            A5D_Chinfo[0].int_TxPL = 0;										    //模拟发射哑音-步进 = OFF
-            A5D_Chinfo[0].int_BandWidth = 0;								//带宽设置 = 关闭
-            A5D_Chinfo[0].int_PTTID = 0;										//PTTID = 关闭
-            A5D_Chinfo[0].int_SquelchMode = 0;							//静噪灵敏度 = 关闭
-            A5D_Chinfo[0].int_AnalogLock = 0;								//模拟锁 = OFF
-            A5D_Chinfo[0].int_TxName = 2;							        //标识
-            A5D_Chinfo[0].str_TxName = "CALL ALL";
-            A5D_Chinfo[0].int_CHRxGroList = 1;								//接收组呼叫 = 通道 
-            A5D_Chinfo[0].str_CHRxGroListName = "GroupList1";
-            A5D_Chinfo[0].int_RxColourCode = 1;                        //接收色码 = 通道 
-            A5D_Chinfo[0].int_TxColourCode = 1;                    //发送色码 = 通道 
-            A5D_Chinfo[0].int_DigitalLock = 1;                        //数字信道 = 通道                              
-
-            #region 频率初始化信息
-
-            A5D_Chinfo[1].str_RxFreq = "403.525000";		//接收频率
-            A5D_Chinfo[1].str_TxFreq = "403.525000";		//发射频率
-            A5D_Chinfo[1].int_CHType = 0;								//信道类型
-            A5D_Chinfo[1].int_TxPower = 1;								//发射功率索引 = 中功率
-            A5D_Chinfo[1].int_CHScanList = 0;								//扫描表索引 = 无
-            A5D_Chinfo[1].int_AutoSwitch = 0;								//自动切换 = 关闭 
-            A5D_Chinfo[1].int_TalkAround = 0;								//OC State = 关闭
-            A5D_Chinfo[1].int_AutoScan = 0;								//自动扫描 = 关闭
-            A5D_Chinfo[1].int_RxPL = 1;										  	//模拟接收哑音-步进
-            A5D_Chinfo[1].int_TxPL = 1;										    //模拟发射哑音-步进
-            A5D_Chinfo[1].int_BandWidth = 0;								//带宽设置 = 关闭
-            A5D_Chinfo[1].int_PTTID = 0;										//PTTID = 关闭
-            A5D_Chinfo[1].int_SquelchMode = 1;							//静噪灵敏度
-            A5D_Chinfo[1].int_AnalogLock = 0;								//模拟锁 = OFF
-            A5D_Chinfo[1].int_TxName = 1;							        //标识
-            A5D_Chinfo[1].str_TxName = "GRP-123";
-            A5D_Chinfo[1].int_CHRxGroList = 1;								//接收组呼叫 = 通道 
-            A5D_Chinfo[1].str_CHRxGroListName = "GroupList1";
-            A5D_Chinfo[1].int_RxColourCode = 0;                        //接收色码 = 通道 
-            A5D_Chinfo[1].int_TxColourCode = 0;                    //发送色码 = 通道 
-            A5D_Chinfo[1].int_DigitalLock = 0;                        //数字信道 = 通道                      
-            #endregion
-
-
-            for (int i = 2; i < A5D_MAX_CH_NUM; i++)
-            {
-
-                #region 频率初始化信息
-
-                A5D_Chinfo[i].str_RxFreq = "0.000000";		//接收频率
-                A5D_Chinfo[i].str_TxFreq = "0.000000";		//发射频率
-                A5D_Chinfo[i].int_CHType = 1;								//信道类型 = 数字
-                A5D_Chinfo[i].int_TxPower = 1;								//发射功率索引 = 中功率
-                A5D_Chinfo[i].int_CHScanList = 0;								//扫描表索引 = 无
-                A5D_Chinfo[i].int_AutoSwitch = 0;								//自动切换 = 关闭 
-                A5D_Chinfo[i].int_TalkAround = 0;								//OC State = 关闭
-                A5D_Chinfo[i].int_AutoScan = 0;								//自动扫描 = 关闭
-                A5D_Chinfo[i].int_RxPL = 0;											//模拟接收哑音-步进 = OFF
-                A5D_Chinfo[i].int_TxPL = 0;										    //模拟发射哑音-步进 = OFF
-                A5D_Chinfo[i].int_BandWidth = 0;								//带宽设置 = 关闭
-                A5D_Chinfo[i].int_PTTID = 0;										//PTTID = 关闭
-                A5D_Chinfo[i].int_SquelchMode = 0;							//静噪灵敏度 = 关闭
-                A5D_Chinfo[i].int_AnalogLock = 0;								//模拟锁 = OFF
-                A5D_Chinfo[i].int_TxName = 2;							        //标识
-                A5D_Chinfo[i].str_TxName = "CALL ALL";
-                A5D_Chinfo[i].int_CHRxGroList = 1;								//接收组呼叫 = 通道 
-                A5D_Chinfo[i].str_CHRxGroListName = "GroupList1";
-                A5D_Chinfo[i].int_RxColourCode = 0;                  //接收色码 = 通道 
-                A5D_Chinfo[i].int_TxColourCode = 0;                  //发送色码 = 通道 
-                A5D_Chinfo[i].int_DigitalLock = 1;                   //数字信道 = 通道 
-
-                #endregion
-
-            }
-        }
-
-        // as in A12DForm.11.cs
-        private void A5D_ChInfo_Init()
-        {
-            //通道信息界面
-            A5D_Chinfo.Clear();
-            //创建新元素
-            for (int i = 0; i < A5D_MAX_CH_NUM; i++)
-            {
-                A5D_Chinfo.Add(new PublicClass.ChannelInfo());
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void A5D_ChInfo_UpdateUIDis()
-        {
-            PublicClass.ChannelInfo chinfo = A5D_Chinfo[g_A5D_CurrentChIndex];
-
-            //自定义亚音在下拉框中的显示
-            A5D_CustomPL_ComboItemsUpdate();
-
-            #region 常规数据
-            textBox_CHName.Text = A5D_ChInfo_DisName(g_A5D_CurrentChIndex);
-            textBox_RxFreq.Text = chinfo.str_RxFreq;
-            textBox_TxFreq.Text = chinfo.str_TxFreq;
-            comboBox_CHType.SelectedIndex = chinfo.int_CHType;
-            comboBox_TxPW.SelectedIndex = chinfo.int_TxPower;
-            comboBox_CHScanList.SelectedIndex = chinfo.int_CHScanList;
-            checkBox_AutoSwitch.Checked = (chinfo.int_AutoSwitch == 1);
-            checkBox_TalkAround.Checked = (chinfo.int_TalkAround == 1);
-            checkBox_AutoScan.Checked = (chinfo.int_AutoScan == 1);
-            #endregion
-
-            #region 模拟数据
-            comboBox_RxPL.SelectedIndex = chinfo.int_RxPL;
-            comboBox_TxPL.SelectedIndex = chinfo.int_TxPL;
-            comboBox_BandWidth.SelectedIndex = chinfo.int_BandWidth;
-            comboBox_PTTID.SelectedIndex = chinfo.int_PTTID;
-            comboBox_SquelchModel.SelectedIndex = chinfo.int_SquelchMode;
-            comboBox_AnaLock.SelectedIndex = chinfo.int_AnalogLock;
-            #endregion
-
-            #region 数字数据
-            //发射联系人: 按当前数字联系人重建下拉项
-            A5D_ChInfo_ComboBox_TxNameUpdate();
-            comboBox_TxName.SelectedIndex = chinfo.int_TxName;
-            comboBox_CHRxGroList.SelectedIndex = chinfo.int_CHRxGroList;
-            comboBox_RxColourCode.SelectedIndex = chinfo.int_RxColourCode;
-            comboBox_TxColourCode.SelectedIndex = chinfo.int_TxColourCode;
-            comboBox_DigLock.SelectedIndex = chinfo.int_DigitalLock;
-            #endregion
-
-            A5D_ChInfo_TypeEnable();
-
-            //树形菜单中的信道名称
-            for (int i = 0; i < A5D_Chinfo.Count; i++)
-            {
-                A5D_ChInfo_TreeNodeUpdate(i);
-            }
-            label_TreeName.Text = A5D_ChInfo_DisName(g_A5D_CurrentChIndex);
-        }
-
-        // as in A12DForm.3.cs
         private void A5D_Com_Items_Updata()
         {
             LanguageClass languageSource = A5D_Lan;
@@ -1094,18 +629,298 @@ namespace SyveTro
             A5D_LanValue_Array[67] = languageSource.SetLan_CN_EN[167];     //CT/CS解码时间 0.1秒 汉语 索引   
         }
 
-        // as in A12DForm.ChInfo.cs
-        private void A5D_CustomDPL_UpdateUIDis()
+        #endregion
+
+        #region as in A12DForm.9.cs
+
+        private void textBox_RadioID_KeyDown(object sender, KeyEventArgs e)
         {
-            textBox_DPL214.Text = A5D_CustomDLDPL.str_UDef214;
-            textBox_DPL215.Text = A5D_CustomDLDPL.str_UDef215;
-            textBox_DPL216.Text = A5D_CustomDLDPL.str_UDef216;
-            textBox_DPL217.Text = A5D_CustomDLDPL.str_UDef217;
-            textBox_DPL218.Text = A5D_CustomDLDPL.str_UDef218;
-            textBox_DPL219.Text = A5D_CustomDLDPL.str_UDef219;
+            if (e.KeyCode == Keys.Delete)
+            {
+                g_KeyPress = true;
+            }
         }
 
-        // as in A12DForm.11.cs
+        private void textBox_RadioID_KeyPress(object sender, KeyPressEventArgs e)
+        {           
+            if ((!Char.IsDigit(e.KeyChar)) && e.KeyChar != '\r' && e.KeyChar != 8)	//Backspace
+            {
+                e.KeyChar = (char)0;
+            }
+            else
+            {
+                g_KeyPress = true;
+            }
+        }
+
+        #endregion
+
+        #region as in A12DForm.11.cs
+
+        private void A5D_ChInfo_ComboBox_CHRxGroListRemove(int grp_index)
+        {
+
+            if (A5D_CFRXGRPList[grp_index].str_GroupMember.Count == 0)
+            {
+                //Combox Remove
+                comboBox_CHRxGroList.Items.Remove(A5D_CFRXGRPList[grp_index].str_RxGroName);
+
+                //通道信息界面表变更
+                string str_temp;  //该特定项所在的Items中的索引
+                for (int i = 0; i < A5D_Chinfo.Count; i++)  //遍历64个通道
+                {
+                    str_temp = A5D_Chinfo[i].str_CHRxGroListName;   //当前界面能匹配到的索引
+                    //遍历Combox所有项
+                    int j = 0;
+                    for (; j < comboBox_CHRxGroList.Items.Count; j++)
+                    {
+                        if (str_temp == (string)comboBox_CHRxGroList.Items[j])
+                        {
+                            A5D_Chinfo[i].int_CHRxGroList = j;		//赋予表内数据
+                            break;
+                        }
+                    }
+
+                    //判断是否是索引现有的项:如果没有找到索引就重新赋值通道
+                    if (j >= comboBox_CHRxGroList.Items.Count)
+                    {
+                        //判断是否存在多余索引项
+
+                        A5D_Chinfo[i].int_CHRxGroList = 0;   //初始化选择“无”
+
+                        //处理信道信息中的Item
+                        A5D_Chinfo[i].str_CHRxGroListName = (string)comboBox_CHRxGroList.Items[0];
+                    }
+                }
+
+                A5D_ChInfo_ComboBox_CHRxGroListSetIndex();
+            }
+        }
+
+        private void A5D_ChInfo_ComboBox_CHRxGroListUpdate()
+        {
+            //按顺序命名Items
+            comboBox_CHRxGroList.Items.Clear();
+            comboBox_CHRxGroList.Items.Add(A5D_LanValue_Array[0]); //"无"
+            ////	Item显示变化项：A12_CFRXGRPList.Count：接收组呼叫项数量
+            ////	A12_CFRXGRPList：接收组呼叫列表
+            for (int i = 0; i < A5D_CFRXGRPList.Count; i++)
+            {
+                comboBox_CHRxGroList.Items.Add(A5D_CFRXGRPList[i].str_RxGroName);
+            }
+        }
+
+        private void A5D_ChInfo_ComboBox_TxNameAdd(object sender, CpsControlEventArgs e)
+        {
+            ////	新增加的Item插入到Items的最后位置
+            string str = e.Text1;
+            comboBox_TxName.Items.Add(str);
+        }
+
+        private void A5D_ChInfo_ComboBox_TxNameRemove(object sender, CpsControlEventArgs e)
+        {
+            //Combox 删除处理
+            string str = e.Text1;
+            comboBox_TxName.Items.Remove(str); //Delete the one
+
+            //如果删除多余的Item，需要重设通道值
+
+            //通道信息界面表删除操作 - 信道模数锁
+            string str_temp;  //该特定项所在的Items中的索引
+            for (int i = 0; i < A5D_Chinfo.Count; i++)  //遍历64个通道
+            {
+                str_temp = A5D_Chinfo[i].str_TxName;   //当前界面能匹配到的索引
+
+                //遍历Combox所有项
+                int j = 0;
+                for (; j < comboBox_TxName.Items.Count; j++)
+                {
+                    if (str_temp == (string)comboBox_TxName.Items[j])
+                    {
+                        A5D_Chinfo[i].int_TxName = j;		//赋予表内数据
+                        break;
+                    }
+                }
+
+                //判断是否是索引现有的项:如果没有找到索引就重新赋值通道
+                if (j >= comboBox_TxName.Items.Count)
+                {
+                    if (A5D_Chinfo[i].int_TxName >= comboBox_TxName.Items.Count)
+                    {
+                        //判断是否存在多余索引项
+
+                        //条件成立，给表赋值
+                        if (comboBox_TxName.Items.Count > 1)
+                        {
+                            A5D_Chinfo[i].int_TxName = 1;   //初始化选择“通道01”
+                        }
+                        else
+                        {
+                            A5D_Chinfo[i].int_TxName = 0;   //初始化选择“无”
+                        }
+                    }
+                    A5D_Chinfo[i].int_TxName = 0;   //初始化选择“无”
+
+                    //处理信道信息中的Item
+                    A5D_Chinfo[i].str_TxName = (string)comboBox_TxName.Items[A5D_Chinfo[i].int_TxName];
+                }
+            }
+
+            //索引恢复方式关键:置当前索引到界面 
+            comboBox_TxName.SelectedIndex = A5D_Chinfo[g_A5D_CurrentChIndex].int_TxName;
+        }
+
+        private void A5D_ChInfo_ComboBox_TxNameRename(object sender, CpsControlEventArgs e)
+        {
+            //需要修改的文本
+            string str_src = e.Text1;
+            string str_temp = e.Text2;
+
+            //先判断所有通道信息中哪些符合要修改条件
+            for (int i = 0; i < A5D_Chinfo.Count; i++)
+            {
+                if (A5D_Chinfo[i].str_TxName == str_src)
+                {
+                    A5D_Chinfo[i].str_TxName = str_temp;
+                }
+            }
+
+            //再判断Combox中哪些符合要修改条件
+            string str;
+            for (int i = 0; i < comboBox_TxName.Items.Count; i++)
+            {
+                str = (string)comboBox_TxName.Items[i];
+                if (str == str_src)
+                {
+                    comboBox_TxName.Items[i] = str_temp;
+                }
+            }
+
+        }
+
+        public void A5D_ChInfo_ComponentInit()
+        {
+            #region Combox and 通道信息设置
+
+            // Combox TxName的Items显示项
+            A5D_ChInfo_ComboBox_TxNameUpdate();
+            // Combox CHRxGroList的Items显示项
+            A5D_ChInfo_ComboBox_CHRxGroListUpdate();
+            // 初始化信道信息中的TxName和CHRxGroListName
+            for (int i = 0; i < A5D_Chinfo.Count; i++)
+            {
+                A5D_Chinfo[i].str_TxName = (string)comboBox_TxName.Items[A5D_Chinfo[i].int_TxName];
+                A5D_Chinfo[i].str_CHRxGroListName = (string)comboBox_CHRxGroList.Items[A5D_Chinfo[i].int_CHRxGroList];
+            }
+
+            #endregion
+        }
+
+        private void A5D_ChInfo_DefaultValue()
+        {
+
+
+            for (int i = 0; i < A5D_MAX_CH_NUM; i++)
+            {
+
+                #region 频率初始化信息
+
+                A5D_Chinfo[i].str_CHName = ChInfo_GetChName(i + 1);//信道01	CHName							
+
+                #endregion
+            }
+
+            A5D_Chinfo[0].str_RxFreq = "403.525000";		//接收频率
+            A5D_Chinfo[0].str_TxFreq = "403.525000";		//发射频率
+            A5D_Chinfo[0].int_CHType = 1;								//信道类型 = 数字
+            A5D_Chinfo[0].int_TxPower = 1;								//发射功率索引 = 中功率
+            A5D_Chinfo[0].int_CHScanList = 0;								//扫描表索引 = 无
+            A5D_Chinfo[0].int_AutoSwitch = 0;								//自动切换 = 关闭 
+            A5D_Chinfo[0].int_TalkAround = 0;								//OC State = 关闭
+            A5D_Chinfo[0].int_AutoScan = 0;								//自动扫描 = 关闭
+            A5D_Chinfo[0].int_RxPL = 0;											//模拟接收哑音-步进 = OFF
+            A5D_Chinfo[0].int_TxPL = 0;										    //模拟发射哑音-步进 = OFF
+            A5D_Chinfo[0].int_BandWidth = 0;								//带宽设置 = 关闭
+            A5D_Chinfo[0].int_PTTID = 0;										//PTTID = 关闭
+            A5D_Chinfo[0].int_SquelchMode = 0;							//静噪灵敏度 = 关闭
+            A5D_Chinfo[0].int_AnalogLock = 0;								//模拟锁 = OFF
+            A5D_Chinfo[0].int_TxName = 2;							        //标识
+            A5D_Chinfo[0].str_TxName = "CALL ALL";
+            A5D_Chinfo[0].int_CHRxGroList = 1;								//接收组呼叫 = 通道 
+            A5D_Chinfo[0].str_CHRxGroListName = "GroupList1";
+            A5D_Chinfo[0].int_RxColourCode = 1;                        //接收色码 = 通道 
+            A5D_Chinfo[0].int_TxColourCode = 1;                    //发送色码 = 通道 
+            A5D_Chinfo[0].int_DigitalLock = 1;                        //数字信道 = 通道                              
+
+            #region 频率初始化信息
+
+            A5D_Chinfo[1].str_RxFreq = "403.525000";		//接收频率
+            A5D_Chinfo[1].str_TxFreq = "403.525000";		//发射频率
+            A5D_Chinfo[1].int_CHType = 0;								//信道类型
+            A5D_Chinfo[1].int_TxPower = 1;								//发射功率索引 = 中功率
+            A5D_Chinfo[1].int_CHScanList = 0;								//扫描表索引 = 无
+            A5D_Chinfo[1].int_AutoSwitch = 0;								//自动切换 = 关闭 
+            A5D_Chinfo[1].int_TalkAround = 0;								//OC State = 关闭
+            A5D_Chinfo[1].int_AutoScan = 0;								//自动扫描 = 关闭
+            A5D_Chinfo[1].int_RxPL = 1;										  	//模拟接收哑音-步进
+            A5D_Chinfo[1].int_TxPL = 1;										    //模拟发射哑音-步进
+            A5D_Chinfo[1].int_BandWidth = 0;								//带宽设置 = 关闭
+            A5D_Chinfo[1].int_PTTID = 0;										//PTTID = 关闭
+            A5D_Chinfo[1].int_SquelchMode = 1;							//静噪灵敏度
+            A5D_Chinfo[1].int_AnalogLock = 0;								//模拟锁 = OFF
+            A5D_Chinfo[1].int_TxName = 1;							        //标识
+            A5D_Chinfo[1].str_TxName = "GRP-123";
+            A5D_Chinfo[1].int_CHRxGroList = 1;								//接收组呼叫 = 通道 
+            A5D_Chinfo[1].str_CHRxGroListName = "GroupList1";
+            A5D_Chinfo[1].int_RxColourCode = 0;                        //接收色码 = 通道 
+            A5D_Chinfo[1].int_TxColourCode = 0;                    //发送色码 = 通道 
+            A5D_Chinfo[1].int_DigitalLock = 0;                        //数字信道 = 通道                      
+            #endregion
+
+
+            for (int i = 2; i < A5D_MAX_CH_NUM; i++)
+            {
+
+                #region 频率初始化信息
+
+                A5D_Chinfo[i].str_RxFreq = "0.000000";		//接收频率
+                A5D_Chinfo[i].str_TxFreq = "0.000000";		//发射频率
+                A5D_Chinfo[i].int_CHType = 1;								//信道类型 = 数字
+                A5D_Chinfo[i].int_TxPower = 1;								//发射功率索引 = 中功率
+                A5D_Chinfo[i].int_CHScanList = 0;								//扫描表索引 = 无
+                A5D_Chinfo[i].int_AutoSwitch = 0;								//自动切换 = 关闭 
+                A5D_Chinfo[i].int_TalkAround = 0;								//OC State = 关闭
+                A5D_Chinfo[i].int_AutoScan = 0;								//自动扫描 = 关闭
+                A5D_Chinfo[i].int_RxPL = 0;											//模拟接收哑音-步进 = OFF
+                A5D_Chinfo[i].int_TxPL = 0;										    //模拟发射哑音-步进 = OFF
+                A5D_Chinfo[i].int_BandWidth = 0;								//带宽设置 = 关闭
+                A5D_Chinfo[i].int_PTTID = 0;										//PTTID = 关闭
+                A5D_Chinfo[i].int_SquelchMode = 0;							//静噪灵敏度 = 关闭
+                A5D_Chinfo[i].int_AnalogLock = 0;								//模拟锁 = OFF
+                A5D_Chinfo[i].int_TxName = 2;							        //标识
+                A5D_Chinfo[i].str_TxName = "CALL ALL";
+                A5D_Chinfo[i].int_CHRxGroList = 1;								//接收组呼叫 = 通道 
+                A5D_Chinfo[i].str_CHRxGroListName = "GroupList1";
+                A5D_Chinfo[i].int_RxColourCode = 0;                  //接收色码 = 通道 
+                A5D_Chinfo[i].int_TxColourCode = 0;                  //发送色码 = 通道 
+                A5D_Chinfo[i].int_DigitalLock = 1;                   //数字信道 = 通道 
+
+                #endregion
+
+            }
+        }
+
+        private void A5D_ChInfo_Init()
+        {
+            //通道信息界面
+            A5D_Chinfo.Clear();
+            //创建新元素
+            for (int i = 0; i < A5D_MAX_CH_NUM; i++)
+            {
+                A5D_Chinfo.Add(new PublicClass.ChannelInfo());
+            }
+        }
+
         private void A5D_CustomPLDPL_DefaultValue()
         {
             //自定义×10 - PL/DPL
@@ -1125,19 +940,6 @@ namespace SyveTro
             A5D_CustomDLDPL.str_UDef219 = "023";
         }
 
-        // as in A12DForm.ChInfo.cs
-        private void A5D_CustomPL_UpdateUIDis()
-        {
-            textBox_UDef124.Text = A5D_CustomDLDPL.str_UDef124;
-            textBox_UDef125.Text = A5D_CustomDLDPL.str_UDef125;
-            textBox_UDef126.Text = A5D_CustomDLDPL.str_UDef126;
-            textBox_UDef127.Text = A5D_CustomDLDPL.str_UDef127;
-            textBox_UDef128.Text = A5D_CustomDLDPL.str_UDef128;
-            textBox_UDef129.Text = A5D_CustomDLDPL.str_UDef129;
-            g_KeyPress = false;
-        }
-
-        // as in A12DForm.11.cs
         public void A5D_DLDPL_ComponentInit()
         {
             //自定义频偏,DPL,UDEF控件的属性
@@ -1157,7 +959,517 @@ namespace SyveTro
 
         }
 
-        // as in A12DForm.15.cs
+        private void A5D_SMSSetting_UIDis()
+        {
+            //输出信息一般是由一个列表传到程序的
+            //Out SMS info.
+            for (int i = 0; i < A5D_SMS_OutBox.Count - 1; i++)
+            {
+                string str = A5D_SMS_OutBox[i].str_OutSMSContent;
+                dt_OutBox.Rows[i][0] = str;
+            }
+
+            //In SMS info.
+            for (int i = 0; i < A5D_SMS_InBox.Count; i++)
+            {
+                dt_InBox.Rows[i][0] = A5D_SMS_InBox[i].str_InSMSContent;
+                dt_InBox.Rows[i][1] = A5D_SMS_InBox[i].str_InSenderID;
+                dt_InBox.Rows[i][2] = A5D_SMS_InBox[i].str_InSMSStatus;
+            }
+
+        }
+
+        private string GetString(string str, int len)
+        {
+            string result = string.Empty;
+            int length = str.Length;
+            int n = 0, m = 0;
+            for (int i = 0; i < length; i++)
+            {
+                if (Convert.ToInt32(str.ToCharArray()[i]) > 255)
+                    n += 2;
+                else
+                    n++;
+
+                if (n > len)
+                {
+                    m = i;
+                    break;
+                }
+                else if (n == len)
+                {
+                    m = i + 1;
+                    break;
+                }
+            }
+
+            if (m >= 0) { result = str.Substring(0, m); }
+
+            return result;
+        }
+
+        private void button_SMSAdd_Click(object sender, EventArgs e)
+        {
+            if (dt_OutBox.Rows.Count < A5D_SMS_MAXNUM)
+            {
+                dt_OutBox.Rows.Add();	//add a new row
+                A5D_SMS_OutBox.Add(new PublicClass.OutBox());
+                int cnt = A5D_SMS_OutBox.Count;
+                string str = cnt.ToString();
+                A5D_SMS_OutBox[cnt - 1].str_OutSMSContent = str;
+                dt_OutBox.Rows[cnt - 1][0] = str;
+                //UI更新通知程序:通知界面列表添加
+                A5D_CpsControl.OutBox_SMSAddEvent(A5D_SMS_OutBox, str);
+            }
+            else
+            {
+                MessageBox.Show(A5D_LanValue_Array[53], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        private void button_SMSClear_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show(A5D_LanValue_Array[54],   //你确定要清除全部的消息吗?
+                A5D_LanValue_Array[55],   //清除信息
+                                MessageBoxButtons.YesNo,
+                                MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                //Out box clear
+                if (dt_OutBox.Rows.Count > 0)
+                {
+                    int n = dt_OutBox.Rows.Count - 1;
+                    for (int i = n; i >= 0; i--)
+                    {
+                        Del_OutBoxMessage(i);
+                    }
+                }
+            }
+        }
+
+        private void button_SMSDelete_Click(object sender, EventArgs e)
+        {
+            if (dt_OutBox.Rows.Count > 0)
+            {
+                int i = dataGridView_OutBox.CurrentRow.Index;
+                Del_OutBoxMessage(i);
+            }
+        }
+
+        private void button_inboxclear_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show(A5D_LanValue_Array[54], A5D_LanValue_Array[55],
+                                MessageBoxButtons.YesNo,
+                                MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                if (dt_InBox.Rows.Count > 0)
+                {
+                    int n = dt_InBox.Rows.Count - 1;
+                    for (int i = n; i >= 0; i--)
+                    {
+                        dt_InBox.Rows.Remove(dt_InBox.Rows[i]);
+                        A5D_SMS_InBox.RemoveAt(i);
+                    }
+                }
+            }
+        }
+
+        private void dataGridView_OutBox_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            int i = e.RowIndex;
+            string str = dt_OutBox.Rows[e.RowIndex][e.ColumnIndex].ToString();
+            string str_temp = A5D_SMS_OutBox[e.RowIndex].str_OutSMSContent;
+            //UI更新通知程序:通知界面
+            A5D_CpsControl.OutBox_SMSChangeEvent(A5D_SMS_OutBox, str_temp, str, i);
+            //更新UI内部数据信息:程序界面只加载数据
+            A5D_SMS_OutBox[e.RowIndex].str_OutSMSContent = str;
+            g_KeyPress = false;
+        }
+
+        private void dataGridView_OutBox_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            //记录短信编辑框:DataGridView修改事件。由于DataGridView内置编辑功能比较弱，
+            //如需进一步验证，需扩展其功能 - 比较好的方法就是为特定列添加DataGridViewTextBoxEditingControl类型。
+            //DataGridViewTextBoxEditingControl支持的事件可参考:
+            //http://msdn.microsoft.com/zh-cn/library/system.windows.forms.datagridviewtextboxeditingcontrol_events.aspx
+            A5D_SMSContentEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
+            A5D_SMSContentEditingControl.KeyPress -= new KeyPressEventHandler(SMSEditControl_KeyPress);
+            A5D_SMSContentEditingControl.KeyPress += new KeyPressEventHandler(SMSEditControl_KeyPress);
+            A5D_SMSContentEditingControl.KeyUp -= new KeyEventHandler(SMSEditControl_KeyUp);
+            A5D_SMSContentEditingControl.KeyUp += new KeyEventHandler(SMSEditControl_KeyUp);
+            A5D_SMSContentEditingControl.MouseUp -= new MouseEventHandler(SMSEditControl_KeyUp);
+            A5D_SMSContentEditingControl.MouseUp += new MouseEventHandler(SMSEditControl_KeyUp);
+
+            //使用CellValueChanged事件同步内部存储数据
+            dataGridView_OutBox.CellValueChanged -= new DataGridViewCellEventHandler(dataGridView_OutBox_CellEndEdit);
+            dataGridView_OutBox.CellValueChanged += new DataGridViewCellEventHandler(dataGridView_OutBox_CellEndEdit);
+        }
+
+        private void A5D_ChInfo_ComboBox_CHRxGroListSetIndex()
+        {
+            string str;
+            int index = A5D_Chinfo[g_A5D_CurrentChIndex].int_CHRxGroList;
+            str = (string)comboBox_CHRxGroList.Items[index];
+            comboBox_CHRxGroList.SelectedIndex = index;
+            A5D_Chinfo[g_A5D_CurrentChIndex].str_CHRxGroListName = str;
+        }
+
+        private void A5D_ChInfo_ComboBox_TxNameUpdate()
+        {
+            //按顺序命名Items
+            comboBox_TxName.Items.Clear();
+            comboBox_TxName.Items.Add(A5D_LanValue_Array[0]); //"无"
+
+            ////	Item显示变化项：A12_DigitalContact.Count：数字通讯项数量
+            ////	A12_DigitalContact：数字通讯项
+            for (int i = 0; i < A5D_DigitalContact.Count; i++)
+            {
+                comboBox_TxName.Items.Add(A5D_DigitalContact[i].str_ContactName);
+            }
+        }
+
+        private string ChInfo_GetChName(int ch_index)
+        {
+            string str = "信道 " + ch_index.ToString("D2");	//"信道"
+            return str;
+        }
+
+        private void Del_OutBoxMessage(int index)
+        {
+            string str = A5D_SMS_OutBox[index].str_OutSMSContent;
+            //更新界面:通知界面列表删除
+            A5D_CpsControl.OutBox_SMSDelEvent(A5D_SMS_OutBox, str);
+            //更新界面:界面Remove
+            dt_OutBox.Rows.Remove(dt_OutBox.Rows[index]);
+            //更新界面:List数组Remove
+            A5D_SMS_OutBox.RemoveAt(index);
+        }
+
+        private void SMSEditControl_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if ((e.KeyChar != (char)Keys.Return) && (e.KeyChar != (char)Keys.Back) && (e.KeyChar != (char)Keys.Cancel))
+            {
+                string str = A5D_SMSContentEditingControl.Text;
+                int SmsTextBytes = Encoding.Default.GetByteCount(str);//结果与Encoding.GetEncoding("gb2312")相同
+
+                //判断是否已选择需要修改的短信
+                if (A5D_SMSContentEditingControl.SelectedText.Length > 0)
+                {
+                    g_CannelKeyPress = true;
+                }
+                //判断是否有输入内容
+                else
+                {
+                    g_CannelKeyPress = false;
+                }
+
+                if (!g_CannelKeyPress && (SmsTextBytes >= A5D_SMS_MAXBYTE))
+                {
+                    e.Handled = true;
+                    if (b_PromptMSG == false)
+                    {
+                        b_PromptMSG = true;
+                        if (MessageBox.Show(A5D_LanValue_Array[52], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning) == DialogResult.OK)
+                        {
+                            PromptClearTimerEnable();
+                            return;
+                        }
+                    }
+                }
+                else
+                {
+                    g_KeyPress = true;
+                    return;
+                }
+            }
+            else
+            {
+                g_KeyPress = true;
+                return;
+            }
+        }
+
+        private void SMSEditControl_KeyUp(object sender, EventArgs e)
+        {
+            int n = dataGridView_OutBox.CurrentRow.Index;
+
+            string str = A5D_SMSContentEditingControl.Text;
+            int SmsTextBytes = Encoding.Default.GetByteCount(str);//结果与Encoding.GetEncoding("gb2312")相同
+
+            if (SmsTextBytes == A5D_SMS_MAXBYTE - 1)
+            {
+                MSG_Temp = GetString(str, A5D_SMS_MAXBYTE - 1);
+            }
+
+            if (SmsTextBytes == A5D_SMS_MAXBYTE + 1)
+            {
+                MessageBox.Show(A5D_LanValue_Array[37], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                dt_OutBox.Rows[n][0] = MSG_Temp;
+            }
+
+            if (SmsTextBytes > (A5D_SMS_MAXBYTE + 1))
+            {
+                MessageBox.Show(A5D_LanValue_Array[52], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                dt_OutBox.Rows[n][0] = MSG_Temp;
+            }
+
+            if ((e is KeyEventArgs) && ((KeyEventArgs)e).KeyCode == Keys.Delete)
+                g_KeyPress = true;
+        }
+
+        #endregion
+
+        #region as in A12DForm.12.cs
+
+        private void comboBox_AnaLock_KeyDown(object sender, KeyEventArgs e)
+        {
+            e.Handled = true;
+        }
+
+        private void comboBox_AnaLock_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = true;
+        }
+
+        private void comboBox_AnaLock_SelectedIndexChanged(System.Object sender, System.EventArgs e)
+        {
+            if (comboBox_AnaLock.SelectedIndex >= 0)
+            {
+                A5D_Chinfo[g_A5D_CurrentChIndex].int_AnalogLock = comboBox_AnaLock.SelectedIndex;
+            }
+        }
+
+        private void comboBox_BandWidth_KeyDown(object sender, KeyEventArgs e)
+        {
+            e.Handled = true;
+        }
+
+        private void comboBox_BandWidth_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = true;
+        }
+
+        private void comboBox_BandWidth_SelectedIndexChanged(System.Object sender, System.EventArgs e)
+        {
+            if (comboBox_BandWidth.SelectedIndex >= 0)
+            {
+                A5D_Chinfo[g_A5D_CurrentChIndex].int_BandWidth = comboBox_BandWidth.SelectedIndex;
+            }
+        }
+
+        private void comboBox_PTTID_KeyDown(object sender, KeyEventArgs e)
+        {
+            e.Handled = true;
+        }
+
+        private void comboBox_PTTID_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = true;
+        }
+
+        private void comboBox_PTTID_SelectedIndexChanged(System.Object sender, System.EventArgs e)
+        {
+            if (comboBox_PTTID.SelectedIndex >= 0)
+            {
+                A5D_Chinfo[g_A5D_CurrentChIndex].int_PTTID = comboBox_PTTID.SelectedIndex;
+            }
+        }
+
+        private void comboBox_SquelchModel_KeyDown(object sender, KeyEventArgs e)
+        {
+            e.Handled = true;
+        }
+
+        private void comboBox_SquelchModel_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = true;
+        }
+
+        private void comboBox_SquelchModel_SelectedIndexChanged(System.Object sender, System.EventArgs e)
+        {
+            if (comboBox_SquelchModel.SelectedIndex >= 0)
+            {
+                A5D_Chinfo[g_A5D_CurrentChIndex].int_SquelchMode = comboBox_SquelchModel.SelectedIndex;
+            }
+        }
+
+        private void comboBox_TxName_KeyDown(object sender, KeyEventArgs e)
+        {
+            e.Handled = true;
+        }
+
+        private void comboBox_TxName_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = true;
+        }
+
+        private void comboBox_TxName_SelectedIndexChanged(System.Object sender, System.EventArgs e)
+        {
+            if (comboBox_TxName.SelectedIndex >= 0)
+            {
+                A5D_Chinfo[g_A5D_CurrentChIndex].int_TxName = comboBox_TxName.SelectedIndex;
+                A5D_Chinfo[g_A5D_CurrentChIndex].str_TxName = comboBox_TxName.Text;
+            }
+        }
+
+        private void textBox_UDef128_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control)
+            {
+                if (e.KeyCode == Keys.V || e.KeyCode == Keys.C)
+                {
+                    g_CombKeyPress = true;
+                }
+            }
+
+            if (e.KeyValue == 46)
+            {
+                g_KeyPress = true;
+            }
+        }
+
+        private void textBox_UDef128_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!g_CombKeyPress && g_CombKeyPress != true && !Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != 3)
+            {
+                e.KeyChar = '\0';
+            }
+            else
+            {
+                if (e.KeyChar == '.')
+                {
+                    /**
+                     * 소수점은 한개만 입력가능
+                     */
+                    if (textBox_UDef128.Text.IndexOf(".") >= 0)
+                    {
+                        e.KeyChar = '\0';
+                    }
+                }
+                else
+                {
+                    g_CombKeyPress = false;
+                    g_KeyPress = true;
+                }
+            }
+        }
+
+        private void textBox_UDef128_Leave(object sender, EventArgs e)
+        {
+            if (true == g_KeyPress)
+            {        
+                string strTemp = textBox_UDef128.Text;
+
+                if (!ctcss_valid_assert(ref strTemp))
+                {
+                    MessageBox.Show(A5D_LanValue_Array[58], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    textBox_UDef128.Text = A5D_CustomDLDPL.str_UDef128;
+                }                 
+                else
+                {
+                    textBox_UDef128.Text = strTemp;
+                    A5D_CustomDLDPL.str_UDef128 = textBox_UDef128.Text;
+                }
+                comboBox_RxPL.Items[128] = "128 - (" + A5D_LanValue_Array[26] + ")" + textBox_UDef128.Text;
+                comboBox_TxPL.Items[128] = "128 - (" + A5D_LanValue_Array[26] + ")" + textBox_UDef128.Text;
+                g_KeyPress = false;
+            }
+        }
+
+        private void textBox_UDef128_TextChanged(object sender, EventArgs e)
+        {
+            string temp_str = ((TextBox)sender).Text;
+
+            if (!Regex.IsMatch(temp_str, @"^[0-9.]*$"))
+            {
+                textBox_UDef128.Text = A5D_CustomDLDPL.str_UDef128;
+            }
+            else
+            {
+                textBox_UDef128.Text = point_check(textBox_UDef128.Text);
+            }
+        }
+
+        private void textBox_UDef129_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control)
+            {
+                if (e.KeyCode == Keys.V || e.KeyCode == Keys.C)
+                {
+                    g_CombKeyPress = true;
+                }
+            }
+            if (e.KeyValue == 46)
+            {
+                g_KeyPress = true;
+            }
+        }
+
+        private void textBox_UDef129_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!g_CombKeyPress && g_CombKeyPress != true && !Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != 3)
+            {
+                e.KeyChar = '\0';
+            }
+            else
+            {
+                if (e.KeyChar == '.')
+                {
+                    /**
+                     * 소수점은 한개만 입력가능
+                     */
+                    if (textBox_UDef129.Text.IndexOf(".") >= 0)
+                    {
+                        e.KeyChar = '\0';
+                    }
+                }
+                else
+                {
+                    g_CombKeyPress = false;
+                    g_KeyPress = true;
+                }
+            }
+        }
+
+        private void textBox_UDef129_Leave(object sender, EventArgs e)
+        {
+            if (true == g_KeyPress)
+            {       
+                string strTemp = textBox_UDef129.Text;
+
+                if (!ctcss_valid_assert(ref strTemp))
+                {
+                    MessageBox.Show(A5D_LanValue_Array[58], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    textBox_UDef129.Text = A5D_CustomDLDPL.str_UDef129;
+                }
+                else
+                {
+                    textBox_UDef129.Text = strTemp;
+                    A5D_CustomDLDPL.str_UDef129 = textBox_UDef129.Text;
+                }
+                comboBox_RxPL.Items[A5D_CUSTOM_CTCSS_129] = "129 - (" + A5D_LanValue_Array[26] + ")" + textBox_UDef129.Text;
+                comboBox_TxPL.Items[A5D_CUSTOM_CTCSS_129] = "129 - (" + A5D_LanValue_Array[26] + ")" + textBox_UDef129.Text;
+                g_KeyPress = false;
+            }
+        }
+
+        private void textBox_UDef129_TextChanged(object sender, EventArgs e)
+        {
+            string temp_str = ((TextBox)sender).Text;
+
+            if (!Regex.IsMatch(temp_str, @"^[0-9.]*$"))
+            {
+                textBox_UDef129.Text = A5D_CustomDLDPL.str_UDef129;
+            }
+            else
+            {
+                textBox_UDef129.Text = point_check(textBox_UDef129.Text);
+            }
+        }
+
+        #endregion
+
+        #region as in A12DForm.15.cs
+
 		private void A5D_OneKeySet_Com_CallTableAdd(object sender, CpsControlEventArgs e)
 		{
 			string text1 = e.Text1;
@@ -1170,7 +1482,6 @@ namespace SyveTro
 
 		}
 
-        // as in A12DForm.15.cs
 		private void A5D_OneKeySet_Com_CallTableRemove(object sender, CpsControlEventArgs e)
 		{
 			string text1 = e.Text1;
@@ -1208,7 +1519,6 @@ namespace SyveTro
 			}
 		}
 
-        // as in A12DForm.15.cs
 		private void A5D_OneKeySet_Com_CallTableRename(object sender, CpsControlEventArgs e)
 		{
 			string text1 = e.Text1; //Old
@@ -1228,7 +1538,6 @@ namespace SyveTro
 			}
 		}
 
-        // as in A12DForm.15.cs
 		private void A5D_OneKeySet_Com_SMSAdd(object sender, CpsControlEventArgs e)
 		{
 			string text1 = e.Text1;
@@ -1239,7 +1548,6 @@ namespace SyveTro
 			this.comboBox_SMS.Items.AddRange(this.A5D_ProgramKey.SMS_Content.ToArray());
 		}
 
-        // as in A12DForm.15.cs
 		private void A5D_OneKeySet_Com_SMSChange(object sender, CpsControlEventArgs e)
 		{
 			string text1 = e.Text1; //Old
@@ -1265,7 +1573,6 @@ namespace SyveTro
 			}
 		}
 
-        // as in A12DForm.15.cs
 		private void A5D_OneKeySet_Com_SMSDel(object sender, CpsControlEventArgs e)
 		{
 			string text1 = e.Text1;
@@ -1292,7 +1599,6 @@ namespace SyveTro
 			}
 		}
 
-        // as in A12DForm.15.cs
 		private void A5D_OneKeySet_Init()
 		{
 			this.A5D_OneKeySet.Clear();
@@ -1303,7 +1609,6 @@ namespace SyveTro
 			}
 		}
 
-        // as in A12DForm.15.cs
 		private void A5D_OneKeySet_InitComponent()
 		{
 			RecSelKeyMSG = A5D_LanValue_Array[59];
@@ -1391,7 +1696,6 @@ namespace SyveTro
 			this.A5D_CpsControl.UpdataAvailableCh += new CpsControlEventHandler(A5D_ProgramKey_AvailableCH);
 		}
 
-        // as in A12DForm.15.cs
 		private void A5D_ProgramKey_DefaultValue()
 		{
 			A5D_ProgramKey.int_LongKeyTime = 0;
@@ -1430,7 +1734,6 @@ namespace SyveTro
 			}
 		}
 
-        // as in A12DForm.15.cs
 		private void A5D_ProgramKey_UIDis()
 		{
 			comboBox_LongKeyTime.SelectedIndex = this.A5D_ProgramKey.int_LongKeyTime;
@@ -1519,28 +1822,572 @@ namespace SyveTro
 			
 		}
 
-        // as in A12DForm.11.cs
-        private void A5D_SMSSetting_UIDis()
-        {
-            //输出信息一般是由一个列表传到程序的
-            //Out SMS info.
-            for (int i = 0; i < A5D_SMS_OutBox.Count - 1; i++)
-            {
-                string str = A5D_SMS_OutBox[i].str_OutSMSContent;
-                dt_OutBox.Rows[i][0] = str;
-            }
+		private void UpdataCallTableContact()
+		{
+			this.A5D_ProgramKey.CallTable_Contact.Clear();
 
-            //In SMS info.
-            for (int i = 0; i < A5D_SMS_InBox.Count; i++)
+			for (int i = 0; i < this.dataGridView_DigitalContact.RowCount; i++)
+			{
+				this.A5D_ProgramKey.CallTable_Contact.Add(this.A5D_DigitalContact[i].str_ContactName);
+			}
+		}
+
+		private void Updata_onekeyset_calltype()
+		{
+			for (int i = 0; i < 6; i++)
+			{
+				int rowindex = i;
+				Com_Type_Change(rowindex);
+			}
+		}
+
+		private void comboBox_CallTable_DrawItem(object sender, DrawItemEventArgs e)
+		{
+			ComboBox lst = (ComboBox)sender;
+			Graphics g = e.Graphics;
+			Size I_temp = this.imageList2.ImageSize;
+			Rectangle DrawRect = e.Bounds;
+			Rectangle rect = new Rectangle(e.Bounds.X + I_temp.Width + 1, e.Bounds.Y,
+			                               e.Bounds.Width - I_temp.Width - 1, e.Bounds.Height);
+			if(e.Index >= 0)
+			{
+				String Items = (String)lst.Items[e.Index];
+				Image itemIcon = A5D_GetContactTypeIcon(e.Index, false);
+				Bitmap bm = new Bitmap(itemIcon);
+				StringFormat drawformat = new StringFormat();
+				drawformat.Alignment = StringAlignment.Near;
+				drawformat.LineAlignment = StringAlignment.Center;
+				// Set the transparent color of the icon
+				bm.MakeTransparent(Color.White);
+
+				if ((e.State & DrawItemState.Disabled) != 0)
+				{
+					e.Graphics.FillRectangle(new SolidBrush(base.BackColor), DrawRect);
+					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
+					e.Graphics.DrawString(Items, e.Font, new SolidBrush(base.ForeColor), rect, drawformat);
+					e.DrawFocusRectangle();
+				}
+				else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus |
+				                     DrawItemState.NoAccelerator | DrawItemState.NoFocusRect |
+				                     DrawItemState.Selected))
+				{
+					e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), e.Bounds);
+					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
+					e.Graphics.DrawString(Items, e.Font, new SolidBrush(SystemColors.WindowText), rect, drawformat);
+					e.DrawFocusRectangle();
+
+				}
+				else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
+				{
+					e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), e.Bounds);
+					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
+					e.Graphics.DrawString(Items, e.Font, new SolidBrush(SystemColors.WindowText), rect, drawformat);
+					e.DrawFocusRectangle();
+				}
+				else
+				{
+					e.Graphics.FillRectangle(new SolidBrush(e.BackColor), DrawRect);
+					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
+					e.Graphics.DrawString(Items, e.Font, new SolidBrush(e.ForeColor), rect, drawformat);
+					e.DrawFocusRectangle();
+				}
+			}
+			
+		}
+
+		private void comboBox_CallTable_DropDownClosed(object sender, EventArgs e)
+		{
+			this.comboBox_CallTable.DrawMode = System.Windows.Forms.DrawMode.Normal;
+			
+			// 20120509 改成Cellvalue
+			int dgv_SelectIndex = this.dataGridView_OneKeySet.CurrentRow.Index;
+			
+			A5D_OneKeySet[dgv_SelectIndex].int_CallTable = this.comboBox_CallTable.SelectedIndex;
+
+			dt_OneKeySet.Rows[dgv_SelectIndex][1] = this.A5D_ProgramKey.CallTable_Contact[this.A5D_OneKeySet[dgv_SelectIndex].int_CallTable];
+			Com_Type_Change(dgv_SelectIndex);
+		}
+
+		private void comboBox_CallTable_MouseLeave(object sender, EventArgs e)
+		{
+			this.comboBox_CallTable.DrawMode = System.Windows.Forms.DrawMode.Normal;
+		}
+
+		private void comboBox_CallTable_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.comboBox_CallTable.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+		}
+
+		private void dataGridView_OneKeySet_CellEnter(object sender, DataGridViewCellEventArgs e)
+		{
+			if (this.dataGridView_OneKeySet.Focus())
+			{
+				// 動態啟動或關閉Combobox語系檔欄位
+				CheckComEnable(e.RowIndex);
+
+				// Col == 0
+				if (e.ColumnIndex == 0)
+				{
+					DataGridViewCell DGVcell = this.dataGridView_OneKeySet.Rows[e.RowIndex].Cells[e.ColumnIndex];
+					// 避免Combobox所在位置有小方塊顯示
+					DGVcell.Style.SelectionBackColor = Color.White;
+					
+					Rectangle rectangle = this.dataGridView_OneKeySet.GetCellDisplayRectangle(DGVcell.ColumnIndex, DGVcell.RowIndex, false);
+					comboBox_CallMode.Location = rectangle.Location;
+					comboBox_CallMode.Size = rectangle.Size;
+
+					ChangeComboBoxValue(this.comboBox_CallMode, (string)DGVcell.Value);
+					comboBox_CallMode.Visible = true;
+				}
+				// Col == 1
+				else if (e.ColumnIndex == 1 && g_CallTableComEnable)
+				{
+					DataGridViewCell DGVcell = this.dataGridView_OneKeySet.Rows[e.RowIndex].Cells[e.ColumnIndex];
+					DGVcell.Style.SelectionBackColor = Color.White;
+					
+					Rectangle rectangle = this.dataGridView_OneKeySet.GetCellDisplayRectangle(DGVcell.ColumnIndex, DGVcell.RowIndex, false);
+					comboBox_CallTable.Location = rectangle.Location;
+					comboBox_CallTable.Size = rectangle.Size;
+					
+					ChangeComboBoxValue(this.comboBox_CallTable, (string)DGVcell.Value);
+					comboBox_CallTable.Visible = true;
+					g_CallTableComSel = true;
+				}
+				// Col == 2
+				else if (e.ColumnIndex == 2 && g_CallTypeComEnable)
+				{
+					// 20120702 此段為處理當Contact內容非Group ID時
+					// 對應Call Type內容（Channel Info、User define PL、User define DPL、Power On Content）
+					// 會導致開機後值為空白（combo.index = -1）
+					int dgv_SelectIndex = this.dataGridView_OneKeySet.CurrentRow.Index;
+					
+					Com_Type_Change(dgv_SelectIndex);
+					
+					DataGridViewCell DGVcell = this.dataGridView_OneKeySet.Rows[e.RowIndex].Cells[e.ColumnIndex];
+					DGVcell.Style.SelectionBackColor = Color.White;
+					// 依出現欄位設定Combobox位置
+					Rectangle rectangle = this.dataGridView_OneKeySet.GetCellDisplayRectangle(DGVcell.ColumnIndex, DGVcell.RowIndex, false);
+					comboBox_CallType.Location = rectangle.Location;
+					comboBox_CallType.Size = rectangle.Size;
+					// 單鍵撥號Call Type區塊Combobox與datatable內容一致
+					ChangeComboBoxValue(this.comboBox_CallType, (string)DGVcell.Value);
+					comboBox_CallType.Visible = true;
+				}
+				// Col == 3
+				else if (e.ColumnIndex == 3 && g_SMSComEnable)
+				{
+					DataGridViewCell DGVcell = this.dataGridView_OneKeySet.Rows[e.RowIndex].Cells[e.ColumnIndex];
+					DGVcell.Style.SelectionBackColor = Color.White;
+					Rectangle rectangle = this.dataGridView_OneKeySet.GetCellDisplayRectangle(DGVcell.ColumnIndex, DGVcell.RowIndex, false);
+					comboBox_SMS.Location = rectangle.Location;
+					comboBox_SMS.Size = rectangle.Size;
+					
+					ChangeComboBoxValue(this.comboBox_SMS, (string)DGVcell.Value);
+					comboBox_SMS.Visible = true;
+					g_SMSComSel = true;
+				}
+			}
+		}
+
+		private void A5D_ProgramKey_AvailableCH(object sender, CpsControlEventArgs e)
+		{
+			string availableChIndex = e.Text1;
+			PublicClass.ProgramKey programKey = new ProgramKey(A5D_ProgramKey);
+			programKey.updata_programkey(g_A5D_CurrentChIndex, availableChIndex);
+		}
+
+		private void ChangeComHomeKeyCH()
+		{
+			for (int i = 0, j = this.A5D_ProgramKey.int_AvailChannel_NO.Count; i < j; i++)
+			{
+				if (this.A5D_ProgramKey.int_AvailChannel_NO[i] == this.A5D_ProgramKey.int_HomeKey)
+				{
+					this.A5D_ProgramKey.ComHomeKey_Index = i;
+					return;
+				}
+
+				this.A5D_ProgramKey.ComHomeKey_Index = 0;
+			}
+		}
+
+		private void ChangeComSetKeyOneCH()
+		{
+			for (int i = 0, j = this.A5D_ProgramKey.int_AvailChannel_NO.Count; i < j; i++)
+			{
+				if (this.A5D_ProgramKey.int_AvailChannel_NO[i] == this.A5D_ProgramKey.int_SetKey1)
+				{
+					this.A5D_ProgramKey.ComSetKey1_Index = i;
+					return;
+				}
+
+				this.A5D_ProgramKey.ComSetKey1_Index = 0;
+			}
+		}
+
+		private void ChangeComSetKeyTwoCH()
+		{
+			for (int i = 0, j = this.A5D_ProgramKey.int_AvailChannel_NO.Count; i < j; i++)
+			{
+				if (this.A5D_ProgramKey.int_AvailChannel_NO[i] == this.A5D_ProgramKey.int_SetKey2)
+				{
+					this.A5D_ProgramKey.ComSetKey2_Index = i;
+					return;
+				}
+
+				this.A5D_ProgramKey.ComSetKey2_Index = 0;
+			}
+		}
+
+		private void ChangeComboBoxValue(ComboBox com, string cellValue)
+		{
+			com.SelectedIndex = -1;
+
+			if (cellValue == null)
+			{
+				com.Text = "";
+				return;
+			}
+
+			com.Text = cellValue;
+
+			foreach (object item in com.Items)
+			{
+				if (((string)item) == cellValue)
+					com.SelectedItem = item;
+			}
+		}
+
+		private void CheckComEnable(int RowIndex)
+		{
+			if (A5D_OneKeySet[RowIndex].int_CallMode == 0)
+			{
+				g_CallTableComEnable = false;
+				g_CallTypeComEnable = false;
+				g_SMSComEnable = false;
+
+				return;
+			}
+			
+			g_CallTableComEnable = true;
+			g_CallTypeComEnable = true;
+
+			if (A5D_OneKeySet[RowIndex].int_CallType == 1)
+			{
+				g_SMSComEnable = true;
+			}
+			else
+			{
+				g_SMSComEnable = false;
+			}
+
+		}
+
+		private void Com_Add_Value()
+		{
+			comboBox_CallMode.Items.Clear();
+			comboBox_CallMode.Items.AddRange(new string[] {
+			                                 	A5D_LanValue_Array[0],
+			                                 	A5D_LanValue_Array[7]
+			                                 });
+			
+			// 更新名稱或GID時
+			comboBox_CallTable.Items.Clear();
+			comboBox_CallTable.Items.AddRange(this.A5D_ProgramKey.CallTable_Contact.ToArray());
+			
+			// 更新名稱或GID時，Contact là GroupType、Contact in GrounpID內容更改後
+			Updata_onekeyset_calltype();
+			
+			// 更新SMS Content後，OneKeySet佔用的資料都要更新
+			comboBox_SMS.Items.Clear();
+			comboBox_SMS.Items.AddRange(this.A5D_ProgramKey.SMS_Content.ToArray());
+
+		}
+
+		private void Com_Type_Change(int rowindex)
+		{
+			comboBox_CallType.Items.Clear();
+			if (Check_ContactType(rowindex))
+			{
+				comboBox_CallType.Items.AddRange(new string[]{A5D_LanValue_Array[8], A5D_LanValue_Array[9]});
+
+				// 20120702
+				// 此段為處理當Contact內容非Group ID、Contact in GrounpID時
+				// 對應Call Type內容（Channel Info、User define PL、User define DPL、POWER ON CONTENT）
+				// 會導致開機後值為空白（combo.index = -1）
+				if (this.A5D_OneKeySet[rowindex].int_CallType > 1)
+				{
+					this.A5D_OneKeySet[rowindex].int_CallType = 0;
+					this.dataGridView_OneKeySet.Rows[rowindex].Cells[2].Value = this.GetOneKeySet_CallType(A5D_OneKeySet[rowindex].int_CallType);
+				}
+			}
+			else
+			{
+				comboBox_CallType.Items.AddRange(new string[]{A5D_LanValue_Array[8], A5D_LanValue_Array[9],A5D_LanValue_Array[Tree_ChannelInfo],
+					A5D_LanValue_Array[Tree_UserDefPL], A5D_LanValue_Array[Tree_UserDefDPL], A5D_LanValue_Array[PANEL_MAX_NUM],
+					A5D_LanValue_Array[A5D_PowOnContent_MAXBYTE]});
+			}
+		}
+
+		private string GetOneKeySet_CallMode(int Mode)
+		{
+			string ingret;
+			switch (Mode)
+			{
+				case 0:
+					ingret = A5D_LanValue_Array[0];
+					break;
+				case 1:
+					ingret = A5D_LanValue_Array[7];
+					break;
+				
+				default:
+					ingret = A5D_LanValue_Array[0];
+					break;
+			}
+			return ingret;
+		}
+
+		private string GetOneKeySet_CallType(int Type)
+		{
+			string ingret;
+			switch (Type)
+			{
+				case 0:
+					ingret = A5D_LanValue_Array[8];
+					break;
+				case 1:
+					ingret = A5D_LanValue_Array[9];
+					break;
+				case 2:
+					ingret = A5D_LanValue_Array[Tree_ChannelInfo];
+					break;
+				case 3:
+					ingret = A5D_LanValue_Array[Tree_UserDefPL];
+					break;
+				case 4:
+					ingret = A5D_LanValue_Array[Tree_UserDefDPL];
+					break;
+				case 5:
+					ingret = A5D_LanValue_Array[PANEL_MAX_NUM];
+					break;
+				case 6:
+					ingret = A5D_LanValue_Array[A5D_PowOnContent_MAXBYTE];
+					break;
+
+				default:
+					ingret = A5D_LanValue_Array[8];
+					break;
+			}
+			return ingret;
+		}
+
+		private bool Check_ContactType(int rowindex)
+		{
+			bool ingret = false;
+			for (int i = 0, j = A5D_DigitalContact.Count; i < j; i++)
+			{
+				if (A5D_DigitalContact[i].str_ContactName == this.dt_OneKeySet.Rows[rowindex][1].ToString() &&
+				    A5D_DigitalContact[i].int_ContactType > 0)
+				{
+					ingret = true;
+				}
+			}
+			return ingret;
+		}
+
+        #endregion
+
+        #region as in A12DForm.16.cs
+
+        private void comboBox_CallMode_KeyDown(object sender, KeyEventArgs e)
+        {
+            e.Handled = true;
+        }
+
+        private void comboBox_CallMode_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = true;
+        }
+
+        private void comboBox_CallMode_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBox_CallMode.SelectedIndex >= 0)
             {
-                dt_InBox.Rows[i][0] = A5D_SMS_InBox[i].str_InSMSContent;
-                dt_InBox.Rows[i][1] = A5D_SMS_InBox[i].str_InSenderID;
-                dt_InBox.Rows[i][2] = A5D_SMS_InBox[i].str_InSMSStatus;
+                int Row = dataGridView_OneKeySet.CurrentRow.Index;
+                if (comboBox_CallMode.SelectedIndex == 0)
+                {
+                    if (A5D_OneKeySet[Row].int_CallMode != 0)
+                    {
+                        if (CallModeSelectedChanged(Row))
+                        {
+                            dataGridView_OneKeySet.Rows[Row].Cells[1].Value = A5D_LanValue_Array[0];
+                            dataGridView_OneKeySet.Rows[Row].Cells[2].Value = A5D_LanValue_Array[0];
+                            dataGridView_OneKeySet.Rows[Row].Cells[3].Value = A5D_LanValue_Array[0];
+                        }
+                    }
+                }
+                else
+                {
+                    if (A5D_OneKeySet[Row].int_CallTable == 255)
+                    {
+                        A5D_OneKeySet[Row].int_CallTable = 0;
+                    }
+                    dataGridView_OneKeySet.Rows[Row].Cells[1].Value = A5D_ProgramKey.CallTable_Contact[A5D_OneKeySet[Row].int_CallTable];
+                    dataGridView_OneKeySet.Rows[Row].Cells[2].Value = GetOneKeySet_CallType(A5D_OneKeySet[Row].int_CallType);
+                    dataGridView_OneKeySet.Rows[Row].Cells[3].Value = A5D_ProgramKey.SMS_Content[A5D_OneKeySet[Row].int_SMS];
+                }
+                A5D_OneKeySet[Row].int_CallMode = comboBox_CallMode.SelectedIndex;
             }
+        }
+
+        private void comboBox_CallTable_KeyDown(object sender, KeyEventArgs e)
+        {
+            e.Handled = true;
+        }
+
+        private void comboBox_CallTable_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBox_CallTable.SelectedIndex >= 0 && g_CallTableComSel == true)
+            {
+                int Row = dataGridView_OneKeySet.CurrentRow.Index;
+                A5D_OneKeySet[Row].int_CallTable = comboBox_CallTable.SelectedIndex;
+                g_CallTableComSel = false;
+                dt_OneKeySet.Rows[Row][1] = A5D_ProgramKey.CallTable_Contact[A5D_OneKeySet[Row].int_CallTable];
+                this.Com_Type_Change(Row);
+            }
+        }
+
+        private void comboBox_CallType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBox_CallType.SelectedIndex >= 0)
+            {
+                int Row = dataGridView_OneKeySet.CurrentRow.Index;
+                A5D_OneKeySet[Row].int_CallType = comboBox_CallType.SelectedIndex;
+
+                if (comboBox_CallType.SelectedIndex != 1)
+                {
+                    dataGridView_OneKeySet.Rows[Row].Cells[3].Value = A5D_LanValue_Array[0];
+                    A5D_OneKeySet[Row].int_SMS = 0;
+                }
+            }
+        }
+
+        private void comboBox_SMS_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBox_SMS.SelectedIndex >= 0 && g_SMSComSel == true)
+            {
+                int Row = dataGridView_OneKeySet.CurrentRow.Index;
+                A5D_OneKeySet[Row].int_SMS = comboBox_SMS.SelectedIndex;
+                g_SMSComSel = false;
+            }
+        }
+
+        private void dataGridView_OneKeySet_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
 
         }
 
-        // as in A12DForm.17.cs
+        private void dataGridView_OneKeySet_CellLeave(object sender, DataGridViewCellEventArgs e)
+        {
+            string Name = dataGridView_OneKeySet.Rows[e.RowIndex].Cells[0].Value.ToString();
+
+            if (e.ColumnIndex == 0)
+            {
+                DataGridViewCell cell = dataGridView_OneKeySet.Rows[e.RowIndex].Cells[e.ColumnIndex];
+
+                cell.Value = comboBox_CallMode.Text;
+                //把选中背景颜色改成表格缺省值
+                cell.Style.SelectionBackColor = Color.Empty;
+                comboBox_CallMode.Visible = false;
+                g_CallTableComSel = false;
+            }
+            else if (e.ColumnIndex == 1)
+            {
+                DataGridViewCell cell = dataGridView_OneKeySet.Rows[e.RowIndex].Cells[e.ColumnIndex];
+
+                if (Name == A5D_LanValue_Array[0])
+                {
+                    comboBox_CallTable.Text = A5D_LanValue_Array[0];/*清空，退出*/
+                    return;
+                }
+
+                cell.Value = comboBox_CallTable.Text;
+                //把选中背景颜色改成表格缺省值
+                cell.Style.SelectionBackColor = Color.Empty;
+                comboBox_CallTable.Visible = false;
+            }
+            else if (e.ColumnIndex == 2)
+            {
+                DataGridViewCell cell = dataGridView_OneKeySet.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                if (Name == A5D_LanValue_Array[0])
+                {
+                    comboBox_CallType.Text = A5D_LanValue_Array[0];/*清空，退出*/
+                    return;
+                }
+
+                cell.Value = comboBox_CallType.Text;
+                //把选中背景颜色改成表格缺省值
+                cell.Style.SelectionBackColor = Color.Empty;
+                comboBox_CallType.Visible = false;
+            }
+            else if (e.ColumnIndex == 3)
+            {
+                DataGridViewCell cell = dataGridView_OneKeySet.Rows[e.RowIndex].Cells[e.ColumnIndex];
+
+                if (Name != A5D_LanValue_Array[0] && A5D_OneKeySet[e.RowIndex].int_CallType == 1)
+                {
+                    cell.Value = comboBox_SMS.Text;
+                    cell.Style.SelectionBackColor = Color.Empty;
+                    comboBox_SMS.Visible = false;
+                    g_SMSComSel = false;
+                }
+                else
+                {
+                    comboBox_SMS.Text = A5D_LanValue_Array[0];/*清空，退出*/
+                    return;
+                }
+            }
+        }
+
+        private void dataGridView_OneKeySet_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+
+        }
+
+        private void HomeKey_SetKey_ComEN()
+        {
+            if (A5D_ProgramKey.int_SP_SB1 == HomeKey_Index || A5D_ProgramKey.int_SP_SB2 == HomeKey_Index || A5D_ProgramKey.int_SP_A == HomeKey_Index || A5D_ProgramKey.int_SP_B == HomeKey_Index || A5D_ProgramKey.int_SP_C == HomeKey_Index || A5D_ProgramKey.int_LP_SB1 == HomeKey_Index || A5D_ProgramKey.int_LP_SB2 == HomeKey_Index || A5D_ProgramKey.int_LP_A == HomeKey_Index || A5D_ProgramKey.int_LP_B == HomeKey_Index || A5D_ProgramKey.int_LP_C == HomeKey_Index)
+            {
+                comboBox_HomeKey.Enabled = true;
+            }
+            else
+            {
+                comboBox_HomeKey.Enabled = false;
+            }
+
+            if (A5D_ProgramKey.int_SP_SB1 == SetKey1_Index || A5D_ProgramKey.int_SP_SB2 == SetKey1_Index || A5D_ProgramKey.int_SP_A == SetKey1_Index || A5D_ProgramKey.int_SP_B == SetKey1_Index || A5D_ProgramKey.int_SP_C == SetKey1_Index || A5D_ProgramKey.int_LP_SB1 == SetKey1_Index || A5D_ProgramKey.int_LP_SB2 == SetKey1_Index || A5D_ProgramKey.int_LP_A == SetKey1_Index || A5D_ProgramKey.int_LP_B == SetKey1_Index || A5D_ProgramKey.int_LP_C == SetKey1_Index)
+            {
+                comboBox_SetKeyOne.Enabled = true;
+            }
+            else
+            {
+                comboBox_SetKeyOne.Enabled = false;
+            }
+
+            if (A5D_ProgramKey.int_SP_SB1 == SetKey2_Index || A5D_ProgramKey.int_SP_SB2 == SetKey2_Index || A5D_ProgramKey.int_SP_A == SetKey2_Index || A5D_ProgramKey.int_SP_B == SetKey2_Index || A5D_ProgramKey.int_SP_C == SetKey2_Index || A5D_ProgramKey.int_LP_SB1 == SetKey2_Index || A5D_ProgramKey.int_LP_SB2 == SetKey2_Index || A5D_ProgramKey.int_LP_A == SetKey2_Index || A5D_ProgramKey.int_LP_B == SetKey2_Index || A5D_ProgramKey.int_LP_C == SetKey2_Index)
+            {
+                comboBox_SetKeyTwo.Enabled = true;
+            }
+            else
+            {
+                comboBox_SetKeyTwo.Enabled = false;
+            }
+        }
+
+        #endregion
+
+        #region as in A12DForm.17.cs
+
         private void A5D_Scan_UIDis()
         {
             listBox_AvaildCH.Items.Clear();
@@ -1616,6 +2463,7 @@ namespace SyveTro
             comboBox_StayTime.SelectedIndex = A5D_ScanList[g_A5D_CurrentScanIndex].int_StayTime;
             comboBox_PrioScanTime.SelectedIndex = A5D_ScanList[g_A5D_CurrentScanIndex].int_PriorityScanTime;
             comboBox_ResumeDelay.SelectedIndex = A5D_ScanList[g_A5D_CurrentScanIndex].int_ResumeDelayTime;
+            //自动扫描信道 (A5D)
             comboBox_AutoScanCH.SelectedIndex = A5D_ScanList[g_A5D_CurrentScanIndex].ComAutoScanCH_Index;
             checkBox_SAutoScan.Checked = (A5D_ScanList[g_A5D_CurrentScanIndex].int_AutoScancheck == 1);
             comboBox_AutoScanCH.Enabled = checkBox_SAutoScan.Checked;
@@ -1625,7 +2473,6 @@ namespace SyveTro
             SetPrioScanTime();
         }
 
-        // as in A12DForm.17.cs
         private void A5D_Tone_LED_DefaultValue()
         {
             A5D_Tone_LED.int_EnableTone = 1;
@@ -1646,7 +2493,6 @@ namespace SyveTro
             A5D_Tone_LED.int_LEDBatteryLow = 1;
         }
 
-        // as in A12DForm.17.cs
         private void A5D_Tone_LED_UIDis()
         {
             comboBox_VoicePrompt.SelectedIndex = A5D_Tone_LED.int_VoicePromptLanguage;
@@ -1668,186 +2514,6 @@ namespace SyveTro
             SetBatLowLed();
         }
 
-        // as in A12DForm.ChInfo.cs
-        private bool CheckCallAllID(string all_call_id)
-        {
-            for (int i = 0; i < A5D_DigitalContact.Count; i++)
-            {
-                if (A5D_DigitalContact[i].int_ContactType == 2)
-                {
-                    continue;   //"全呼"联系人的ID就是全呼码
-                }
-                if (A5D_DigitalContact[i].str_ContactID == all_call_id)
-                {
-                    return true;
-                }
-            }
-            return false;
-        }
-
-        // as in A12DForm.11.cs
-        private string GetString(string str, int len)
-        {
-            string result = string.Empty;
-            int length = str.Length;
-            int n = 0, m = 0;
-            for (int i = 0; i < length; i++)
-            {
-                if (Convert.ToInt32(str.ToCharArray()[i]) > 255)
-                    n += 2;
-                else
-                    n++;
-
-                if (n > len)
-                {
-                    m = i;
-                    break;
-                }
-                else if (n == len)
-                {
-                    m = i + 1;
-                    break;
-                }
-            }
-
-            if (m >= 0) { result = str.Substring(0, m); }
-
-            return result;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private bool RadioID_valid_assert(ref string radio_id)
-        {
-            if (radio_id == null)
-            {
-                return false;
-            }
-
-            string str = radio_id.Trim();
-            if (str.Length == 0 || str.Length > A5D_RADIOID_LEN)
-            {
-                return false;
-            }
-
-            //全呼码: "*******"
-            if (str.Replace("*", "") == "")
-            {
-                radio_id = new string('*', A5D_RADIOID_LEN);
-                return true;
-            }
-
-            for (int i = 0; i < str.Length; i++)
-            {
-                if (!Char.IsDigit(str[i]) || str[i] > '9')
-                {
-                    return false;
-                }
-            }
-
-            int value = Convert.ToInt32(str);
-            if (value < A5D_RADIOID_MIN || value > A5D_RADIOID_MAX)
-            {
-                return false;
-            }
-
-            radio_id = value.ToString("D" + A5D_RADIOID_LEN);
-            return true;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void SetOACSUPara()
-        {
-            bool enable = (A5D_CFBasicSet.int_OACSU == 1);
-            comboBox_ACKWaitTime.Enabled = enable;
-            comboBox_ACKRetriesTimes.Enabled = enable;
-            comboBox_ACKReplyTime.Enabled = enable;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void SetStunType()
-        {
-            comboBox_StunType.Enabled = (A5D_CFBasicSet.int_StunDecode == 1);
-        }
-
-        // as in A12DForm.15.cs
-		private void UpdataCallTableContact()
-		{
-			this.A5D_ProgramKey.CallTable_Contact.Clear();
-
-			for (int i = 0; i < this.dataGridView_DigitalContact.RowCount; i++)
-			{
-				this.A5D_ProgramKey.CallTable_Contact.Add(this.A5D_DigitalContact[i].str_ContactName);
-			}
-		}
-
-        // as in A12DForm.15.cs
-		private void Updata_onekeyset_calltype()
-		{
-			for (int i = 0; i < 6; i++)
-			{
-				int rowindex = i;
-				Com_Type_Change(rowindex);
-			}
-		}
-
-        // as in A12DForm.BasicPara.cs
-        private void button_DelRecord_Click(object sender, EventArgs e)
-        {
-            //删除对讲机中的录音: 参数数据中没有录音数据, 与对讲机的通讯协议(MainForm.Record.cs)也只有读取录音("RREC"),
-            //没有删除录音的命令, 所以这里不做任何操作, 不修改任何参数.
-        }
-
-        // as in A12DForm.11.cs
-        private void button_SMSAdd_Click(object sender, EventArgs e)
-        {
-            if (dt_OutBox.Rows.Count < A5D_SMS_MAXNUM)
-            {
-                dt_OutBox.Rows.Add();	//add a new row
-                A5D_SMS_OutBox.Add(new PublicClass.OutBox());
-                int cnt = A5D_SMS_OutBox.Count;
-                string str = cnt.ToString();
-                A5D_SMS_OutBox[cnt - 1].str_OutSMSContent = str;
-                dt_OutBox.Rows[cnt - 1][0] = str;
-                //UI更新通知程序:通知界面列表添加
-                A5D_CpsControl.OutBox_SMSAddEvent(A5D_SMS_OutBox, str);
-            }
-            else
-            {
-                MessageBox.Show(A5D_LanValue_Array[53], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
-        }
-
-        // as in A12DForm.11.cs
-        private void button_SMSClear_Click(object sender, EventArgs e)
-        {
-            if (MessageBox.Show(A5D_LanValue_Array[54],   //你确定要清除全部的消息吗?
-                A5D_LanValue_Array[55],   //清除信息
-                                MessageBoxButtons.YesNo,
-                                MessageBoxIcon.Question) == DialogResult.Yes)
-            {
-                //Out box clear
-                if (dt_OutBox.Rows.Count > 0)
-                {
-                    int n = dt_OutBox.Rows.Count - 1;
-                    for (int i = n; i >= 0; i--)
-                    {
-                        Del_OutBoxMessage(i);
-                    }
-                }
-            }
-        }
-
-        // as in A12DForm.11.cs
-        private void button_SMSDelete_Click(object sender, EventArgs e)
-        {
-            if (dt_OutBox.Rows.Count > 0)
-            {
-                int i = dataGridView_OutBox.CurrentRow.Index;
-                Del_OutBoxMessage(i);
-            }
-        }
-
-        // as in A12DForm.17.cs
         private void button_ScanAdd_Click(object sender, EventArgs e)
         {
             CHMember_MAX_NUM = A5D_ScanList[g_A5D_CurrentScanIndex].int_CHMember_List.Count;
@@ -1878,7 +2544,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void button_ScanRemove_Click(object sender, EventArgs e)
         {
             if (listBox_CHMember.SelectedItem != null)
@@ -1902,157 +2567,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.11.cs
-        private void button_inboxclear_Click(object sender, EventArgs e)
-        {
-            if (MessageBox.Show(A5D_LanValue_Array[54], A5D_LanValue_Array[55],
-                                MessageBoxButtons.YesNo,
-                                MessageBoxIcon.Question) == DialogResult.Yes)
-            {
-                if (dt_InBox.Rows.Count > 0)
-                {
-                    int n = dt_InBox.Rows.Count - 1;
-                    for (int i = n; i >= 0; i--)
-                    {
-                        dt_InBox.Rows.Remove(dt_InBox.Rows[i]);
-                        A5D_SMS_InBox.RemoveAt(i);
-                    }
-                }
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void checkBox_AllLed_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkBox_AllLed.Checked)
-            {
-                A5D_Tone_LED.int_LEDEnableAll = 1;
-            }
-            else
-            {
-                A5D_Tone_LED.int_LEDEnableAll = 0;
-            }
-            SetAllLed();
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void checkBox_AutoScan_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkBox_AutoScan.Checked)
-            {
-                A5D_Chinfo[g_A5D_CurrentChIndex].int_AutoScan = 1;
-            }
-            else
-            {
-                A5D_Chinfo[g_A5D_CurrentChIndex].int_AutoScan = 0;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void checkBox_AutoSwitch_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkBox_AutoSwitch.Checked)
-            {
-                A5D_Chinfo[g_A5D_CurrentChIndex].int_AutoSwitch = 1;
-            }
-            else
-            {
-                A5D_Chinfo[g_A5D_CurrentChIndex].int_AutoSwitch = 0;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void checkBox_BatLowLed_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkBox_BatLowLed.Checked)
-            {
-                A5D_Tone_LED.int_LEDBatteryLow = 1;
-            }
-            else
-            {
-                A5D_Tone_LED.int_LEDBatteryLow = 0;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void checkBox_BatLowTone_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkBox_BatLowTone.Checked)
-            {
-                A5D_Tone_LED.int_EnableBatteryLowTone = 1;
-            }
-            else
-            {
-                A5D_Tone_LED.int_EnableBatteryLowTone = 0;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void checkBox_CallEndTone_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkBox_CallEndTone.Checked)
-            {
-                A5D_Tone_LED.int_EnableCallEnd = 1;
-            }
-            else
-            {
-                A5D_Tone_LED.int_EnableCallEnd = 0;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void checkBox_ConvEndTone_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkBox_ConvEndTone.Checked)
-            {
-                A5D_Tone_LED.int_EnableConversationEnd = 1;
-            }
-            else
-            {
-                A5D_Tone_LED.int_EnableConversationEnd = 0;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void checkBox_GroCall_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkBox_GroCall.Checked)
-            {
-                A5D_Tone_LED.int_EnableGroupCall = 1;
-            }
-            else
-            {
-                A5D_Tone_LED.int_EnableGroupCall = 0;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void checkBox_KeyTone_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkBox_KeyTone.Checked)
-            {
-                A5D_Tone_LED.int_EnableKeyTone = 1;
-            }
-            else
-            {
-                A5D_Tone_LED.int_EnableKeyTone = 0;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void checkBox_PriCall_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkBox_PriCall.Checked)
-            {
-                A5D_Tone_LED.int_EnablePrivateCall = 1;
-            }
-            else
-            {
-                A5D_Tone_LED.int_EnablePrivateCall = 0;
-            }
-        }
-
-        // as in A12DForm.17.cs
         private void checkBox_PwOn_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_PwOn.Checked)
@@ -2065,59 +2579,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.BasicPara.cs
-        private void checkBox_RxLed_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkBox_RxLed.Checked)
-            {
-                A5D_Tone_LED.int_RxLED = 1;
-            }
-            else
-            {
-                A5D_Tone_LED.int_RxLED = 0;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void checkBox_SMSTone_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkBox_SMSTone.Checked)
-            {
-                A5D_Tone_LED.int_EnableSMSTone = 1;
-            }
-            else
-            {
-                A5D_Tone_LED.int_EnableSMSTone = 0;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void checkBox_ScanLed_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkBox_ScanLed.Checked)
-            {
-                A5D_Tone_LED.int_LEDScanStatus = 1;
-            }
-            else
-            {
-                A5D_Tone_LED.int_LEDScanStatus = 0;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void checkBox_TalkAround_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkBox_TalkAround.Checked)
-            {
-                A5D_Chinfo[g_A5D_CurrentChIndex].int_TalkAround = 1;
-            }
-            else
-            {
-                A5D_Chinfo[g_A5D_CurrentChIndex].int_TalkAround = 0;
-            }
-        }
-
-        // as in A12DForm.17.cs
         private void checkBox_Tone_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_Tone.Checked)
@@ -2131,466 +2592,16 @@ namespace SyveTro
             SetTone();
         }
 
-        // as in A12DForm.BasicPara.cs
-        private void checkBox_TxLed_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkBox_TxLed.Checked)
-            {
-                A5D_Tone_LED.int_TxLED = 1;
-            }
-            else
-            {
-                A5D_Tone_LED.int_TxLED = 0;
-            }
-        }
-
-        // as in A12DForm.12.cs
-        private void comboBox_AnaLock_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.12.cs
-        private void comboBox_AnaLock_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.12.cs
-        private void comboBox_AnaLock_SelectedIndexChanged(System.Object sender, System.EventArgs e)
-        {
-            if (comboBox_AnaLock.SelectedIndex >= 0)
-            {
-                A5D_Chinfo[g_A5D_CurrentChIndex].int_AnalogLock = comboBox_AnaLock.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_BackLightTime_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_BackLightTime_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_BackLightTime_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_BackLightTime.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_BackLightTime = comboBox_BackLightTime.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_BackLight_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_BackLight_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_BackLight_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_BackLight.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_BackLight = comboBox_BackLight.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.12.cs
-        private void comboBox_BandWidth_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.12.cs
-        private void comboBox_BandWidth_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.12.cs
-        private void comboBox_BandWidth_SelectedIndexChanged(System.Object sender, System.EventArgs e)
-        {
-            if (comboBox_BandWidth.SelectedIndex >= 0)
-            {
-                A5D_Chinfo[g_A5D_CurrentChIndex].int_BandWidth = comboBox_BandWidth.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void comboBox_CHScanList_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void comboBox_CHScanList_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void comboBox_CHScanList_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_CHScanList.SelectedIndex >= 0)
-            {
-                A5D_Chinfo[g_A5D_CurrentChIndex].int_CHScanList = comboBox_CHScanList.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void comboBox_CHType_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void comboBox_CHType_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void comboBox_CHType_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_CHType.SelectedIndex >= 0)
-            {
-                A5D_Chinfo[g_A5D_CurrentChIndex].int_CHType = comboBox_CHType.SelectedIndex;
-                A5D_ChInfo_TypeEnable();
-            }
-        }
-
-        // as in A12DForm.16.cs
-        private void comboBox_CallMode_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.16.cs
-        private void comboBox_CallMode_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.16.cs
-        private void comboBox_CallMode_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_CallMode.SelectedIndex >= 0)
-            {
-                int Row = dataGridView_OneKeySet.CurrentRow.Index;
-                if (comboBox_CallMode.SelectedIndex == 0)
-                {
-                    if (A5D_OneKeySet[Row].int_CallMode != 0)
-                    {
-                        if (CallModeSelectedChanged(Row))
-                        {
-                            dataGridView_OneKeySet.Rows[Row].Cells[1].Value = A5D_LanValue_Array[0];
-                            dataGridView_OneKeySet.Rows[Row].Cells[2].Value = A5D_LanValue_Array[0];
-                            dataGridView_OneKeySet.Rows[Row].Cells[3].Value = A5D_LanValue_Array[0];
-                        }
-                    }
-                }
-                else
-                {
-                    if (A5D_OneKeySet[Row].int_CallTable == 255)
-                    {
-                        A5D_OneKeySet[Row].int_CallTable = 0;
-                    }
-                    dataGridView_OneKeySet.Rows[Row].Cells[1].Value = A5D_ProgramKey.CallTable_Contact[A5D_OneKeySet[Row].int_CallTable];
-                    dataGridView_OneKeySet.Rows[Row].Cells[2].Value = GetOneKeySet_CallType(A5D_OneKeySet[Row].int_CallType);
-                    dataGridView_OneKeySet.Rows[Row].Cells[3].Value = A5D_ProgramKey.SMS_Content[A5D_OneKeySet[Row].int_SMS];
-                }
-                A5D_OneKeySet[Row].int_CallMode = comboBox_CallMode.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.15.cs
-		private void comboBox_CallTable_DrawItem(object sender, DrawItemEventArgs e)
-		{
-			ComboBox lst = (ComboBox)sender;
-			Graphics g = e.Graphics;
-			Size I_temp = this.imageList2.ImageSize;
-			Rectangle DrawRect = e.Bounds;
-			Rectangle rect = new Rectangle(e.Bounds.X + I_temp.Width + 1, e.Bounds.Y,
-			                               e.Bounds.Width - I_temp.Width - 1, e.Bounds.Height);
-			if(e.Index >= 0)
-			{
-				String Items = (String)lst.Items[e.Index];
-				Image itemIcon = A5D_GetContactTypeIcon(e.Index, false);
-				Bitmap bm = new Bitmap(itemIcon);
-				StringFormat drawformat = new StringFormat();
-				drawformat.Alignment = StringAlignment.Near;
-				drawformat.LineAlignment = StringAlignment.Center;
-				// Set the transparent color of the icon
-				bm.MakeTransparent(Color.White);
-
-				if ((e.State & DrawItemState.Disabled) != 0)
-				{
-					e.Graphics.FillRectangle(new SolidBrush(base.BackColor), DrawRect);
-					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
-					e.Graphics.DrawString(Items, e.Font, new SolidBrush(base.ForeColor), rect, drawformat);
-					e.DrawFocusRectangle();
-				}
-				else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus |
-				                     DrawItemState.NoAccelerator | DrawItemState.NoFocusRect |
-				                     DrawItemState.Selected))
-				{
-					e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), e.Bounds);
-					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
-					e.Graphics.DrawString(Items, e.Font, new SolidBrush(SystemColors.WindowText), rect, drawformat);
-					e.DrawFocusRectangle();
-
-				}
-				else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
-				{
-					e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), e.Bounds);
-					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
-					e.Graphics.DrawString(Items, e.Font, new SolidBrush(SystemColors.WindowText), rect, drawformat);
-					e.DrawFocusRectangle();
-				}
-				else
-				{
-					e.Graphics.FillRectangle(new SolidBrush(e.BackColor), DrawRect);
-					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
-					e.Graphics.DrawString(Items, e.Font, new SolidBrush(e.ForeColor), rect, drawformat);
-					e.DrawFocusRectangle();
-				}
-			}
-			
-		}
-
-        // as in A12DForm.15.cs
-		private void comboBox_CallTable_DropDownClosed(object sender, EventArgs e)
-		{
-			this.comboBox_CallTable.DrawMode = System.Windows.Forms.DrawMode.Normal;
-			
-			// 20120509 改成Cellvalue
-			int dgv_SelectIndex = this.dataGridView_OneKeySet.CurrentRow.Index;
-			
-			A5D_OneKeySet[dgv_SelectIndex].int_CallTable = this.comboBox_CallTable.SelectedIndex;
-
-			dt_OneKeySet.Rows[dgv_SelectIndex][1] = this.A5D_ProgramKey.CallTable_Contact[this.A5D_OneKeySet[dgv_SelectIndex].int_CallTable];
-			Com_Type_Change(dgv_SelectIndex);
-		}
-
-        // as in A12DForm.16.cs
-        private void comboBox_CallTable_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.15.cs
-		private void comboBox_CallTable_MouseLeave(object sender, EventArgs e)
-		{
-			this.comboBox_CallTable.DrawMode = System.Windows.Forms.DrawMode.Normal;
-		}
-
-        // as in A12DForm.15.cs
-		private void comboBox_CallTable_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
-		{
-			this.comboBox_CallTable.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-		}
-
-        // as in A12DForm.16.cs
-        private void comboBox_CallTable_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_CallTable.SelectedIndex >= 0 && g_CallTableComSel == true)
-            {
-                int Row = dataGridView_OneKeySet.CurrentRow.Index;
-                A5D_OneKeySet[Row].int_CallTable = comboBox_CallTable.SelectedIndex;
-                g_CallTableComSel = false;
-                dt_OneKeySet.Rows[Row][1] = A5D_ProgramKey.CallTable_Contact[A5D_OneKeySet[Row].int_CallTable];
-                this.Com_Type_Change(Row);
-            }
-        }
-
-        // as in A12DForm.16.cs
-        private void comboBox_CallType_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_CallType.SelectedIndex >= 0)
-            {
-                int Row = dataGridView_OneKeySet.CurrentRow.Index;
-                A5D_OneKeySet[Row].int_CallType = comboBox_CallType.SelectedIndex;
-
-                if (comboBox_CallType.SelectedIndex != 1)
-                {
-                    dataGridView_OneKeySet.Rows[Row].Cells[3].Value = A5D_LanValue_Array[0];
-                    A5D_OneKeySet[Row].int_SMS = 0;
-                }
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_ESCAlert_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_ESCAlert_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_ESCAlert_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_ESCAlert.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_ESCAlert = comboBox_ESCAlert.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_Interfer_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_Interfer_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_Interfer_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_Interfer.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_InterferenceSuppressor = comboBox_Interfer.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_KeyLock_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_KeyLock_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_KeyLock_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_KeyLock.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_KeyLock = comboBox_KeyLock.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_MenuLanguage_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_MenuLanguage_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_MenuLanguage_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_MenuLanguage.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_Language = comboBox_MenuLanguage.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_MenuReTime_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_MenuReTime_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_MenuReTime_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_MenuReTime.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_MenuReset = comboBox_MenuReTime.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_OnDisplay_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_OnDisplay_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_OnDisplay_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_OnDisplay.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_OnDisplay = comboBox_OnDisplay.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.12.cs
-        private void comboBox_PTTID_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.12.cs
-        private void comboBox_PTTID_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.12.cs
-        private void comboBox_PTTID_SelectedIndexChanged(System.Object sender, System.EventArgs e)
-        {
-            if (comboBox_PTTID.SelectedIndex >= 0)
-            {
-                A5D_Chinfo[g_A5D_CurrentChIndex].int_PTTID = comboBox_PTTID.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.17.cs
         private void comboBox_PrioScanTime_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_PrioScanTime_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_PrioScanTime_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_PrioScanTime.SelectedIndex >= 0)
@@ -2599,19 +2610,16 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_PriorityCH_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_PriorityCH_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_PriorityCH_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_PriorityCH.SelectedIndex >= 0)
@@ -2621,61 +2629,16 @@ namespace SyveTro
             SetPrioScanTime();
         }
 
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_RecordingStandby_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_RecordingStandby_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_RecordingStandby_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_RecordingStandby.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_RecordingStandby = comboBox_RecordingStandby.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_RemoteMonitor_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_RemoteMonitor_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_RemoteMonitor_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_RemoteMonitor.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_RemoteMonitor = comboBox_RemoteMonitor.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.17.cs
         private void comboBox_ResumeDelay_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_ResumeDelay_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_ResumeDelay_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_ResumeDelay.SelectedIndex >= 0)
@@ -2684,123 +2647,16 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_ReverseBurst_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_ReverseBurst_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_ReverseBurst_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_ReverseBurst.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_ReverseBurst = comboBox_ReverseBurst.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void comboBox_RxPL_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_RxPL.SelectedIndex >= 0)
-            {
-                A5D_Chinfo[g_A5D_CurrentChIndex].int_RxPL = comboBox_RxPL.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_SBatDelay_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_SBatDelay_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_SBatDelay_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_SBatDelay.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_SaveModeDelay = comboBox_SBatDelay.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_SBatModel_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_SBatModel_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_SBatModel_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_SBatModel.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_BatteryMode = comboBox_SBatModel.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.16.cs
-        private void comboBox_SMS_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_SMS.SelectedIndex >= 0 && g_SMSComSel == true)
-            {
-                int Row = dataGridView_OneKeySet.CurrentRow.Index;
-                A5D_OneKeySet[Row].int_SMS = comboBox_SMS.SelectedIndex;
-                g_SMSComSel = false;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_SQLevel_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_SQLevel_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_SQLevel_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_SQLevel.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_SQLevel = comboBox_SQLevel.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.17.cs
         private void comboBox_ScanModel_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_ScanModel_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_ScanModel_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_ScanModel.SelectedIndex >= 0)
@@ -2810,19 +2666,16 @@ namespace SyveTro
             SetStayTime();
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_SpecifiedCH_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_SpecifiedCH_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_SpecifiedCH_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_SpecifiedCH.SelectedIndex >= 0)
@@ -2831,40 +2684,16 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.12.cs
-        private void comboBox_SquelchModel_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.12.cs
-        private void comboBox_SquelchModel_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.12.cs
-        private void comboBox_SquelchModel_SelectedIndexChanged(System.Object sender, System.EventArgs e)
-        {
-            if (comboBox_SquelchModel.SelectedIndex >= 0)
-            {
-                A5D_Chinfo[g_A5D_CurrentChIndex].int_SquelchMode = comboBox_SquelchModel.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.17.cs
         private void comboBox_StayTime_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_StayTime_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_StayTime_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_StayTime.SelectedIndex >= 0)
@@ -2873,103 +2702,16 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_TOTReKey_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_TOTReKey_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_TOTReKey_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_TOTReKey.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_TOTReKey = comboBox_TOTReKey.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_TOTReset_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_TOTReset_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_TOTReset_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_TOTReset.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_TOTReset = comboBox_TOTReset.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_TOTWarning_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_TOTWarning_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_TOTWarning_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_TOTWarning.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_TOTWaming = comboBox_TOTWarning.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_TOT_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_TOT_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_TOT_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_TOT.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_TOT = comboBox_TOT.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.17.cs
         private void comboBox_ToneModel_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_ToneModel_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_ToneModel_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_ToneModel.SelectedIndex >= 0)
@@ -2978,19 +2720,16 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_TxDesCH_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_TxDesCH_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_TxDesCH_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_TxDesCH.SelectedIndex >= 0)
@@ -3000,113 +2739,16 @@ namespace SyveTro
             SetSpecifiedCH();
         }
 
-        // as in A12DForm.12.cs
-        private void comboBox_TxName_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.12.cs
-        private void comboBox_TxName_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.12.cs
-        private void comboBox_TxName_SelectedIndexChanged(System.Object sender, System.EventArgs e)
-        {
-            if (comboBox_TxName.SelectedIndex >= 0)
-            {
-                A5D_Chinfo[g_A5D_CurrentChIndex].int_TxName = comboBox_TxName.SelectedIndex;
-                A5D_Chinfo[g_A5D_CurrentChIndex].str_TxName = comboBox_TxName.Text;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void comboBox_TxPL_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_TxPL.SelectedIndex >= 0)
-            {
-                A5D_Chinfo[g_A5D_CurrentChIndex].int_TxPL = comboBox_TxPL.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void comboBox_TxPW_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void comboBox_TxPW_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void comboBox_TxPW_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_TxPW.SelectedIndex >= 0)
-            {
-                A5D_Chinfo[g_A5D_CurrentChIndex].int_TxPower = comboBox_TxPW.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_VOXSensit_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_VOXSensit_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_VOXSensit_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_VOXSensit.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_Sensitivity = comboBox_VOXSensit.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_VOX_KeyDown(object sender, KeyEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_VOX_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = true;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void comboBox_VOX_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_VOX.SelectedIndex >= 0)
-            {
-                A5D_BasicPara.int_VOX = comboBox_VOX.SelectedIndex;
-            }
-        }
-
-        // as in A12DForm.17.cs
         private void comboBox_VoicePrompt_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_VoicePrompt_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        // as in A12DForm.17.cs
         private void comboBox_VoicePrompt_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_VoicePrompt.SelectedIndex >= 0)
@@ -3115,187 +2757,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.16.cs
-        private void dataGridView_OneKeySet_CellEndEdit(object sender, DataGridViewCellEventArgs e)
-        {
-
-        }
-
-        // as in A12DForm.15.cs
-		private void dataGridView_OneKeySet_CellEnter(object sender, DataGridViewCellEventArgs e)
-		{
-			if (this.dataGridView_OneKeySet.Focus())
-			{
-				// 動態啟動或關閉Combobox語系檔欄位
-				CheckComEnable(e.RowIndex);
-
-				// Col == 0
-				if (e.ColumnIndex == 0)
-				{
-					DataGridViewCell DGVcell = this.dataGridView_OneKeySet.Rows[e.RowIndex].Cells[e.ColumnIndex];
-					// 避免Combobox所在位置有小方塊顯示
-					DGVcell.Style.SelectionBackColor = Color.White;
-					
-					Rectangle rectangle = this.dataGridView_OneKeySet.GetCellDisplayRectangle(DGVcell.ColumnIndex, DGVcell.RowIndex, false);
-					comboBox_CallMode.Location = rectangle.Location;
-					comboBox_CallMode.Size = rectangle.Size;
-
-					ChangeComboBoxValue(this.comboBox_CallMode, (string)DGVcell.Value);
-					comboBox_CallMode.Visible = true;
-				}
-				// Col == 1
-				else if (e.ColumnIndex == 1 && g_CallTableComEnable)
-				{
-					DataGridViewCell DGVcell = this.dataGridView_OneKeySet.Rows[e.RowIndex].Cells[e.ColumnIndex];
-					DGVcell.Style.SelectionBackColor = Color.White;
-					
-					Rectangle rectangle = this.dataGridView_OneKeySet.GetCellDisplayRectangle(DGVcell.ColumnIndex, DGVcell.RowIndex, false);
-					comboBox_CallTable.Location = rectangle.Location;
-					comboBox_CallTable.Size = rectangle.Size;
-					
-					ChangeComboBoxValue(this.comboBox_CallTable, (string)DGVcell.Value);
-					comboBox_CallTable.Visible = true;
-					g_CallTableComSel = true;
-				}
-				// Col == 2
-				else if (e.ColumnIndex == 2 && g_CallTypeComEnable)
-				{
-					// 20120702 此段為處理當Contact內容非Group ID時
-					// 對應Call Type內容（Channel Info、User define PL、User define DPL、Power On Content）
-					// 會導致開機後值為空白（combo.index = -1）
-					int dgv_SelectIndex = this.dataGridView_OneKeySet.CurrentRow.Index;
-					
-					Com_Type_Change(dgv_SelectIndex);
-					
-					DataGridViewCell DGVcell = this.dataGridView_OneKeySet.Rows[e.RowIndex].Cells[e.ColumnIndex];
-					DGVcell.Style.SelectionBackColor = Color.White;
-					// 依出現欄位設定Combobox位置
-					Rectangle rectangle = this.dataGridView_OneKeySet.GetCellDisplayRectangle(DGVcell.ColumnIndex, DGVcell.RowIndex, false);
-					comboBox_CallType.Location = rectangle.Location;
-					comboBox_CallType.Size = rectangle.Size;
-					// 單鍵撥號Call Type區塊Combobox與datatable內容一致
-					ChangeComboBoxValue(this.comboBox_CallType, (string)DGVcell.Value);
-					comboBox_CallType.Visible = true;
-				}
-				// Col == 3
-				else if (e.ColumnIndex == 3 && g_SMSComEnable)
-				{
-					DataGridViewCell DGVcell = this.dataGridView_OneKeySet.Rows[e.RowIndex].Cells[e.ColumnIndex];
-					DGVcell.Style.SelectionBackColor = Color.White;
-					Rectangle rectangle = this.dataGridView_OneKeySet.GetCellDisplayRectangle(DGVcell.ColumnIndex, DGVcell.RowIndex, false);
-					comboBox_SMS.Location = rectangle.Location;
-					comboBox_SMS.Size = rectangle.Size;
-					
-					ChangeComboBoxValue(this.comboBox_SMS, (string)DGVcell.Value);
-					comboBox_SMS.Visible = true;
-					g_SMSComSel = true;
-				}
-			}
-		}
-
-        // as in A12DForm.16.cs
-        private void dataGridView_OneKeySet_CellLeave(object sender, DataGridViewCellEventArgs e)
-        {
-            string Name = dataGridView_OneKeySet.Rows[e.RowIndex].Cells[0].Value.ToString();
-
-            if (e.ColumnIndex == 0)
-            {
-                DataGridViewCell cell = dataGridView_OneKeySet.Rows[e.RowIndex].Cells[e.ColumnIndex];
-
-                cell.Value = comboBox_CallMode.Text;
-                //把选中背景颜色改成表格缺省值
-                cell.Style.SelectionBackColor = Color.Empty;
-                comboBox_CallMode.Visible = false;
-                g_CallTableComSel = false;
-            }
-            else if (e.ColumnIndex == 1)
-            {
-                DataGridViewCell cell = dataGridView_OneKeySet.Rows[e.RowIndex].Cells[e.ColumnIndex];
-
-                if (Name == A5D_LanValue_Array[0])
-                {
-                    comboBox_CallTable.Text = A5D_LanValue_Array[0];/*清空，退出*/
-                    return;
-                }
-
-                cell.Value = comboBox_CallTable.Text;
-                //把选中背景颜色改成表格缺省值
-                cell.Style.SelectionBackColor = Color.Empty;
-                comboBox_CallTable.Visible = false;
-            }
-            else if (e.ColumnIndex == 2)
-            {
-                DataGridViewCell cell = dataGridView_OneKeySet.Rows[e.RowIndex].Cells[e.ColumnIndex];
-                if (Name == A5D_LanValue_Array[0])
-                {
-                    comboBox_CallType.Text = A5D_LanValue_Array[0];/*清空，退出*/
-                    return;
-                }
-
-                cell.Value = comboBox_CallType.Text;
-                //把选中背景颜色改成表格缺省值
-                cell.Style.SelectionBackColor = Color.Empty;
-                comboBox_CallType.Visible = false;
-            }
-            else if (e.ColumnIndex == 3)
-            {
-                DataGridViewCell cell = dataGridView_OneKeySet.Rows[e.RowIndex].Cells[e.ColumnIndex];
-
-                if (Name != A5D_LanValue_Array[0] && A5D_OneKeySet[e.RowIndex].int_CallType == 1)
-                {
-                    cell.Value = comboBox_SMS.Text;
-                    cell.Style.SelectionBackColor = Color.Empty;
-                    comboBox_SMS.Visible = false;
-                    g_SMSComSel = false;
-                }
-                else
-                {
-                    comboBox_SMS.Text = A5D_LanValue_Array[0];/*清空，退出*/
-                    return;
-                }
-            }
-        }
-
-        // as in A12DForm.16.cs
-        private void dataGridView_OneKeySet_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
-        {
-
-        }
-
-        // as in A12DForm.11.cs
-        private void dataGridView_OutBox_CellEndEdit(object sender, DataGridViewCellEventArgs e)
-        {
-            int i = e.RowIndex;
-            string str = dt_OutBox.Rows[e.RowIndex][e.ColumnIndex].ToString();
-            string str_temp = A5D_SMS_OutBox[e.RowIndex].str_OutSMSContent;
-            //UI更新通知程序:通知界面
-            A5D_CpsControl.OutBox_SMSChangeEvent(A5D_SMS_OutBox, str_temp, str, i);
-            //更新UI内部数据信息:程序界面只加载数据
-            A5D_SMS_OutBox[e.RowIndex].str_OutSMSContent = str;
-            g_KeyPress = false;
-        }
-
-        // as in A12DForm.11.cs
-        private void dataGridView_OutBox_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
-        {
-            //记录短信编辑框:DataGridView修改事件。由于DataGridView内置编辑功能比较弱，
-            //如需进一步验证，需扩展其功能 - 比较好的方法就是为特定列添加DataGridViewTextBoxEditingControl类型。
-            //DataGridViewTextBoxEditingControl支持的事件可参考:
-            //http://msdn.microsoft.com/zh-cn/library/system.windows.forms.datagridviewtextboxeditingcontrol_events.aspx
-            A5D_SMSContentEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
-            A5D_SMSContentEditingControl.KeyPress -= new KeyPressEventHandler(SMSEditControl_KeyPress);
-            A5D_SMSContentEditingControl.KeyPress += new KeyPressEventHandler(SMSEditControl_KeyPress);
-            A5D_SMSContentEditingControl.KeyUp -= new KeyEventHandler(SMSEditControl_KeyUp);
-            A5D_SMSContentEditingControl.KeyUp += new KeyEventHandler(SMSEditControl_KeyUp);
-            A5D_SMSContentEditingControl.MouseUp -= new MouseEventHandler(SMSEditControl_KeyUp);
-            A5D_SMSContentEditingControl.MouseUp += new MouseEventHandler(SMSEditControl_KeyUp);
-
-            //使用CellValueChanged事件同步内部存储数据
-            dataGridView_OutBox.CellValueChanged -= new DataGridViewCellEventHandler(dataGridView_OutBox_CellEndEdit);
-            dataGridView_OutBox.CellValueChanged += new DataGridViewCellEventHandler(dataGridView_OutBox_CellEndEdit);
-        }
-
-        // as in A12DForm.17.cs
         private void listBox_CHMember_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (listBox_CHMember.SelectedIndex == 0)
@@ -3308,1111 +2769,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.ChInfo.cs
-        private void textBox_CHName_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            g_KeyPress = true;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_CHName_Leave(object sender, EventArgs e)
-        {
-            string name = textBox_CHName.Text;
-            if (!g_KeyPress && name == A5D_ChInfo_DisName(g_A5D_CurrentChIndex))
-            {
-                return;
-            }
-            g_KeyPress = false;
-
-            //名称不能为空: 提示并恢复原名称
-            if (name.Trim() == "")
-            {
-                MessageBox.Show(A5D_LanValue_Array[67], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                textBox_CHName.Text = A5D_ChInfo_DisName(g_A5D_CurrentChIndex);
-                return;
-            }
-            textBox_CHName.Text = name;
-            A5D_Chinfo[g_A5D_CurrentChIndex].str_CHName = name;
-
-            //树形菜单和标题跟随
-            A5D_ChInfo_TreeNodeUpdate(g_A5D_CurrentChIndex);
-            if (panels[Tree_ChannelInfo].Visible)
-            {
-                label_TreeName.Text = name;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void textBox_CodePlugPWd_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            //只接收数字键, 退格, 回车
-            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8)
-            {
-                e.Handled = true;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void textBox_CodePlugPWd_Leave(object sender, EventArgs e)
-        {
-            string str = textBox_CodePlugPWd.Text;
-
-            if (str == A5D_BasicPara.str_CodeplugPW)
-            {
-                return;     //没有修改
-            }
-
-            //空 = 不设密码; 否则必须为8个数字
-            bool valid = (str.Length == 0) || (str.Length == 8);
-            for (int i = 0; i < str.Length; i++)
-            {
-                if (!Char.IsDigit(str[i]))
-                {
-                    valid = false;
-                }
-            }
-
-            if (!valid)
-            {
-                //CodePlug密码必须为8个数字！
-                MessageBox.Show(A5D_LanValue_Array[29], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                textBox_CodePlugPWd.Text = A5D_BasicPara.str_CodeplugPW;
-                return;
-            }
-
-            A5D_BasicPara.str_CodeplugPW = str;
-
-            //密码修改后, 需要重新输入确认密码
-            textBox_VerifyPWd.Text = "";
-            A5D_BasicPara.str_VerifyPW = "";
-            A5D_BasicPara.str_ConfirmPW = "";
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void textBox_PwOnContent_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            //回车, 退格, Ctrl+C 不受长度限制
-            if (e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != 3)
-            {
-                //有选中的文字时, 输入会替换选中的文字
-                if (textBox_PwOnContent.SelectedText.Length > 0)
-                {
-                    g_CannelKeyPress = true;
-                }
-                else
-                {
-                    g_CannelKeyPress = false;
-                }
-
-                //检查字节数是否已达上限 (一个汉字占2个字节, 与 GetString 相同)
-                int len = 0;
-                foreach (char c in textBox_PwOnContent.Text)
-                {
-                    len += (c > 255) ? 2 : 1;
-                }
-
-                if ((g_CannelKeyPress == false) && (len >= A5D_PowOnContent_MAXBYTE))
-                {
-                    e.Handled = true;
-
-                    if (g_IsPromptOn == false)
-                    {
-                        g_IsPromptOn = true;
-                        //输入的字符超出长度限制！
-                        if (MessageBox.Show(A5D_LanValue_Array[37], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning) == DialogResult.OK)
-                        {
-                            PromptClearTimerEnable();
-                        }
-                    }
-                }
-                else
-                {
-                    g_KeyPress = true;
-                }
-            }
-            else
-            {
-                g_KeyPress = true;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void textBox_PwOnContent_Leave(object sender, EventArgs e)
-        {
-            A5D_BasicPara.str_PwrOnContent = textBox_PwOnContent.Text;
-            g_KeyPress = false;
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void textBox_PwOnContent_TextChanged(object sender, EventArgs e)
-        {
-            string str = textBox_PwOnContent.Text;
-
-            int len = 0;
-            foreach (char c in str)
-            {
-                len += (c > 255) ? 2 : 1;
-            }
-
-            if (len > A5D_PowOnContent_MAXBYTE)
-            {
-                //超出最大长度(粘贴或输入汉字): 提示后截取前 A5D_PowOnContent_MAXBYTE 个字节
-                MessageBox.Show(A5D_LanValue_Array[37], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                textBox_PwOnContent.Text = GetString(str, A5D_PowOnContent_MAXBYTE);
-                textBox_PwOnContent.SelectionStart = textBox_PwOnContent.Text.Length;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_RadioAlias_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            //回车, 退格, Ctrl+C 不受长度限制
-            if (e.KeyChar != '\r' && e.KeyChar != '\b' && e.KeyChar != 3)
-            {
-                int count = Encoding.Default.GetByteCount(textBox_RadioAlias.Text);
-                if (count >= A5D_RADIOALIAS_MAXBYTE && textBox_RadioAlias.SelectionLength == 0)
-                {
-                    e.Handled = true;
-                }
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_RadioAlias_Leave(object sender, EventArgs e)
-        {
-            A5D_CFBasicSet.str_RadioAlias = textBox_RadioAlias.Text;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_RadioAlias_TextChanged(object sender, EventArgs e)
-        {
-            string str = textBox_RadioAlias.Text;
-            int count = Encoding.Default.GetByteCount(str);
-
-            if (count > A5D_RADIOALIAS_MAXBYTE)
-            {
-                //超出最大长度: 提示后截取前16个字节
-                MessageBox.Show(A5D_LanValue_Array[37], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                textBox_RadioAlias.Text = GetString(str, A5D_RADIOALIAS_MAXBYTE);
-                textBox_RadioAlias.SelectionStart = textBox_RadioAlias.Text.Length;
-            }
-        }
-
-        // as in A12DForm.9.cs
-        private void textBox_RadioID_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Delete)
-            {
-                g_KeyPress = true;
-            }
-        }
-
-        // as in A12DForm.9.cs
-        private void textBox_RadioID_KeyPress(object sender, KeyPressEventArgs e)
-        {           
-            if ((!Char.IsDigit(e.KeyChar)) && e.KeyChar != '\r' && e.KeyChar != 8)	//Backspace
-            {
-                e.KeyChar = (char)0;
-            }
-            else
-            {
-                g_KeyPress = true;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_RxFreq_KeyDown(object sender, KeyEventArgs e)
-        {
-            A5D_Freq_KeyDown(e);
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_RxFreq_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            A5D_Freq_KeyPress(textBox_RxFreq, e);
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_RxFreq_Leave(object sender, EventArgs e)
-        {
-            PublicClass.ChannelInfo chinfo = A5D_Chinfo[g_A5D_CurrentChIndex];
-            string strTemp = textBox_RxFreq.Text;
-
-            if (!g_KeyPress && strTemp == chinfo.str_RxFreq)
-            {
-                return;
-            }
-            g_KeyPress = false;
-            g_CombKeyPress = false;
-
-            string oldFreq = chinfo.str_RxFreq;
-            bool oldNone = A5D_Freq_IsNone(oldFreq);
-
-            if (A5D_Freq_IsNone(strTemp))
-            {
-                //接收频率清空: 信道不使用, 原来使用的信道同时清空发射频率
-                chinfo.str_RxFreq = A5D_FREQ_NONE;
-                if (!oldNone)
-                {
-                    chinfo.str_TxFreq = A5D_FREQ_NONE;
-                }
-            }
-            else if (!A5D_Freq_valid_assert(ref strTemp))
-            {
-                //超出频率范围: 提示并恢复原值
-                MessageBox.Show(A5D_LanValue_Array[65], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
-            else
-            {
-                chinfo.str_RxFreq = strTemp;
-                //新使用的信道: 发射频率跟随接收频率
-                if (oldNone && A5D_Freq_IsNone(chinfo.str_TxFreq))
-                {
-                    chinfo.str_TxFreq = strTemp;
-                }
-            }
-
-            textBox_RxFreq.Text = chinfo.str_RxFreq;
-            textBox_TxFreq.Text = chinfo.str_TxFreq;
-
-            //可用信道变化: 通知扫描列表和可编程按键 (接收频率为0表示信道不可用)
-            if (chinfo.str_RxFreq != oldFreq)
-            {
-                A5D_CpsControl.UpdataAvailableChEvent(chinfo.str_RxFreq);
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_RxFreq_TextChanged(object sender, EventArgs e)
-        {
-            A5D_Freq_TextCheck(textBox_RxFreq, A5D_Chinfo[g_A5D_CurrentChIndex].str_RxFreq);
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_TxFreq_KeyDown(object sender, KeyEventArgs e)
-        {
-            A5D_Freq_KeyDown(e);
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_TxFreq_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            A5D_Freq_KeyPress(textBox_TxFreq, e);
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_TxFreq_Leave(object sender, EventArgs e)
-        {
-            PublicClass.ChannelInfo chinfo = A5D_Chinfo[g_A5D_CurrentChIndex];
-            string strTemp = textBox_TxFreq.Text;
-
-            if (!g_KeyPress && strTemp == chinfo.str_TxFreq)
-            {
-                return;
-            }
-            g_KeyPress = false;
-            g_CombKeyPress = false;
-
-            if (!A5D_Freq_valid_assert(ref strTemp))
-            {
-                //超出频率范围: 提示并恢复原值
-                MessageBox.Show(A5D_LanValue_Array[65], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
-            else
-            {
-                chinfo.str_TxFreq = strTemp;
-            }
-            textBox_TxFreq.Text = chinfo.str_TxFreq;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_TxFreq_TextChanged(object sender, EventArgs e)
-        {
-            A5D_Freq_TextCheck(textBox_TxFreq, A5D_Chinfo[g_A5D_CurrentChIndex].str_TxFreq);
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_UDef124_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.Control)
-            {
-                if (e.KeyCode == Keys.V || e.KeyCode == Keys.C)
-                {
-                    g_CombKeyPress = true;
-                }
-            }
-
-            if (e.KeyValue == 46)
-            {
-                g_KeyPress = true;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_UDef124_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (!g_CombKeyPress && g_CombKeyPress != true && !Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != 3)
-            {
-                e.KeyChar = '\0';
-            }
-            else
-            {
-                if (e.KeyChar == '.')
-                {
-                    //小数点只能输入一个
-                    if (textBox_UDef124.Text.IndexOf(".") >= 0)
-                    {
-                        e.KeyChar = '\0';
-                    }
-                }
-                else
-                {
-                    g_CombKeyPress = false;
-                    g_KeyPress = true;
-                }
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_UDef124_Leave(object sender, EventArgs e)
-        {
-            if (true == g_KeyPress)
-            {
-                string strTemp = textBox_UDef124.Text;
-
-                if (!ctcss_valid_assert(ref strTemp))
-                {
-                    MessageBox.Show(A5D_LanValue_Array[58], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    textBox_UDef124.Text = A5D_CustomDLDPL.str_UDef124;
-                }
-                else
-                {
-                    textBox_UDef124.Text = strTemp;
-                    A5D_CustomDLDPL.str_UDef124 = textBox_UDef124.Text;
-                }
-                comboBox_RxPL.Items[A5D_CUSTOM_CTCSS_124] = "124 - (" + A5D_LanValue_Array[26] + ")" + textBox_UDef124.Text;
-                comboBox_TxPL.Items[A5D_CUSTOM_CTCSS_124] = "124 - (" + A5D_LanValue_Array[26] + ")" + textBox_UDef124.Text;
-                g_KeyPress = false;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_UDef124_TextChanged(object sender, EventArgs e)
-        {
-            string temp_str = ((TextBox)sender).Text;
-
-            if (!Regex.IsMatch(temp_str, @"^[0-9.]*$"))
-            {
-                textBox_UDef124.Text = A5D_CustomDLDPL.str_UDef124;
-            }
-            else
-            {
-                textBox_UDef124.Text = point_check(textBox_UDef124.Text);
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_UDef125_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.Control)
-            {
-                if (e.KeyCode == Keys.V || e.KeyCode == Keys.C)
-                {
-                    g_CombKeyPress = true;
-                }
-            }
-
-            if (e.KeyValue == 46)
-            {
-                g_KeyPress = true;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_UDef125_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (!g_CombKeyPress && g_CombKeyPress != true && !Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != 3)
-            {
-                e.KeyChar = '\0';
-            }
-            else
-            {
-                if (e.KeyChar == '.')
-                {
-                    //小数点只能输入一个
-                    if (textBox_UDef125.Text.IndexOf(".") >= 0)
-                    {
-                        e.KeyChar = '\0';
-                    }
-                }
-                else
-                {
-                    g_CombKeyPress = false;
-                    g_KeyPress = true;
-                }
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_UDef125_Leave(object sender, EventArgs e)
-        {
-            if (true == g_KeyPress)
-            {
-                string strTemp = textBox_UDef125.Text;
-
-                if (!ctcss_valid_assert(ref strTemp))
-                {
-                    MessageBox.Show(A5D_LanValue_Array[58], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    textBox_UDef125.Text = A5D_CustomDLDPL.str_UDef125;
-                }
-                else
-                {
-                    textBox_UDef125.Text = strTemp;
-                    A5D_CustomDLDPL.str_UDef125 = textBox_UDef125.Text;
-                }
-                comboBox_RxPL.Items[A5D_CUSTOM_CTCSS_125] = "125 - (" + A5D_LanValue_Array[26] + ")" + textBox_UDef125.Text;
-                comboBox_TxPL.Items[A5D_CUSTOM_CTCSS_125] = "125 - (" + A5D_LanValue_Array[26] + ")" + textBox_UDef125.Text;
-                g_KeyPress = false;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_UDef125_TextChanged(object sender, EventArgs e)
-        {
-            string temp_str = ((TextBox)sender).Text;
-
-            if (!Regex.IsMatch(temp_str, @"^[0-9.]*$"))
-            {
-                textBox_UDef125.Text = A5D_CustomDLDPL.str_UDef125;
-            }
-            else
-            {
-                textBox_UDef125.Text = point_check(textBox_UDef125.Text);
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_UDef126_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.Control)
-            {
-                if (e.KeyCode == Keys.V || e.KeyCode == Keys.C)
-                {
-                    g_CombKeyPress = true;
-                }
-            }
-
-            if (e.KeyValue == 46)
-            {
-                g_KeyPress = true;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_UDef126_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (!g_CombKeyPress && g_CombKeyPress != true && !Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != 3)
-            {
-                e.KeyChar = '\0';
-            }
-            else
-            {
-                if (e.KeyChar == '.')
-                {
-                    //小数点只能输入一个
-                    if (textBox_UDef126.Text.IndexOf(".") >= 0)
-                    {
-                        e.KeyChar = '\0';
-                    }
-                }
-                else
-                {
-                    g_CombKeyPress = false;
-                    g_KeyPress = true;
-                }
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_UDef126_Leave(object sender, EventArgs e)
-        {
-            if (true == g_KeyPress)
-            {
-                string strTemp = textBox_UDef126.Text;
-
-                if (!ctcss_valid_assert(ref strTemp))
-                {
-                    MessageBox.Show(A5D_LanValue_Array[58], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    textBox_UDef126.Text = A5D_CustomDLDPL.str_UDef126;
-                }
-                else
-                {
-                    textBox_UDef126.Text = strTemp;
-                    A5D_CustomDLDPL.str_UDef126 = textBox_UDef126.Text;
-                }
-                comboBox_RxPL.Items[A5D_CUSTOM_CTCSS_126] = "126 - (" + A5D_LanValue_Array[26] + ")" + textBox_UDef126.Text;
-                comboBox_TxPL.Items[A5D_CUSTOM_CTCSS_126] = "126 - (" + A5D_LanValue_Array[26] + ")" + textBox_UDef126.Text;
-                g_KeyPress = false;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_UDef126_TextChanged(object sender, EventArgs e)
-        {
-            string temp_str = ((TextBox)sender).Text;
-
-            if (!Regex.IsMatch(temp_str, @"^[0-9.]*$"))
-            {
-                textBox_UDef126.Text = A5D_CustomDLDPL.str_UDef126;
-            }
-            else
-            {
-                textBox_UDef126.Text = point_check(textBox_UDef126.Text);
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_UDef127_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.Control)
-            {
-                if (e.KeyCode == Keys.V || e.KeyCode == Keys.C)
-                {
-                    g_CombKeyPress = true;
-                }
-            }
-
-            if (e.KeyValue == 46)
-            {
-                g_KeyPress = true;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_UDef127_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (!g_CombKeyPress && g_CombKeyPress != true && !Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != 3)
-            {
-                e.KeyChar = '\0';
-            }
-            else
-            {
-                if (e.KeyChar == '.')
-                {
-                    //小数点只能输入一个
-                    if (textBox_UDef127.Text.IndexOf(".") >= 0)
-                    {
-                        e.KeyChar = '\0';
-                    }
-                }
-                else
-                {
-                    g_CombKeyPress = false;
-                    g_KeyPress = true;
-                }
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_UDef127_Leave(object sender, EventArgs e)
-        {
-            if (true == g_KeyPress)
-            {
-                string strTemp = textBox_UDef127.Text;
-
-                if (!ctcss_valid_assert(ref strTemp))
-                {
-                    MessageBox.Show(A5D_LanValue_Array[58], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    textBox_UDef127.Text = A5D_CustomDLDPL.str_UDef127;
-                }
-                else
-                {
-                    textBox_UDef127.Text = strTemp;
-                    A5D_CustomDLDPL.str_UDef127 = textBox_UDef127.Text;
-                }
-                comboBox_RxPL.Items[A5D_CUSTOM_CTCSS_127] = "127 - (" + A5D_LanValue_Array[26] + ")" + textBox_UDef127.Text;
-                comboBox_TxPL.Items[A5D_CUSTOM_CTCSS_127] = "127 - (" + A5D_LanValue_Array[26] + ")" + textBox_UDef127.Text;
-                g_KeyPress = false;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void textBox_UDef127_TextChanged(object sender, EventArgs e)
-        {
-            string temp_str = ((TextBox)sender).Text;
-
-            if (!Regex.IsMatch(temp_str, @"^[0-9.]*$"))
-            {
-                textBox_UDef127.Text = A5D_CustomDLDPL.str_UDef127;
-            }
-            else
-            {
-                textBox_UDef127.Text = point_check(textBox_UDef127.Text);
-            }
-        }
-
-        // as in A12DForm.12.cs
-        private void textBox_UDef128_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.Control)
-            {
-                if (e.KeyCode == Keys.V || e.KeyCode == Keys.C)
-                {
-                    g_CombKeyPress = true;
-                }
-            }
-
-            if (e.KeyValue == 46)
-            {
-                g_KeyPress = true;
-            }
-        }
-
-        // as in A12DForm.12.cs
-        private void textBox_UDef128_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (!g_CombKeyPress && g_CombKeyPress != true && !Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != 3)
-            {
-                e.KeyChar = '\0';
-            }
-            else
-            {
-                if (e.KeyChar == '.')
-                {
-                    /**
-                     * 소수점은 한개만 입력가능
-                     */
-                    if (textBox_UDef128.Text.IndexOf(".") >= 0)
-                    {
-                        e.KeyChar = '\0';
-                    }
-                }
-                else
-                {
-                    g_CombKeyPress = false;
-                    g_KeyPress = true;
-                }
-            }
-        }
-
-        // as in A12DForm.12.cs
-        private void textBox_UDef128_Leave(object sender, EventArgs e)
-        {
-            if (true == g_KeyPress)
-            {        
-                string strTemp = textBox_UDef128.Text;
-
-                if (!ctcss_valid_assert(ref strTemp))
-                {
-                    MessageBox.Show(A5D_LanValue_Array[58], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    textBox_UDef128.Text = A5D_CustomDLDPL.str_UDef128;
-                }                 
-                else
-                {
-                    textBox_UDef128.Text = strTemp;
-                    A5D_CustomDLDPL.str_UDef128 = textBox_UDef128.Text;
-                }
-                comboBox_RxPL.Items[128] = "128 - (" + A5D_LanValue_Array[26] + ")" + textBox_UDef128.Text;
-                comboBox_TxPL.Items[128] = "128 - (" + A5D_LanValue_Array[26] + ")" + textBox_UDef128.Text;
-                g_KeyPress = false;
-            }
-        }
-
-        // as in A12DForm.12.cs
-        private void textBox_UDef128_TextChanged(object sender, EventArgs e)
-        {
-            string temp_str = ((TextBox)sender).Text;
-
-            if (!Regex.IsMatch(temp_str, @"^[0-9.]*$"))
-            {
-                textBox_UDef128.Text = A5D_CustomDLDPL.str_UDef128;
-            }
-            else
-            {
-                textBox_UDef128.Text = point_check(textBox_UDef128.Text);
-            }
-        }
-
-        // as in A12DForm.12.cs
-        private void textBox_UDef129_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.Control)
-            {
-                if (e.KeyCode == Keys.V || e.KeyCode == Keys.C)
-                {
-                    g_CombKeyPress = true;
-                }
-            }
-            if (e.KeyValue == 46)
-            {
-                g_KeyPress = true;
-            }
-        }
-
-        // as in A12DForm.12.cs
-        private void textBox_UDef129_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (!g_CombKeyPress && g_CombKeyPress != true && !Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != 3)
-            {
-                e.KeyChar = '\0';
-            }
-            else
-            {
-                if (e.KeyChar == '.')
-                {
-                    /**
-                     * 소수점은 한개만 입력가능
-                     */
-                    if (textBox_UDef129.Text.IndexOf(".") >= 0)
-                    {
-                        e.KeyChar = '\0';
-                    }
-                }
-                else
-                {
-                    g_CombKeyPress = false;
-                    g_KeyPress = true;
-                }
-            }
-        }
-
-        // as in A12DForm.12.cs
-        private void textBox_UDef129_Leave(object sender, EventArgs e)
-        {
-            if (true == g_KeyPress)
-            {       
-                string strTemp = textBox_UDef129.Text;
-
-                if (!ctcss_valid_assert(ref strTemp))
-                {
-                    MessageBox.Show(A5D_LanValue_Array[58], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    textBox_UDef129.Text = A5D_CustomDLDPL.str_UDef129;
-                }
-                else
-                {
-                    textBox_UDef129.Text = strTemp;
-                    A5D_CustomDLDPL.str_UDef129 = textBox_UDef129.Text;
-                }
-                comboBox_RxPL.Items[A5D_CUSTOM_CTCSS_129] = "129 - (" + A5D_LanValue_Array[26] + ")" + textBox_UDef129.Text;
-                comboBox_TxPL.Items[A5D_CUSTOM_CTCSS_129] = "129 - (" + A5D_LanValue_Array[26] + ")" + textBox_UDef129.Text;
-                g_KeyPress = false;
-            }
-        }
-
-        // as in A12DForm.12.cs
-        private void textBox_UDef129_TextChanged(object sender, EventArgs e)
-        {
-            string temp_str = ((TextBox)sender).Text;
-
-            if (!Regex.IsMatch(temp_str, @"^[0-9.]*$"))
-            {
-                textBox_UDef129.Text = A5D_CustomDLDPL.str_UDef129;
-            }
-            else
-            {
-                textBox_UDef129.Text = point_check(textBox_UDef129.Text);
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void textBox_VerifyPWd_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            //只接收数字键, 退格, 回车
-            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8)
-            {
-                e.Handled = true;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void textBox_VerifyPWd_Leave(object sender, EventArgs e)
-        {
-            string str = textBox_VerifyPWd.Text;
-
-            if (str == A5D_BasicPara.str_VerifyPW)
-            {
-                return;     //没有修改
-            }
-
-            if (str != A5D_BasicPara.str_CodeplugPW)
-            {
-                //两次输入的密码不一致！ 清除确认密码
-                MessageBox.Show(A5D_LanValue_Array[30], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                textBox_VerifyPWd.Text = "";
-                A5D_BasicPara.str_VerifyPW = "";
-                A5D_BasicPara.str_ConfirmPW = "";
-                return;
-            }
-
-            A5D_BasicPara.str_VerifyPW = str;
-            A5D_BasicPara.str_ConfirmPW = str;     //两次输入一致, 密码已确认
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void textBox_VoxDelayTime_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Delete)
-            {
-                g_KeyPress = true;
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void textBox_VoxDelayTime_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            //只接收数字键, 小数点, 退格, 回车
-            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.')
-            {
-                e.Handled = true;
-            }
-            else
-            {
-                if (e.KeyChar == '.')
-                {
-                    //小数点只能输入一个
-                    if ((textBox_VoxDelayTime.Text.IndexOf('.') >= 0) && (textBox_VoxDelayTime.SelectedText.IndexOf('.') < 0))
-                    {
-                        e.Handled = true;
-                    }
-                    else
-                    {
-                        g_KeyPress = true;
-                    }
-                }
-                else
-                {
-                    g_KeyPress = true;
-                }
-            }
-        }
-
-        // as in A12DForm.BasicPara.cs
-        private void textBox_VoxDelayTime_Leave(object sender, EventArgs e)
-        {
-            const decimal VOX_TIME_MIN = 0.1m;      //声控延迟时间下限[S]
-            const decimal VOX_TIME_MAX = 25.5m;     //声控延迟时间上限[S]
-
-            string str = textBox_VoxDelayTime.Text;
-
-            if (g_KeyPress || (str != A5D_BasicPara.str_VOXDelayTime))
-            {
-                decimal value;
-                if (!decimal.TryParse(str.Trim(), NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out value)
-                    || (value < VOX_TIME_MIN) || (value > VOX_TIME_MAX))
-                {
-                    //输入的数值超出范围！ 恢复原来的值
-                    MessageBox.Show(A5D_LanValue_Array[65], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    textBox_VoxDelayTime.Text = A5D_BasicPara.str_VOXDelayTime;
-                }
-                else
-                {
-                    //保存为1位小数的格式, 如 "0.5"
-                    textBox_VoxDelayTime.Text = value.ToString("F1", CultureInfo.InvariantCulture);
-                    A5D_BasicPara.str_VOXDelayTime = textBox_VoxDelayTime.Text;
-                }
-                g_KeyPress = false;
-            }
-        }
-
-        // as in A12DForm.11.cs
-        private void A5D_ChInfo_ComboBox_CHRxGroListSetIndex()
-        {
-            string str;
-            int index = A5D_Chinfo[g_A5D_CurrentChIndex].int_CHRxGroList;
-            str = (string)comboBox_CHRxGroList.Items[index];
-            comboBox_CHRxGroList.SelectedIndex = index;
-            A5D_Chinfo[g_A5D_CurrentChIndex].str_CHRxGroListName = str;
-        }
-
-        // as in A12DForm.11.cs
-        private void A5D_ChInfo_ComboBox_TxNameUpdate()
-        {
-            //按顺序命名Items
-            comboBox_TxName.Items.Clear();
-            comboBox_TxName.Items.Add(A5D_LanValue_Array[0]); //"无"
-
-            ////	Item显示变化项：A12_DigitalContact.Count：数字通讯项数量
-            ////	A12_DigitalContact：数字通讯项
-            for (int i = 0; i < A5D_DigitalContact.Count; i++)
-            {
-                comboBox_TxName.Items.Add(A5D_DigitalContact[i].str_ContactName);
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private string A5D_ChInfo_DisName(int ch_index)
-        {
-            string name = A5D_Chinfo[ch_index].str_CHName;
-            if (name == null || name == "")
-            {
-                name = ChInfo_GetChName(ch_index + 1);
-            }
-            return name;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void A5D_ChInfo_TreeNodeUpdate(int ch_index)
-        {
-            TreeNode[] nodes = treeView1.Nodes.Find("CH" + (ch_index + 1).ToString(), true);
-            string name = A5D_ChInfo_DisName(ch_index);
-            for (int i = 0; i < nodes.Length; i++)
-            {
-                if (nodes[i].Text != name)
-                {
-                    nodes[i].Text = name;
-                }
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void A5D_ChInfo_TypeEnable()
-        {
-            bool digital = (A5D_Chinfo[g_A5D_CurrentChIndex].int_CHType == 1);
-            groupBox_AnalogData.Enabled = !digital;
-            groupBox_DigitalData.Enabled = digital;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void A5D_CustomPL_ComboItemsUpdate()
-        {
-            string[] udef = new string[] {
-                A5D_CustomDLDPL.str_UDef124, A5D_CustomDLDPL.str_UDef125, A5D_CustomDLDPL.str_UDef126,
-                A5D_CustomDLDPL.str_UDef127, A5D_CustomDLDPL.str_UDef128, A5D_CustomDLDPL.str_UDef129 };
-
-            for (int i = 0; i < udef.Length; i++)
-            {
-                int index = A5D_CUSTOM_CTCSS_124 + i;
-                string str = index.ToString() + " - (" + A5D_LanValue_Array[26] + ")" + udef[i];
-                if (index < comboBox_RxPL.Items.Count && (string)comboBox_RxPL.Items[index] != str)
-                {
-                    comboBox_RxPL.Items[index] = str;
-                }
-                if (index < comboBox_TxPL.Items.Count && (string)comboBox_TxPL.Items[index] != str)
-                {
-                    comboBox_TxPL.Items[index] = str;
-                }
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private bool A5D_Freq_IsNone(string freq)
-        {
-            if (freq == null || freq.Trim() == "")
-            {
-                return true;
-            }
-            decimal value;
-            if (decimal.TryParse(freq.Trim(), NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out value))
-            {
-                return value == 0;
-            }
-            return false;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void A5D_Freq_KeyDown(KeyEventArgs e)
-        {
-            if (e.Control)
-            {
-                if (e.KeyCode == Keys.V || e.KeyCode == Keys.C)
-                {
-                    g_CombKeyPress = true;
-                }
-            }
-
-            if (e.KeyCode == Keys.Delete)
-            {
-                g_KeyPress = true;
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void A5D_Freq_KeyPress(TextBox textBox, KeyPressEventArgs e)
-        {
-            if (!g_CombKeyPress && !Char.IsDigit(e.KeyChar) && e.KeyChar != '\r' && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != 3)
-            {
-                e.KeyChar = '\0';
-            }
-            else
-            {
-                if (e.KeyChar == '.')
-                {
-                    //小数点只能输入一个
-                    if (textBox.Text.IndexOf(".") >= 0 && textBox.SelectedText.IndexOf(".") < 0)
-                    {
-                        e.KeyChar = '\0';
-                    }
-                    else
-                    {
-                        g_KeyPress = true;
-                    }
-                }
-                else
-                {
-                    g_CombKeyPress = false;
-                    g_KeyPress = true;
-                }
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private void A5D_Freq_TextCheck(TextBox textBox, string str_saved)
-        {
-            string str = textBox.Text;
-
-            if (!Regex.IsMatch(str, @"^[0-9.]*$"))
-            {
-                textBox.Text = str_saved;
-                return;
-            }
-
-            int point = str.IndexOf('.');
-            if (point >= 0)
-            {
-                string tail = str.Substring(point + 1).Replace(".", "");
-                if (tail.Length > A5D_FREQ_DECIMALS)
-                {
-                    tail = tail.Substring(0, A5D_FREQ_DECIMALS);
-                }
-                string newStr = str.Substring(0, point + 1) + tail;
-                if (newStr != str)
-                {
-                    int caret = textBox.SelectionStart;
-                    textBox.Text = newStr;
-                    textBox.SelectionStart = Math.Min(caret, newStr.Length);
-                }
-            }
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private bool A5D_Freq_valid_assert(ref string freq)
-        {
-            decimal value;
-            if (!decimal.TryParse(freq.Trim(), NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out value))
-            {
-                return false;
-            }
-
-            decimal low, up;
-            if (!decimal.TryParse(A5D_RadioInfo.str_FreqLow, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out low))
-            {
-                low = 403.0m;
-            }
-            if (!decimal.TryParse(A5D_RadioInfo.str_FreqUp, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out up))
-            {
-                up = 470.0m;
-            }
-
-            if (value < low || value > up)
-            {
-                return false;
-            }
-
-            freq = value.ToString("F" + A5D_FREQ_DECIMALS, CultureInfo.InvariantCulture);
-            return true;
-        }
-
-        // as in A12DForm.17.cs
         private void A5D_PrioCH_Updata()
         {
             comboBox_PriorityCH.Items.Clear();
@@ -4458,15 +2814,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.15.cs
-		private void A5D_ProgramKey_AvailableCH(object sender, CpsControlEventArgs e)
-		{
-			string availableChIndex = e.Text1;
-			PublicClass.ProgramKey programKey = new ProgramKey(A5D_ProgramKey);
-			programKey.updata_programkey(g_A5D_CurrentChIndex, availableChIndex);
-		}
-
-        // as in A12DForm.17.cs
         private void A5D_SpecifiedCH_Updata()
         {
             comboBox_SpecifiedCH.Items.Clear();
@@ -4519,325 +2866,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.11.cs
-        private string ChInfo_GetChName(int ch_index)
-        {
-            string str = "信道 " + ch_index.ToString("D2");	//"信道"
-            return str;
-        }
-
-        // as in A12DForm.15.cs
-		private void ChangeComHomeKeyCH()
-		{
-			for (int i = 0, j = this.A5D_ProgramKey.int_AvailChannel_NO.Count; i < j; i++)
-			{
-				if (this.A5D_ProgramKey.int_AvailChannel_NO[i] == this.A5D_ProgramKey.int_HomeKey)
-				{
-					this.A5D_ProgramKey.ComHomeKey_Index = i;
-					return;
-				}
-
-				this.A5D_ProgramKey.ComHomeKey_Index = 0;
-			}
-		}
-
-        // as in A12DForm.15.cs
-		private void ChangeComSetKeyOneCH()
-		{
-			for (int i = 0, j = this.A5D_ProgramKey.int_AvailChannel_NO.Count; i < j; i++)
-			{
-				if (this.A5D_ProgramKey.int_AvailChannel_NO[i] == this.A5D_ProgramKey.int_SetKey1)
-				{
-					this.A5D_ProgramKey.ComSetKey1_Index = i;
-					return;
-				}
-
-				this.A5D_ProgramKey.ComSetKey1_Index = 0;
-			}
-		}
-
-        // as in A12DForm.15.cs
-		private void ChangeComSetKeyTwoCH()
-		{
-			for (int i = 0, j = this.A5D_ProgramKey.int_AvailChannel_NO.Count; i < j; i++)
-			{
-				if (this.A5D_ProgramKey.int_AvailChannel_NO[i] == this.A5D_ProgramKey.int_SetKey2)
-				{
-					this.A5D_ProgramKey.ComSetKey2_Index = i;
-					return;
-				}
-
-				this.A5D_ProgramKey.ComSetKey2_Index = 0;
-			}
-		}
-
-        // as in A12DForm.15.cs
-		private void ChangeComboBoxValue(ComboBox com, string cellValue)
-		{
-			com.SelectedIndex = -1;
-
-			if (cellValue == null)
-			{
-				com.Text = "";
-				return;
-			}
-
-			com.Text = cellValue;
-
-			foreach (object item in com.Items)
-			{
-				if (((string)item) == cellValue)
-					com.SelectedItem = item;
-			}
-		}
-
-        // as in A12DForm.15.cs
-		private void CheckComEnable(int RowIndex)
-		{
-			if (A5D_OneKeySet[RowIndex].int_CallMode == 0)
-			{
-				g_CallTableComEnable = false;
-				g_CallTypeComEnable = false;
-				g_SMSComEnable = false;
-
-				return;
-			}
-			
-			g_CallTableComEnable = true;
-			g_CallTypeComEnable = true;
-
-			if (A5D_OneKeySet[RowIndex].int_CallType == 1)
-			{
-				g_SMSComEnable = true;
-			}
-			else
-			{
-				g_SMSComEnable = false;
-			}
-
-		}
-
-        // as in A12DForm.15.cs
-		private void Com_Add_Value()
-		{
-			comboBox_CallMode.Items.Clear();
-			comboBox_CallMode.Items.AddRange(new string[] {
-			                                 	A5D_LanValue_Array[0],
-			                                 	A5D_LanValue_Array[7]
-			                                 });
-			
-			// 更新名稱或GID時
-			comboBox_CallTable.Items.Clear();
-			comboBox_CallTable.Items.AddRange(this.A5D_ProgramKey.CallTable_Contact.ToArray());
-			
-			// 更新名稱或GID時，Contact là GroupType、Contact in GrounpID內容更改後
-			Updata_onekeyset_calltype();
-			
-			// 更新SMS Content後，OneKeySet佔用的資料都要更新
-			comboBox_SMS.Items.Clear();
-			comboBox_SMS.Items.AddRange(this.A5D_ProgramKey.SMS_Content.ToArray());
-
-		}
-
-        // as in A12DForm.15.cs
-		private void Com_Type_Change(int rowindex)
-		{
-			comboBox_CallType.Items.Clear();
-			if (Check_ContactType(rowindex))
-			{
-				comboBox_CallType.Items.AddRange(new string[]{A5D_LanValue_Array[8], A5D_LanValue_Array[9]});
-
-				// 20120702
-				// 此段為處理當Contact內容非Group ID、Contact in GrounpID時
-				// 對應Call Type內容（Channel Info、User define PL、User define DPL、POWER ON CONTENT）
-				// 會導致開機後值為空白（combo.index = -1）
-				if (this.A5D_OneKeySet[rowindex].int_CallType > 1)
-				{
-					this.A5D_OneKeySet[rowindex].int_CallType = 0;
-					this.dataGridView_OneKeySet.Rows[rowindex].Cells[2].Value = this.GetOneKeySet_CallType(A5D_OneKeySet[rowindex].int_CallType);
-				}
-			}
-			else
-			{
-				comboBox_CallType.Items.AddRange(new string[]{A5D_LanValue_Array[8], A5D_LanValue_Array[9],A5D_LanValue_Array[Tree_ChannelInfo],
-					A5D_LanValue_Array[Tree_UserDefPL], A5D_LanValue_Array[Tree_UserDefDPL], A5D_LanValue_Array[PANEL_MAX_NUM],
-					A5D_LanValue_Array[A5D_PowOnContent_MAXBYTE]});
-			}
-		}
-
-        // as in A12DForm.11.cs
-        private void Del_OutBoxMessage(int index)
-        {
-            string str = A5D_SMS_OutBox[index].str_OutSMSContent;
-            //更新界面:通知界面列表删除
-            A5D_CpsControl.OutBox_SMSDelEvent(A5D_SMS_OutBox, str);
-            //更新界面:界面Remove
-            dt_OutBox.Rows.Remove(dt_OutBox.Rows[index]);
-            //更新界面:List数组Remove
-            A5D_SMS_OutBox.RemoveAt(index);
-        }
-
-        // as in A12DForm.15.cs
-		private string GetOneKeySet_CallMode(int Mode)
-		{
-			string ingret;
-			switch (Mode)
-			{
-				case 0:
-					ingret = A5D_LanValue_Array[0];
-					break;
-				case 1:
-					ingret = A5D_LanValue_Array[7];
-					break;
-				
-				default:
-					ingret = A5D_LanValue_Array[0];
-					break;
-			}
-			return ingret;
-		}
-
-        // as in A12DForm.15.cs
-		private string GetOneKeySet_CallType(int Type)
-		{
-			string ingret;
-			switch (Type)
-			{
-				case 0:
-					ingret = A5D_LanValue_Array[8];
-					break;
-				case 1:
-					ingret = A5D_LanValue_Array[9];
-					break;
-				case 2:
-					ingret = A5D_LanValue_Array[Tree_ChannelInfo];
-					break;
-				case 3:
-					ingret = A5D_LanValue_Array[Tree_UserDefPL];
-					break;
-				case 4:
-					ingret = A5D_LanValue_Array[Tree_UserDefDPL];
-					break;
-				case 5:
-					ingret = A5D_LanValue_Array[PANEL_MAX_NUM];
-					break;
-				case 6:
-					ingret = A5D_LanValue_Array[A5D_PowOnContent_MAXBYTE];
-					break;
-
-				default:
-					ingret = A5D_LanValue_Array[8];
-					break;
-			}
-			return ingret;
-		}
-
-        // as in A12DForm.16.cs
-        private void HomeKey_SetKey_ComEN()
-        {
-            if (A5D_ProgramKey.int_SP_SB1 == HomeKey_Index || A5D_ProgramKey.int_SP_SB2 == HomeKey_Index || A5D_ProgramKey.int_SP_A == HomeKey_Index || A5D_ProgramKey.int_SP_B == HomeKey_Index || A5D_ProgramKey.int_SP_C == HomeKey_Index || A5D_ProgramKey.int_LP_SB1 == HomeKey_Index || A5D_ProgramKey.int_LP_SB2 == HomeKey_Index || A5D_ProgramKey.int_LP_A == HomeKey_Index || A5D_ProgramKey.int_LP_B == HomeKey_Index || A5D_ProgramKey.int_LP_C == HomeKey_Index)
-            {
-                comboBox_HomeKey.Enabled = true;
-            }
-            else
-            {
-                comboBox_HomeKey.Enabled = false;
-            }
-
-            if (A5D_ProgramKey.int_SP_SB1 == SetKey1_Index || A5D_ProgramKey.int_SP_SB2 == SetKey1_Index || A5D_ProgramKey.int_SP_A == SetKey1_Index || A5D_ProgramKey.int_SP_B == SetKey1_Index || A5D_ProgramKey.int_SP_C == SetKey1_Index || A5D_ProgramKey.int_LP_SB1 == SetKey1_Index || A5D_ProgramKey.int_LP_SB2 == SetKey1_Index || A5D_ProgramKey.int_LP_A == SetKey1_Index || A5D_ProgramKey.int_LP_B == SetKey1_Index || A5D_ProgramKey.int_LP_C == SetKey1_Index)
-            {
-                comboBox_SetKeyOne.Enabled = true;
-            }
-            else
-            {
-                comboBox_SetKeyOne.Enabled = false;
-            }
-
-            if (A5D_ProgramKey.int_SP_SB1 == SetKey2_Index || A5D_ProgramKey.int_SP_SB2 == SetKey2_Index || A5D_ProgramKey.int_SP_A == SetKey2_Index || A5D_ProgramKey.int_SP_B == SetKey2_Index || A5D_ProgramKey.int_SP_C == SetKey2_Index || A5D_ProgramKey.int_LP_SB1 == SetKey2_Index || A5D_ProgramKey.int_LP_SB2 == SetKey2_Index || A5D_ProgramKey.int_LP_A == SetKey2_Index || A5D_ProgramKey.int_LP_B == SetKey2_Index || A5D_ProgramKey.int_LP_C == SetKey2_Index)
-            {
-                comboBox_SetKeyTwo.Enabled = true;
-            }
-            else
-            {
-                comboBox_SetKeyTwo.Enabled = false;
-            }
-        }
-
-        // as in A12DForm.11.cs
-        private void SMSEditControl_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if ((e.KeyChar != (char)Keys.Return) && (e.KeyChar != (char)Keys.Back) && (e.KeyChar != (char)Keys.Cancel))
-            {
-                string str = A5D_SMSContentEditingControl.Text;
-                int SmsTextBytes = Encoding.Default.GetByteCount(str);//结果与Encoding.GetEncoding("gb2312")相同
-
-                //判断是否已选择需要修改的短信
-                if (A5D_SMSContentEditingControl.SelectedText.Length > 0)
-                {
-                    g_CannelKeyPress = true;
-                }
-                //判断是否有输入内容
-                else
-                {
-                    g_CannelKeyPress = false;
-                }
-
-                if (!g_CannelKeyPress && (SmsTextBytes >= A5D_SMS_MAXBYTE))
-                {
-                    e.Handled = true;
-                    if (b_PromptMSG == false)
-                    {
-                        b_PromptMSG = true;
-                        if (MessageBox.Show(A5D_LanValue_Array[52], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning) == DialogResult.OK)
-                        {
-                            PromptClearTimerEnable();
-                            return;
-                        }
-                    }
-                }
-                else
-                {
-                    g_KeyPress = true;
-                    return;
-                }
-            }
-            else
-            {
-                g_KeyPress = true;
-                return;
-            }
-        }
-
-        // as in A12DForm.11.cs
-        private void SMSEditControl_KeyUp(object sender, EventArgs e)
-        {
-            int n = dataGridView_OutBox.CurrentRow.Index;
-
-            string str = A5D_SMSContentEditingControl.Text;
-            int SmsTextBytes = Encoding.Default.GetByteCount(str);//结果与Encoding.GetEncoding("gb2312")相同
-
-            if (SmsTextBytes == A5D_SMS_MAXBYTE - 1)
-            {
-                MSG_Temp = GetString(str, A5D_SMS_MAXBYTE - 1);
-            }
-
-            if (SmsTextBytes == A5D_SMS_MAXBYTE + 1)
-            {
-                MessageBox.Show(A5D_LanValue_Array[37], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                dt_OutBox.Rows[n][0] = MSG_Temp;
-            }
-
-            if (SmsTextBytes > (A5D_SMS_MAXBYTE + 1))
-            {
-                MessageBox.Show(A5D_LanValue_Array[52], A5D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                dt_OutBox.Rows[n][0] = MSG_Temp;
-            }
-
-            if ((e is KeyEventArgs) && ((KeyEventArgs)e).KeyCode == Keys.Delete)
-                g_KeyPress = true;
-        }
-
-        // as in A12DForm.17.cs
         private void SetAllLed()
         {
             if (A5D_Tone_LED.int_LEDEnableAll == 1)
@@ -4858,7 +2886,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void SetBatLowLed()
         {
             if (A5D_Tone_LED.int_LEDBatteryLow == 1)
@@ -4871,7 +2898,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void SetBatLowTone()
         {
             if (A5D_Tone_LED.int_EnableBatteryLowTone == 1)
@@ -4884,7 +2910,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void SetCallEndTone()
         {
             if (A5D_Tone_LED.int_EnableCallEnd == 1)
@@ -4897,7 +2922,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void SetConvEndTone()
         {
             if (A5D_Tone_LED.int_EnableConversationEnd == 1)
@@ -4910,7 +2934,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void SetGroCallTone()
         {
             if (A5D_Tone_LED.int_EnableGroupCall == 1)
@@ -4923,7 +2946,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void SetKeyTone()
         {
             if (A5D_Tone_LED.int_EnableKeyTone == 1)
@@ -4936,7 +2958,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void SetPriCallTone()
         {
             if (A5D_Tone_LED.int_EnablePrivateCall == 1)
@@ -4949,7 +2970,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void SetPrioScanTime()
         {
             if (comboBox_PriorityCH.SelectedIndex == 0)
@@ -4962,7 +2982,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void SetPwOnTone()
         {
             if (A5D_Tone_LED.int_PowerOnVoicePromptType == 1)
@@ -4975,7 +2994,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void SetRxLed()
         {
             if (A5D_Tone_LED.int_RxLED == 1)
@@ -4988,7 +3006,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void SetSMSTone()
         {
             if (A5D_Tone_LED.int_EnableSMSTone == 1)
@@ -5001,7 +3018,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void SetScanStatuLed()
         {
             if (A5D_Tone_LED.int_LEDScanStatus == 1)
@@ -5014,7 +3030,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void SetSpecifiedCH()
         {
             if (comboBox_TxDesCH.SelectedIndex == 2)
@@ -5027,7 +3042,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void SetStayTime()
         {
             if (comboBox_ScanModel.SelectedIndex == 0)
@@ -5040,7 +3054,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void SetTone()
         {
             if (A5D_Tone_LED.int_EnableTone == 1)
@@ -5073,7 +3086,6 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.17.cs
         private void SetTxLed()
         {
             if (A5D_Tone_LED.int_TxLED == 1)
@@ -5086,62 +3098,10 @@ namespace SyveTro
             }
         }
 
-        // as in A12DForm.ChInfo.cs
-        private bool ctcss_valid_assert(ref string ctcss)
-        {
-            if (ctcss == null)
-            {
-                return false;
-            }
+        #endregion
 
-            decimal value;
-            if (!decimal.TryParse(ctcss.Trim(), NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out value))
-            {
-                return false;
-            }
+        #region A5D alone: auto-scan channel, inbox delete
 
-            if (value < A5D_CTCSS_MIN || value > A5D_CTCSS_MAX)
-            {
-                return false;
-            }
-
-            ctcss = value.ToString("F1", CultureInfo.InvariantCulture);
-            return true;
-        }
-
-        // as in A12DForm.ChInfo.cs
-        private string point_check(string str)
-        {
-            int point = str.IndexOf('.');
-            if (point < 0)
-            {
-                return str;
-            }
-
-            string tail = str.Substring(point + 1).Replace(".", "");
-            if (tail.Length > 1)
-            {
-                tail = tail.Substring(0, 1);
-            }
-            return str.Substring(0, point + 1) + tail;
-        }
-
-        // as in A12DForm.15.cs
-		private bool Check_ContactType(int rowindex)
-		{
-			bool ingret = false;
-			for (int i = 0, j = A5D_DigitalContact.Count; i < j; i++)
-			{
-				if (A5D_DigitalContact[i].str_ContactName == this.dt_OneKeySet.Rows[rowindex][1].ToString() &&
-				    A5D_DigitalContact[i].int_ContactType > 0)
-				{
-					ingret = true;
-				}
-			}
-			return ingret;
-		}
-
-        // the screen's own controls, written as the other handlers of the same screens
         private void button_inboxdel_Click(object sender, EventArgs e)
         {
             if (dt_InBox.Rows.Count > 0)
@@ -5184,5 +3144,6 @@ namespace SyveTro
             comboBox_AutoScanCH.Enabled = checkBox_SAutoScan.Checked;
         }
 
+        #endregion
     }
 }
