@@ -2628,14 +2628,14 @@ namespace SyveTro
             "2.0",
             "2.5",
             "3.0"});
-            this.comboBox_LongKeyTime.Location = new System.Drawing.Point(159, 11);
+            this.comboBox_LongKeyTime.Location = new System.Drawing.Point(159, 16);
             this.comboBox_LongKeyTime.Name = "comboBox_LongKeyTime";
             this.comboBox_LongKeyTime.Size = new System.Drawing.Size(62, 20);
             this.comboBox_LongKeyTime.TabIndex = 21;
             // 
             // label_LongKTime
             // 
-            this.label_LongKTime.Location = new System.Drawing.Point(13, 11);
+            this.label_LongKTime.Location = new System.Drawing.Point(13, 16);
             this.label_LongKTime.Name = "label_LongKTime";
             this.label_LongKTime.Size = new System.Drawing.Size(145, 16);
             this.label_LongKTime.TabIndex = 20;
@@ -3097,7 +3097,6 @@ namespace SyveTro
             // listBox_ContactMember
             // 
             this.listBox_ContactMember.FormattingEnabled = true;
-            this.listBox_ContactMember.ItemHeight = 12;
             this.listBox_ContactMember.Location = new System.Drawing.Point(305, 78);
             this.listBox_ContactMember.Name = "listBox_ContactMember";
             this.listBox_ContactMember.Size = new System.Drawing.Size(156, 244);
@@ -3106,7 +3105,6 @@ namespace SyveTro
             // listBox_ContactAvaila
             // 
             this.listBox_ContactAvaila.FormattingEnabled = true;
-            this.listBox_ContactAvaila.ItemHeight = 12;
             this.listBox_ContactAvaila.Items.AddRange(new object[] {
             ""});
             this.listBox_ContactAvaila.Location = new System.Drawing.Point(29, 79);
@@ -3960,7 +3958,6 @@ namespace SyveTro
             // listBox_AvaildCH
             // 
             this.listBox_AvaildCH.FormattingEnabled = true;
-            this.listBox_AvaildCH.ItemHeight = 12;
             this.listBox_AvaildCH.Items.AddRange(new object[]
             {
                 ""
@@ -3991,7 +3988,6 @@ namespace SyveTro
             // listBox_CHMember
             // 
             this.listBox_CHMember.FormattingEnabled = true;
-            this.listBox_CHMember.ItemHeight = 12;
             this.listBox_CHMember.Items.AddRange(new object[]
             {
                 "当前信道"
