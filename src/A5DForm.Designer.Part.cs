@@ -4093,7 +4093,7 @@ namespace SyveTro
             // 
             // label_FlyBack
             // 
-            this.label_FlyBack.Location = new System.Drawing.Point(237, 292);
+            this.label_FlyBack.Location = new System.Drawing.Point(237, 327);
             this.label_FlyBack.Name = "label_FlyBack";
             this.label_FlyBack.Size = new System.Drawing.Size(148, 16);
             this.label_FlyBack.TabIndex = 5;
@@ -4138,7 +4138,7 @@ namespace SyveTro
             // 
             // label_ResumeDel
             // 
-            this.label_ResumeDel.Location = new System.Drawing.Point(263, 327);
+            this.label_ResumeDel.Location = new System.Drawing.Point(263, 362);
             this.label_ResumeDel.Name = "label_ResumeDel";
             this.label_ResumeDel.Size = new System.Drawing.Size(123, 15);
             this.label_ResumeDel.TabIndex = 6;
@@ -4219,7 +4219,7 @@ namespace SyveTro
                 "4.9",
                 "5.0"
             });
-            this.comboBox_ResumeDelay.Location = new System.Drawing.Point(386, 325);
+            this.comboBox_ResumeDelay.Location = new System.Drawing.Point(386, 360);
             this.comboBox_ResumeDelay.Name = "comboBox_ResumeDelay";
             this.comboBox_ResumeDelay.Size = new System.Drawing.Size(65, 20);
             this.comboBox_ResumeDelay.TabIndex = 10;
@@ -4244,7 +4244,7 @@ namespace SyveTro
             // checkBox_SAutoScan
             // 
             this.checkBox_SAutoScan.AutoSize = true;
-            this.checkBox_SAutoScan.Location = new System.Drawing.Point(386, 362);
+            this.checkBox_SAutoScan.Location = new System.Drawing.Point(386, 397);
             this.checkBox_SAutoScan.Name = "checkBox_SAutoScan";
             this.checkBox_SAutoScan.Size = new System.Drawing.Size(72, 16);
             this.checkBox_SAutoScan.TabIndex = 23;
@@ -4356,7 +4356,7 @@ namespace SyveTro
                 "4.9",
                 "5.0"
             });
-            this.comboBox_PrioScanTime.Location = new System.Drawing.Point(386, 290);
+            this.comboBox_PrioScanTime.Location = new System.Drawing.Point(386, 325);
             this.comboBox_PrioScanTime.Name = "comboBox_PrioScanTime";
             this.comboBox_PrioScanTime.Size = new System.Drawing.Size(65, 20);
             this.comboBox_PrioScanTime.TabIndex = 9;
