@@ -620,6 +620,7 @@ namespace SyveTro.Tests
                 Assert.NotEqual(chinese, label.Text);
                 Assert.Matches("[A-Za-z]", label.Text);
                 Assert.Equal("File", main.MainMenuStrip.Items[0].Text);
+                Assert.Equal("A5D UHF", form.Text);
                 A5DForm english = main.NewA5DForm();
                 Assert.Equal(label.Text, Ui.Find<Label>(english, "label_serialno").Text);
                 ((ToolStripMenuItem)main.MainMenuStrip.Items[1]).DropDownItems[0].PerformClick();
