@@ -383,6 +383,7 @@ namespace SyveTro
             // 
             this.splitContainer1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
             this.splitContainer1.Location = new System.Drawing.Point(0, 0);
             this.splitContainer1.Name = "splitContainer1";
             // 
@@ -3117,7 +3118,6 @@ namespace SyveTro
             // listBox_ContactMember
             // 
             this.listBox_ContactMember.FormattingEnabled = true;
-            this.listBox_ContactMember.ItemHeight = 12;
             this.listBox_ContactMember.Location = new System.Drawing.Point(305, 78);
             this.listBox_ContactMember.Name = "listBox_ContactMember";
             this.listBox_ContactMember.Size = new System.Drawing.Size(156, 244);
@@ -3126,7 +3126,6 @@ namespace SyveTro
             // listBox_ContactAvaila
             // 
             this.listBox_ContactAvaila.FormattingEnabled = true;
-            this.listBox_ContactAvaila.ItemHeight = 12;
             this.listBox_ContactAvaila.Items.AddRange(new object[] {
             ""});
             this.listBox_ContactAvaila.Location = new System.Drawing.Point(29, 79);
@@ -3984,7 +3983,6 @@ namespace SyveTro
             // listBox_AvaildCH
             // 
             this.listBox_AvaildCH.FormattingEnabled = true;
-            this.listBox_AvaildCH.ItemHeight = 12;
             this.listBox_AvaildCH.Items.AddRange(new object[]
             {
                 ""
@@ -4015,7 +4013,6 @@ namespace SyveTro
             // listBox_CHMember
             // 
             this.listBox_CHMember.FormattingEnabled = true;
-            this.listBox_CHMember.ItemHeight = 12;
             this.listBox_CHMember.Items.AddRange(new object[]
             {
                 "当前信道"
@@ -5261,7 +5258,7 @@ namespace SyveTro
             this.AllowDrop = true;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.AutoSize = true;
+            this.AutoSize = false;
             this.ClientSize = new System.Drawing.Size(1580, 714);
             this.Controls.Add(this.splitContainer1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
