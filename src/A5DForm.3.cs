@@ -336,7 +336,7 @@ namespace SyveTro
                 }
             }
 
-            resources.ApplyResources(this, "A5DForm");
+            resources.ApplyResources(this, "$this");
             
         }
 
