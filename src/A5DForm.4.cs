@@ -653,6 +653,11 @@ namespace SyveTro
 
         private void dataGridView_DigitalContact_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
+            if (A5D_DeleteContact_FLAG)
+            {
+                comboBox_ContactType.Visible = false;
+                return;
+            }
             if (e.ColumnIndex == 1)
             {
                 DataGridViewCell currentComboBox = dataGridView_DigitalContact.Rows[e.RowIndex].Cells[e.ColumnIndex];

@@ -262,10 +262,12 @@ namespace SyveTro
             {
                 if (dt_DigitalContact.Rows.Count > 1)
                 {
+                    A5D_DeleteContact_FLAG = true;
                     for (int i = dt_DigitalContact.Rows.Count - 1; i > 0; i--)//从后往前清空列表
                     {
                         DeleteContact(i);
                     }
+                    A5D_DeleteContact_FLAG = false;
                 }
             }
         }

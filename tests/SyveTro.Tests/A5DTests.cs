@@ -319,7 +319,7 @@ namespace SyveTro.Tests
         }
 
         [Fact]
-        public void ContactNamesAndIdsMustBeUniqueAndOneContactStays()
+        public void ContactRulesAndDeletingWhileATypeIsChosen()
         {
             Ui.Run(() =>
             {
@@ -337,8 +337,16 @@ namespace SyveTro.Tests
                 Assert.Equal(id, grid[2, 2].Value);
                 Assert.Contains("ContactName_" + added, Save());
 
+                // deleting, then clearing, while a contact's type is being chosen
+                grid.Focus();
+                grid.CurrentCell = grid[1, 2];
+                C<Button>("button_ContactDel").PerformClick();
+                Assert.Equal(2, grid.Rows.Count);
+                C<Button>("button_ContactAdd").PerformClick();
+                grid.CurrentCell = grid[1, 2];
                 Ui.Answering(() => C<Button>("button_ContactClear").PerformClick(), DialogResult.Yes);
                 Assert.Equal(1, grid.Rows.Count);
+                Assert.False(C<ComboBox>("comboBox_ContactType").Visible);
                 grid.CurrentCell = grid[0, 0];
                 Assert.Single(Ui.Answering(() => C<Button>("button_ContactDel").PerformClick()));
                 Assert.Equal(1, grid.Rows.Count);
