@@ -345,6 +345,7 @@ namespace SyveTro
                 label_CHMember.Left = 264;
                 groupBox_Zone2.Left = 426;
                 groupBox_Zone2.Width = 400;
+                panel_Scan.Width = groupBox_Zone2.Right + groupBox_Zone1.Left;
                 listBox_AvaildCH2.Left = 8;
                 listBox_AvaildCH2.Width = A9DA_CUSTOM_CTCSS_124;
                 button_ScanAdd2.Left = 140;
@@ -463,7 +464,6 @@ namespace SyveTro
         //一键设置
         private void dataGridView_OneKeySet_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
-            dataGridView_DigitalContact.AutoGenerateColumns = false;
             Rectangle rectangle = new Rectangle(
                 e.RowBounds.Location.X,
                 e.RowBounds.Location.Y,
@@ -522,13 +522,13 @@ namespace SyveTro
 
         public void A9DA_LanguageSel()
         {
-            if (Lan_Select.LANGUAGE_SEL == (int)LanSel.e_enLang)
+            if (Lan_Select.LANGUAGE_SEL == (int)Lan_Select.LANGUAGE.ENGLISH)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("en");
                 ApplyResource();
                 A9DA_Lan.SetLanguage_EN();
             }
-            else if (Lan_Select.LANGUAGE_SEL == (int)LanSel.e_zhLang)
+            else if (Lan_Select.LANGUAGE_SEL == (int)Lan_Select.LANGUAGE.CHINESE)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("zh");
                 ApplyResource();
