@@ -22,6 +22,7 @@ namespace SyveTro
             this.ToolItem_NewA1D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA10D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA2D = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_NewA5D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA9DA = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Open = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Save = new System.Windows.Forms.ToolStripMenuItem();
@@ -56,6 +57,7 @@ namespace SyveTro
             this.ToolItem_NewA1D,
             this.ToolItem_NewA10D,
             this.ToolItem_NewA2D,
+            this.ToolItem_NewA5D,
             this.ToolItem_NewA9DA});
             this.ToolItem_New.Name = "ToolItem_New";
             this.ToolItem_New.Text = "新建";
@@ -83,6 +85,12 @@ namespace SyveTro
             this.ToolItem_NewA2D.Name = "ToolItem_NewA2D";
             this.ToolItem_NewA2D.Text = "A2D";
             this.ToolItem_NewA2D.Click += new System.EventHandler(this.ToolItem_NewA2D_Click);
+            // 
+            // ToolItem_NewA5D
+            // 
+            this.ToolItem_NewA5D.Name = "ToolItem_NewA5D";
+            this.ToolItem_NewA5D.Text = "A5D";
+            this.ToolItem_NewA5D.Click += new System.EventHandler(this.ToolItem_NewA5D_Click);
             // 
             // ToolItem_NewA9DA
             // 
@@ -151,6 +159,7 @@ namespace SyveTro
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA1D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA10D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA2D;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA5D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA9DA;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Open;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Save;
