@@ -392,10 +392,12 @@ namespace SyveTro
             {
                 if (dt_DigitalContact.Rows.Count > 1)
                 {
+                    A12D_DeleteContact_FLAG = true;
                     for (int i = dt_DigitalContact.Rows.Count - 1; i > 0; i--)
                     {
                         DeleteContact(i);
                     }
+                    A12D_DeleteContact_FLAG = false;
                 }
             }
         }

@@ -449,7 +449,7 @@ namespace SyveTro
         {
             string[] SplitData = FileContent.Split('_');
 
-            return SplitData[1];
+            return SplitData.Length > 1 ? SplitData[1] : "";
         }
         #endregion
 

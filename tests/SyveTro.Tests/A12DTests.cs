@@ -298,8 +298,10 @@ namespace SyveTro.Tests
                 Assert.DoesNotContain("Boss", C<ListBox>("listBox_ContactAvaila").Items.Cast<string>());
 
                 Show("CF12.5Contact");
+                grid.CurrentCell = grid[1, 1];
                 Ui.Answering(() => C<Button>("button_ContactClear").PerformClick(), DialogResult.Yes);
                 Assert.Equal(1, grid.Rows.Count);
+                Assert.False(C<ComboBox>("comboBox_ContactType").Visible);
             });
         }
 
@@ -589,7 +591,7 @@ namespace SyveTro.Tests
                     Show("CH3");
                     Assert.NotEqual("Depoz", C<TextBox>("textBox_CHName").Text);
 
-                    File.WriteAllText(beside, saved.Substring(0, saved.Length / 2));
+                    File.WriteAllText(beside, saved.Substring(0, saved.IndexOf('_', saved.Length / 2) - 1));
                     shown = Ui.Answering(() => form = main.NewA12DForm());
                     Assert.NotEmpty(shown);
                     Show("CH3");
