@@ -421,7 +421,7 @@ namespace SyveTro
         private string Split(string FileContent)
         {
             string[] words = FileContent.Split('_');
-            return words[1];
+            return words.Length > 1 ? words[1] : "";
         }
 
         private void A10D_default_parameters()

@@ -440,7 +440,7 @@ namespace SyveTro
         private String Split(String FileContent)
         {
             String[] Strarr = FileContent.Split(new char[] { '_' });
-            return Strarr[1];
+            return Strarr.Length > 1 ? Strarr[1] : "";
         }
 
         private void A2D_default_parameters()

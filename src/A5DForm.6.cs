@@ -183,7 +183,7 @@ namespace SyveTro
 			
 			split_str = FileContent.Split('_');
 			
-			return(split_str[1]);
+			return(split_str.Length > 1 ? split_str[1] : "");
 			
 
 		}

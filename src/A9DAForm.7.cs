@@ -188,7 +188,7 @@ namespace SyveTro
         private string Split(string FileContent)
         {
             string[] split = FileContent.Split('_');
-            return split[1];
+            return split.Length > 1 ? split[1] : "";
         }
 
         private void A9DA_default_parameters()
