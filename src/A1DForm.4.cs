@@ -181,7 +181,7 @@ namespace SyveTro
             string[] str1;
             char[] StringSplit = { '_' };
             str1 = FileContent.Split(StringSplit);
-            return str1[1];
+            return str1.Length > 1 ? str1[1] : "";
         }
 
         private void A1D_default_parameters()

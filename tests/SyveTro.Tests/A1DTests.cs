@@ -587,7 +587,7 @@ namespace SyveTro.Tests
                     Show("CH3");
                     Assert.NotEqual("Depoz", C<TextBox>("textBox_CHName").Text);
 
-                    File.WriteAllText(beside, saved.Substring(0, saved.Length / 2));
+                    File.WriteAllText(beside, saved.Substring(0, saved.IndexOf('_', saved.Length / 2) - 1));
                     shown = Ui.Answering(() => form = main.NewA1DForm());
                     Assert.NotEmpty(shown);
                     Show("CH3");
