@@ -98,7 +98,7 @@ namespace SyveTro
         private void A2DA_ProgramKey_AvailableCH(object sender, CpsControlEventArgs e)
         {
             string RtnStr = e.Text1;
-            PublicClass.ProgramKey programkey = new Program(A2DA_ProgramKey);
+            PublicClass.ProgramKey programkey = new ProgramKey(A2DA_ProgramKey);
 
             programkey.updata_programkey(g_A2DA_CurrentChIndex, RtnStr);
         }

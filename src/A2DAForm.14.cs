@@ -211,7 +211,7 @@ namespace SyveTro
         private void A2DA_ScanList_AvailableCH(object sender, CpsControlEventArgs e)
         {
             string sss = e.Text1 as string;
-            scan sc = new scan(A2DA_ScanList);
+            ScanList sc = new ScanList(A2DA_ScanList);
             sc.updata_scanlist(g_A2DA_CurrentChIndex, sss);
         }
 

@@ -473,7 +473,7 @@ namespace SyveTro
             this.treeView1.Location = new System.Drawing.Point(0, 0);
             this.treeView1.Name = "treeView1";
             treeNode1.ImageIndex = 0;
-            treeNode1.Name = RadioInfo;
+            treeNode1.Name = "RadioInfo";
             treeNode1.SelectedImageIndex = 0;
             treeNode1.Tag = "201";
             treeNode1.Text = "对讲机信息";

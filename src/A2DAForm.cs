@@ -1,4 +1,4 @@
-using SyveTro.PublicClass;
+using PublicClass;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
@@ -26,7 +26,7 @@ namespace SyveTro
 
         private DataGridViewTextBoxEditingControl A2DA_DigitalContactEditingControl = new DataGridViewTextBoxEditingControl();
 
-        private string[] A2DA_GetPara = new string[3000];
+        internal string[] A2DA_GetPara = new string[3000];
 
         private BasicSetting A2DA_CFBasicSet = new BasicSetting();
 

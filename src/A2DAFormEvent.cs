@@ -101,7 +101,7 @@ namespace SyveTro
         {
             if (A2DA_DigitalContact[e.RowIndex].int_ContactType == 2)
             {
-                A2DA_DigitalContact_CallAllDis((int)FuncData.NetworkType.AllCall, e.RowIndex);
+                A2DA_DigitalContact_CallAllDis((int)PublicClass.DigitalContactType.AllCall, e.RowIndex);
             }
         }
         #endregion
@@ -255,7 +255,7 @@ namespace SyveTro
                 int LastContactType = A2DA_DigitalContact[RowIndex].int_ContactType;
                 string ContactName = A2DA_DigitalContact[RowIndex].str_ContactName;
 
-                if (comboBox_ContactType.SelectedIndex == (int)FuncData.NetworkType.AllCall)
+                if (comboBox_ContactType.SelectedIndex == (int)PublicClass.DigitalContactType.AllCall)
                 {
                     if (A2DA_CFBasicSet.int_AllCallPermi == 0)
                     {
@@ -334,14 +334,14 @@ namespace SyveTro
         /// </summary>
         private void comboBox_ContactType_UpdateRXGRPList(int last_type, string contact_name)
         {
-            if ((comboBox_ContactType.SelectedIndex != (int)FuncData.NetworkType.PrivateCall) && (last_type == (int)FuncData.NetworkType.PrivateCall))
+            if ((comboBox_ContactType.SelectedIndex != (int)PublicClass.DigitalContactType.PrivateCall) && (last_type == (int)PublicClass.DigitalContactType.PrivateCall))
             {
                 //Available
                 A2DA_CFRXGRPList_AvailableRemoveAll(contact_name);
                 //Member
                 A2DA_CFRXGRPList_GrpMenRemoveAll(contact_name);
             }
-            else if ((comboBox_ContactType.SelectedIndex == (int)FuncData.NetworkType.PrivateCall) && (last_type != (int)FuncData.NetworkType.PrivateCall))
+            else if ((comboBox_ContactType.SelectedIndex == (int)PublicClass.DigitalContactType.PrivateCall) && (last_type != (int)PublicClass.DigitalContactType.PrivateCall))
             {
                 //Available
                 A2DA_CFRXGRPList_AvailableAddAll(contact_name);
@@ -350,7 +350,7 @@ namespace SyveTro
 
         private void GetContactTypeChange(int last_contact_type, int row_index)
         {
-            if ((int)FuncData.NetworkType.AllCall == last_contact_type)
+            if ((int)PublicClass.DigitalContactType.AllCall == last_contact_type)
             {
                 if ((A2DA_DigitalContact[row_index].str_ContactID == A2DA_CFBasicSet.str_AllCallID) || (A2DA_DigitalContact[row_index].str_ContactID == "*******"))
                 {
@@ -418,7 +418,7 @@ namespace SyveTro
                 A2DA_DigitalContact.Add(new PublicClass.DigitalContact());
                 int Max_i = A2DA_DigitalContact.Count - 1;
                 A2DA_DigitalContact[Max_i].str_ContactName = ContactName;
-                A2DA_DigitalContact[Max_i].int_ContactType = (int)FuncData.NetworkType.PrivateCall;
+                A2DA_DigitalContact[Max_i].int_ContactType = (int)PublicClass.DigitalContactType.PrivateCall;
                 A2DA_DigitalContact[Max_i].str_ContactID = ContactID;
                 A2DA_DigitalContact[Max_i].int_gCallPriority = 0;
                 this.dt_DigitalContact.Rows[Max_i][0] = A2DA_DigitalContact[Max_i].str_ContactName;
@@ -533,7 +533,7 @@ namespace SyveTro
             A2DA_CFRXGRPList[grp_index].str_AvailableContact.Clear();
             for (int i = 0; i < A2DA_DigitalContact.Count; i++)
             {
-                if (A2DA_DigitalContact[i].int_ContactType == (int)FuncData.NetworkType.PrivateCall) //Private
+                if (A2DA_DigitalContact[i].int_ContactType == (int)PublicClass.DigitalContactType.PrivateCall) //Private
                 {
                     A2DA_CFRXGRPList[grp_index].str_AvailableContact.Add(A2DA_DigitalContact[i].str_ContactName);
                 }

@@ -13,6 +13,7 @@ namespace SyveTro
         public static bool isMainFormExits = false;
 
         public List<A12DForm> A12DFormArry = new List<A12DForm>();
+        public List<A2DAForm> A2DAFormArry = new List<A2DAForm>();
 
         private const string Warning = "警告";
         private const string FileFilter = "参数文件 (*.Rce)|*.Rce|所有文件 (*.*)|*.*";
@@ -34,6 +35,20 @@ namespace SyveTro
             A12DForm form = new A12DForm();
             form.MdiParent = this;
             A12DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA2DA_Click(object sender, EventArgs e)
+        {
+            NewA2DAForm();
+        }
+
+        public A2DAForm NewA2DAForm()
+        {
+            A2DAForm form = new A2DAForm();
+            form.MdiParent = this;
+            A2DAFormArry.Add(form);
             form.Show();
             return form;
         }
@@ -90,6 +105,12 @@ namespace SyveTro
                 A12DForm a12d = (A12DForm)form;
                 a12d.A12D_Get_DefPara();
                 return SubArray(a12d.A12D_GetPara, a12d.DataTotal);
+            }
+            if (form is A2DAForm)
+            {
+                A2DAForm a2da = (A2DAForm)form;
+                a2da.A2DA_Get_DefPara();
+                return SubArray(a2da.A2DA_GetPara, a2da.DataTotal);
             }
             return new string[0];
         }
@@ -157,6 +178,10 @@ namespace SyveTro
                     A12DForm a12d = NewA12DForm();
                     a12d.A12D_OpenPara(para);
                     return a12d;
+                case "A2D+":
+                    A2DAForm a2da = NewA2DAForm();
+                    a2da.A2DA_OpenPara(para);
+                    return a2da;
                 default:
                     MessageBox.Show("不支持的机型: " + model, Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
@@ -183,6 +208,10 @@ namespace SyveTro
             foreach (A12DForm form in A12DFormArry)
             {
                 form.A12D_LanguageSel();
+            }
+            foreach (A2DAForm form in A2DAFormArry)
+            {
+                form.A2DA_LanguageSel();
             }
         }
 
