@@ -129,6 +129,7 @@ namespace SyveTro
         }
         private void textBox_ServicePWd_TextChanged(object sender, EventArgs e)
         {
+            A2DA_RadioInfo.str_ServicePassWd = textBox_ServicePWd.Text;
             if (textBox_ServicePWd.Text == ServicePassWord)
             {
                 richTextBox_ServiceInfo.Enabled = true;

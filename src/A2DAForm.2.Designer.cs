@@ -452,6 +452,8 @@ namespace SyveTro
             catch
             {
                 MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                A2DA_default_parameters();
+                return;
             }
             FileInfo fi = new FileInfo(fileName);
             byte[] filebuf = new byte[Bytelength];
@@ -471,6 +473,8 @@ namespace SyveTro
             if (checkSUM != Rd_FileCheckSUM)
             {
                 MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                A2DA_default_parameters();
+                return;
             }
 
             A2DA_Set_DefPara(A2DA_SetPara);

@@ -233,7 +233,6 @@ namespace SyveTro
 
         private void dataGridView_OneKeySet_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
-            dataGridView_DigitalContact.AutoGenerateColumns = false;
             Rectangle rectangle = new Rectangle(e.RowBounds.Location.X, e.RowBounds.Location.Y, dataGridView_DigitalContact.RowHeadersWidth - 4, e.RowBounds.Height);
             TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(),
             dataGridView_DigitalContact.RowHeadersDefaultCellStyle.Font,

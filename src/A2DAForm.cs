@@ -89,6 +89,7 @@ namespace SyveTro
             A2DA_ChInfo_ComponentInit();
             A2DA_DLDPL_ComponentInit();
             A2DA_ZoneUIDis();
+            A2DA_UIDis(g_A2DA_SelectTreeNo);
         }
 
         private void FM2RegistEvent()

@@ -106,18 +106,21 @@ namespace SyveTro
 						for (RxGroName_i = 0; RxGroName_i < 2; RxGroName_i++)
 						{
 							string str_Scansortlist    		= A2DA_SetPara[cout_1++];
+							A2DA_ScanList[RxGroName_i].int_AvailableCH_List.Clear();
 							   for (str_i = 0; str_i < str_Scansortlist.Length; str_i++)
 							   {
 							   A2DA_ScanList[RxGroName_i].int_AvailableCH_List.Add(Convert.ToInt32(str_Scansortlist.Substring(str_i, 1)));
 							   }
 						        
 							string str_ScanList    			= A2DA_SetPara[cout_1++];
+							A2DA_ScanList[RxGroName_i].int_CHMember_List.Clear();
 							for (str_j = 0; str_j < str_ScanList.Length; str_j++)
                             {
 								A2DA_ScanList[RxGroName_i].int_CHMember_List.Add(Convert.ToInt32(str_ScanList.Substring(str_j, 1)));
                             }
 
 							string str_SpecChList    		= A2DA_SetPara[cout_1++];
+							A2DA_ScanList[RxGroName_i].int_SpecifiedCH_List.Clear();
 							for (str_i = 0; str_i < str_SpecChList.Length - 2; ++str_i )
 							{
 								if ( 0 == str_i )
@@ -207,9 +210,11 @@ namespace SyveTro
 						//Digital Contact
 						int_CHInfoNum    = Convert.ToInt32(A2DA_SetPara[cout_1++]);
 						dt_DigitalContact.Rows.Clear();
+						A2DA_DigitalContact.Clear();
 						for (str_i = 0; str_i < int_CHInfoNum; str_i++)
 						{
 							dt_DigitalContact.Rows.Add();
+							A2DA_DigitalContact.Add(new PublicClass.DigitalContact());
 						A2DA_DigitalContact[str_i].str_ContactName    = A2DA_SetPara[cout_1++];
 						A2DA_DigitalContact[str_i].int_ContactType    = Convert.ToInt32(A2DA_SetPara[cout_1++]);
 						A2DA_DigitalContact[str_i].str_ContactID      = A2DA_SetPara[cout_1++];
@@ -239,10 +244,12 @@ namespace SyveTro
 						//Rx Group List
 						int_RXGRPListNum = Convert.ToInt32(A2DA_SetPara[cout_1++]);
 						comboBox_RxGroName.Items.Clear();
+						A2DA_CFRXGRPList.Clear();
 						if (int_RXGRPListNum > 0)
 						{
 							for (str_i = 0; str_i < int_RXGRPListNum; str_i++)
 							{
+								A2DA_CFRXGRPList.Add(new PublicClass.Rec_GroList());
 								A2DA_CFRXGRPList[str_i].int_RxGroNameIndex = Convert.ToInt32(A2DA_SetPara[cout_1++]);
 								A2DA_CFRXGRPList[str_i].str_RxGroName      = A2DA_SetPara[cout_1++];
 								comboBox_RxGroName.Items.Add(A2DA_CFRXGRPList[str_i].str_RxGroName);
@@ -262,6 +269,7 @@ namespace SyveTro
 						}
 						else
 						{
+							A2DA_CFRXGRPList.Add(new PublicClass.Rec_GroList());
 							comboBox_RxGroName.Items.Add(GetRXGRPListName(0));
 						}
 						comboBox_RxGroName.SelectedIndex = 0;
@@ -273,15 +281,19 @@ namespace SyveTro
 					    string str_Str24    = A2DA_SetPara[cout_1++];
 
 						//SMS 
+						A2DA_ProgramKey.SMS_Content.Clear();
 						A2DA_ProgramKey.SMS_Content.Add("无");
 
 						//OutBox
 						int_SMSOutBoxNum = Convert.ToInt32(A2DA_SetPara[cout_1++]);
 						dt_OutBox.Rows.Clear();
+						A2DA_SMS_OutBox.Clear();
 						for (str_i = 0; str_i < int_SMSOutBoxNum; str_i++)
 						{
 							dt_OutBox.Rows.Add();
+							A2DA_SMS_OutBox.Add(new PublicClass.OutBox());
 							A2DA_SMS_OutBox[str_i].str_OutSMSContent   = A2DA_SetPara[cout_1++];
+							A2DA_ProgramKey.SMS_Content.Add(A2DA_SMS_OutBox[str_i].str_OutSMSContent);
 							dt_OutBox.Rows[str_i][0] = A2DA_SMS_OutBox[str_i].str_OutSMSContent;
 						}
 						dt_OutBox.AcceptChanges();
@@ -289,9 +301,11 @@ namespace SyveTro
 						//InBox
 						int_SMSInBoxNum = Convert.ToInt32(A2DA_SetPara[cout_1++]);
 						dt_InBox.Rows.Clear();
+						A2DA_SMS_InBox.Clear();
 						for (str_i = 0; str_i < int_SMSInBoxNum; str_i++)
 						{
 							dt_InBox.Rows.Add();
+							A2DA_SMS_InBox.Add(new PublicClass.InBox());
 							A2DA_SMS_InBox[str_i].str_InSMSContent     = A2DA_SetPara[cout_1++];    
 							A2DA_SMS_InBox[str_i].str_InSenderID       = A2DA_SetPara[cout_1++];
 							A2DA_SMS_InBox[str_i].str_InSMSStatus      = A2DA_SetPara[cout_1++];
@@ -310,6 +324,7 @@ namespace SyveTro
 						{
 						A2DA_Chinfo[str_i].str_CHName                 = A2DA_SetPara[cout_1++];
 						A2DA_Chinfo[str_i].str_RxFreq                 = A2DA_SetPara[cout_1++];
+						A2DA_ProgramKey.updata_programkey(str_i, A2DA_Chinfo[str_i].str_RxFreq);
 						A2DA_Chinfo[str_i].str_TxFreq                 = A2DA_SetPara[cout_1++];
 						A2DA_Chinfo[str_i].int_CHType                 = Convert.ToInt32(A2DA_SetPara[cout_1++]);
 						A2DA_Chinfo[str_i].int_TxPower                = Convert.ToInt32(A2DA_SetPara[cout_1++]);
