@@ -454,7 +454,7 @@ namespace SyveTro
         private String Split(String FileContent)
         {
             String[] splitted = FileContent.Split('_');
-            return splitted[1];
+            return splitted.Length > 1 ? splitted[1] : "";
         }
 
         //-------------------------------------------Default Digital-Only Personality Parameters--------------------------------------
