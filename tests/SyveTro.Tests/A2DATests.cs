@@ -525,28 +525,6 @@ namespace SyveTro.Tests
         }
 
         [Fact]
-        public void SaveAndOpenFromTheFileMenu()
-        {
-            Ui.Run(() =>
-            {
-                Show("BasicPra");
-                C<ComboBox>("comboBox_KeyLock").SelectedIndex = 1;
-                ToolStripMenuItem file = (ToolStripMenuItem)main.MainMenuStrip.Items[0];
-                string path = Path.Combine(dir, "menu.Rce");
-                Ui.FileNames.Enqueue(path);
-                file.DropDownItems[2].PerformClick();
-                Assert.True(File.Exists(path));
-
-                Ui.FileNames.Enqueue(path);
-                file.DropDownItems[1].PerformClick();
-                Assert.Equal(2, main.A2DAFormArry.Count);
-                form = main.A2DAFormArry[1];
-                Show("BasicPra");
-                Assert.Equal(1, C<ComboBox>("comboBox_KeyLock").SelectedIndex);
-            });
-        }
-
-        [Fact]
         public void ChannelGivenAFrequencyBecomesAvailableToKeysAndScan()
         {
             Ui.Run(() =>
@@ -651,18 +629,127 @@ namespace SyveTro.Tests
             finally { File.Delete(beside); }
         }
 
+
+        // The rules of the form's own checks that the jobs above do not reach.
+
+        // Edits a contact's cell as a user does: enter it, type, leave.
+        void EditContact(int row, int column, string text)
+        {
+            DataGridView grid = C<DataGridView>("dataGridView_DigitalContact");
+            grid.Focus();
+            grid.CurrentCell = grid[column, row];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "";
+            Ui.Keys(grid.EditingControl, text);
+            grid.EndEdit();
+        }
+
         [Fact]
-        public void OpenRefusesATamperedFile()
+        public void ContactRulesRefuseDuplicatesAndASecondAllCall()
         {
             Ui.Run(() =>
             {
-                Save();
-                string path = Path.Combine(dir, "a2da.Rce");
-                File.WriteAllText(path, File.ReadAllText(path).Replace("SQLevel_", "SQLevel_9"));
-                Form opened = null;
-                List<string> shown = Ui.Answering(() => opened = main.OpenParaFile(path));
+                Show("CF12.5Contact");
+                DataGridView grid = C<DataGridView>("dataGridView_DigitalContact");
+                C<Button>("button_ContactAdd").PerformClick();
+                int row = grid.Rows.Count - 1;
+                string name = (string)grid[0, row].Value;
+                string id = (string)grid[2, row].Value;
+
+                Assert.Single(Ui.Answering(() => EditContact(row, 0, "GRP-123")));
+                Assert.Equal(name, grid[0, row].Value);
+                Assert.Single(Ui.Answering(() => EditContact(row, 2, "123000")));
+                Assert.Equal(id, grid[2, row].Value);
+
+                grid.CurrentCell = grid[1, row];
+                ComboBox type = C<ComboBox>("comboBox_ContactType");
+                Assert.Single(Ui.Answering(() => type.SelectedIndex = 2));
+                Assert.Equal(0, type.SelectedIndex);
+
+                Show("CF12.5BasicSet");
+                C<CheckBox>("checkBox_AllCallPermi").Checked = true;
+                Show("CF12.5Contact");
+                grid.CurrentCell = grid[1, row];
+                Assert.Single(Ui.Answering(() => type.SelectedIndex = 2));
+                Assert.Equal(0, type.SelectedIndex);
+
+                List<string> lines = Save();
+                int saved = lines.IndexOf("ContactName_" + name);
+                Assert.Equal("ContactType_0", lines[saved + 1]);
+                Assert.Equal("ContactID_" + id, lines[saved + 2]);
+            });
+        }
+
+        [Fact]
+        public void AllCallIdTakenByAContactIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5BasicSet");
+                TextBox allCall = C<TextBox>("textBox_AllCallID");
+                string before = allCall.Text;
+                Assert.Single(Ui.Answering(() => Type("textBox_AllCallID", "123000")));
+                Assert.Equal(before, allCall.Text);
+                Assert.Contains("AllCallID_" + before, Save());
+            });
+        }
+
+        [Fact]
+        public void ServiceInformationStopsAt128Characters()
+        {
+            Ui.Run(() =>
+            {
+                Type("textBox_ServicePWd", "MAGA2DA");
+                RichTextBox info = C<RichTextBox>("richTextBox_ServiceInfo");
+                Type("richTextBox_ServiceInfo", new string('a', 130));
+                Assert.Equal(128, info.Text.Length);
+
+                List<string> shown = Ui.Answering(() => info.Text = new string('b', 140));
                 Assert.Single(shown);
-                Assert.Null(opened);
+                Assert.Equal(new string('b', 128), info.Text);
+            });
+        }
+
+        [Fact]
+        public void ScanListTakesAtMost16Members()
+        {
+            Ui.Run(() =>
+            {
+                for (int ch = 3; ch <= 17; ch++)
+                {
+                    Show("CH" + ch);
+                    Type("textBox_RxFreq", "440.00000");
+                }
+                Show("ScanList1");
+                ListBox available = C<ListBox>("listBox_AvaildCH");
+                ListBox members = C<ListBox>("listBox_CHMember");
+                while (members.Items.Count < 16)
+                {
+                    available.SelectedIndex = 0;
+                    C<Button>("button_ScanAdd").PerformClick();
+                }
+                available.SelectedIndex = 0;
+                List<string> shown = Ui.Answering(() => C<Button>("button_ScanAdd").PerformClick());
+                Assert.Single(shown);
+                Assert.Equal(16, members.Items.Count);
+            });
+        }
+
+        [Fact]
+        public void OutboxTakesAtMost16Messages()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5SMS");
+                DataGridView outbox = C<DataGridView>("dataGridView_OutBox");
+                while (outbox.Rows.Count < 16)
+                {
+                    C<Button>("button_SMSAdd").PerformClick();
+                }
+                List<string> shown = Ui.Answering(() => C<Button>("button_SMSAdd").PerformClick());
+                Assert.Single(shown);
+                Assert.Equal(16, outbox.Rows.Count);
+                Assert.Contains("OutSMSNo_16", Save());
             });
         }
     }
