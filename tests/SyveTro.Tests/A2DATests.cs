@@ -431,9 +431,13 @@ namespace SyveTro.Tests
                 Assert.Single(shown);
                 C<ComboBox>("comboBox_TxPW").SelectedIndex = 1;
                 C<ComboBox>("comboBox_BandWidth").SelectedIndex = 1;
+                C<ComboBox>("comboBox_RxColourCode").SelectedIndex = 3;
+                C<ComboBox>("comboBox_CHRxGroList").SelectedIndex = 0;
 
                 SaveAndReopen();
                 Show("CH2");
+                Assert.Equal(3, C<ComboBox>("comboBox_RxColourCode").SelectedIndex);
+                Assert.Equal(0, C<ComboBox>("comboBox_CHRxGroList").SelectedIndex);
                 Assert.Equal("Base", C<TextBox>("textBox_CHName").Text);
                 Assert.StartsWith("431.125", C<TextBox>("textBox_RxFreq").Text);
                 Assert.Equal(1, C<ComboBox>("comboBox_TxPW").SelectedIndex);
