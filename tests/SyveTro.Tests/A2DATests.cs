@@ -76,6 +76,41 @@ namespace SyveTro.Tests
             Assert.NotNull(form);
         }
 
+        // Every visible, enabled list and check box of a screen: each list moved to its next entry,
+        // each box turned over. Returns what the screen then shows, by control name.
+        Dictionary<string, object> ChangeEverything(string panel)
+        {
+            foreach (Control c in Controls(C<Control>(panel)))
+            {
+                ComboBox box = c as ComboBox;
+                if (box != null && box.Items.Count > 1) box.SelectedIndex = (box.SelectedIndex + 1) % box.Items.Count;
+                CheckBox check = c as CheckBox;
+                if (check != null) check.Checked = !check.Checked;
+            }
+            return Shown(panel);
+        }
+
+        Dictionary<string, object> Shown(string panel)
+        {
+            Dictionary<string, object> shown = new Dictionary<string, object>();
+            foreach (Control c in Controls(C<Control>(panel)))
+            {
+                if (c is ComboBox) shown[c.Name] = ((ComboBox)c).SelectedIndex;
+                if (c is CheckBox) shown[c.Name] = ((CheckBox)c).Checked;
+            }
+            return shown;
+        }
+
+        static IEnumerable<Control> Controls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (!c.Visible || !c.Enabled) continue;
+                yield return c;
+                foreach (Control inner in Controls(c)) yield return inner;
+            }
+        }
+
         [Fact]
         public void RadioInformationShowsModelAndKeepsServiceInformation()
         {
@@ -102,8 +137,9 @@ namespace SyveTro.Tests
             Ui.Run(() =>
             {
                 Show("BasicPra");
+                Dictionary<string, object> changed = ChangeEverything("panel_BasicPara");
                 C<ComboBox>("comboBox_SQLevel").SelectedIndex = 5;
-                C<ComboBox>("comboBox_TOT").SelectedIndex = 3;
+                changed["comboBox_SQLevel"] = 5;
                 List<string> shown = Ui.Answering(() => Type("textBox_CodePlugPWd", "123"));
                 Assert.Single(shown);
                 Assert.Equal("", C<TextBox>("textBox_CodePlugPWd").Text);
@@ -118,8 +154,7 @@ namespace SyveTro.Tests
                 Assert.Contains("ConfirmPW_12345678", lines);
                 SaveAndReopen();
                 Show("BasicPra");
-                Assert.Equal(5, C<ComboBox>("comboBox_SQLevel").SelectedIndex);
-                Assert.Equal(3, C<ComboBox>("comboBox_TOT").SelectedIndex);
+                Assert.Equal(changed, Shown("panel_BasicPara"));
                 Assert.Equal("12345678", C<TextBox>("textBox_CodePlugPWd").Text);
             });
         }
@@ -130,19 +165,15 @@ namespace SyveTro.Tests
             Ui.Run(() =>
             {
                 Show("Tone_Led");
-                CheckBox key = C<CheckBox>("checkBox_KeyTone");
-                bool keyTone = !key.Checked;
-                key.Checked = keyTone;
-                C<ComboBox>("comboBox_ToneModel").SelectedIndex = 2;
+                Dictionary<string, object> before = Shown("panel_BPToneLed");
+                Dictionary<string, object> changed = ChangeEverything("panel_BPToneLed");
+                Assert.NotEqual(before, changed);
 
                 SaveAndReopen();
                 Show("Tone_Led");
-                Assert.Equal(keyTone, C<CheckBox>("checkBox_KeyTone").Checked);
-                Assert.Equal(2, C<ComboBox>("comboBox_ToneModel").SelectedIndex);
+                Assert.Equal(changed, Shown("panel_BPToneLed"));
             });
         }
-
-        
 
         [Fact]
         public void ScanMembersAreAddedAndRemoved()
@@ -235,9 +266,9 @@ namespace SyveTro.Tests
             Ui.Run(() =>
             {
                 Show("CF12.5BasicSet");
+                Dictionary<string, object> changed = ChangeEverything("panel_CFBasicSetting");
                 Type("textBox_RadioID", "1234");
                 Type("textBox_RadioAlias", "Patrol");
-                C<ComboBox>("comboBox_PreambleTime").SelectedIndex = 2;
                 List<string> shown = Ui.Answering(() => Type("textBox_RadioID", "0"));
                 Assert.Single(shown);
 
@@ -245,7 +276,7 @@ namespace SyveTro.Tests
                 Show("CF12.5BasicSet");
                 Assert.Equal("0001234", C<TextBox>("textBox_RadioID").Text);
                 Assert.Equal("Patrol", C<TextBox>("textBox_RadioAlias").Text);
-                Assert.Equal(2, C<ComboBox>("comboBox_PreambleTime").SelectedIndex);
+                Assert.Equal(changed, Shown("panel_CFBasicSetting"));
             });
         }
 
