@@ -460,19 +460,13 @@ namespace SyveTro.Tests
                 Type("textBox_RxFreq", "431.12500");
                 List<string> shown = Ui.Answering(() => Type("textBox_TxFreq", "500.00000"));
                 Assert.Single(shown);
-                C<ComboBox>("comboBox_TxPW").SelectedIndex = 1;
-                C<ComboBox>("comboBox_BandWidth").SelectedIndex = 1;
-                C<ComboBox>("comboBox_RxColourCode").SelectedIndex = 3;
-                C<ComboBox>("comboBox_CHRxGroList").SelectedIndex = 0;
+                Dictionary<string, object> changed = ChangeEverything("panel_ChanInfo");
 
                 SaveAndReopen();
                 Show("CH2");
-                Assert.Equal(3, C<ComboBox>("comboBox_RxColourCode").SelectedIndex);
-                Assert.Equal(0, C<ComboBox>("comboBox_CHRxGroList").SelectedIndex);
+                Assert.Equal(changed, Shown("panel_ChanInfo"));
                 Assert.Equal("Base", C<TextBox>("textBox_CHName").Text);
                 Assert.StartsWith("431.125", C<TextBox>("textBox_RxFreq").Text);
-                Assert.Equal(1, C<ComboBox>("comboBox_TxPW").SelectedIndex);
-                Assert.Equal(1, C<ComboBox>("comboBox_BandWidth").SelectedIndex);
                 Assert.Equal("Base", Ui.Node(C<TreeView>("treeView1"), "CH2").Text);
             });
         }
