@@ -546,7 +546,6 @@ namespace SyveTro
 			// listBox_ContactMember
 			// 
 			this.listBox_ContactMember.FormattingEnabled = true;
-			this.listBox_ContactMember.ItemHeight = 12;
 			this.listBox_ContactMember.Location = new System.Drawing.Point(305, 78);
 			this.listBox_ContactMember.Name = "listBox_ContactMember";
 			this.listBox_ContactMember.Size = new System.Drawing.Size(156, 244);
@@ -555,7 +554,6 @@ namespace SyveTro
 			// listBox_ContactAvaila
 			// 
 			this.listBox_ContactAvaila.FormattingEnabled = true;
-			this.listBox_ContactAvaila.ItemHeight = 12;
 			this.listBox_ContactAvaila.Items.AddRange(new object[] {
                 ""});
 			this.listBox_ContactAvaila.Location = new System.Drawing.Point(29, 79);

@@ -108,7 +108,6 @@ namespace SyveTro
             // listBox_AvaildCH
             // 
             listBox_AvaildCH.FormattingEnabled = true;
-            listBox_AvaildCH.ItemHeight = 12;
             listBox_AvaildCH.Items.AddRange(new object[] {
             ""});
             listBox_AvaildCH.Location = new System.Drawing.Point(29, 40);
@@ -137,7 +136,6 @@ namespace SyveTro
             // listBox_CHMember
             // 
             listBox_CHMember.FormattingEnabled = true;
-            listBox_CHMember.ItemHeight = 12;
             listBox_CHMember.Items.AddRange(new object[] {
             "当前信道"});
             listBox_CHMember.Location = new System.Drawing.Point(284, 40);

@@ -302,7 +302,7 @@ namespace SyveTro
             this.AllowDrop = true;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.AutoSize = true;
+            this.AutoSize = false;
             this.ClientSize = new System.Drawing.Size(1580, 714);
             this.Controls.Add(this.splitContainer1);
             this.Icon = (( System.Drawing.Icon ) (ed.GetObject("$this.Icon")));
