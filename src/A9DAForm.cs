@@ -50,7 +50,7 @@ namespace SyveTro
         public CustomPLDPL A9DA_CustomDLDPL = new CustomPLDPL();
 
         //Write File
-        private string[] A9DA_GetPara = new string[3000];
+        internal string[] A9DA_GetPara = new string[3000];
         private string[] A9DA_SetPara = new string[3000];
 
 
@@ -95,6 +95,7 @@ namespace SyveTro
             A9DA_ChInfo_ComponentInit();
             A9DA_DLDPL_ComponentInit(); 
             A9DA_ZoneUIDis();
+            A9DA_UIDis(g_A9DA_SelectTreeNo);
         }
         
         /// <summary>

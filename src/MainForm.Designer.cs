@@ -19,7 +19,9 @@ namespace SyveTro
             this.ToolItem_File = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_New = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA12D = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_NewA10D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA2D = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_NewA9DA = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA2DA = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Open = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Save = new System.Windows.Forms.ToolStripMenuItem();
@@ -51,7 +53,9 @@ namespace SyveTro
             // 
             this.ToolItem_New.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ToolItem_NewA12D,
+            this.ToolItem_NewA10D,
             this.ToolItem_NewA2D,
+            this.ToolItem_NewA9DA,
             this.ToolItem_NewA2DA});
             this.ToolItem_New.Name = "ToolItem_New";
             this.ToolItem_New.Text = "新建";
@@ -62,11 +66,23 @@ namespace SyveTro
             this.ToolItem_NewA12D.Text = "A12D";
             this.ToolItem_NewA12D.Click += new System.EventHandler(this.ToolItem_NewA12D_Click);
             // 
+            // ToolItem_NewA10D
+            // 
+            this.ToolItem_NewA10D.Name = "ToolItem_NewA10D";
+            this.ToolItem_NewA10D.Text = "A10D";
+            this.ToolItem_NewA10D.Click += new System.EventHandler(this.ToolItem_NewA10D_Click);
+            // 
             // ToolItem_NewA2D
             // 
             this.ToolItem_NewA2D.Name = "ToolItem_NewA2D";
             this.ToolItem_NewA2D.Text = "A2D";
             this.ToolItem_NewA2D.Click += new System.EventHandler(this.ToolItem_NewA2D_Click);
+            // 
+            // ToolItem_NewA9DA
+            // 
+            this.ToolItem_NewA9DA.Name = "ToolItem_NewA9DA";
+            this.ToolItem_NewA9DA.Text = "A9DA";
+            this.ToolItem_NewA9DA.Click += new System.EventHandler(this.ToolItem_NewA9DA_Click);
             // 
             // ToolItem_NewA2DA
             // 
@@ -132,7 +148,9 @@ namespace SyveTro
         private System.Windows.Forms.ToolStripMenuItem ToolItem_File;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_New;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA12D;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA10D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA2D;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA9DA;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA2DA;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Open;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Save;
