@@ -59,7 +59,7 @@ namespace SyveTro
         public PublicClass.CustomPLDPL A5D_CustomDLDPL = new PublicClass.CustomPLDPL();//当前定义的值
 
         //节点：“编程按键”
-        private string[] A5D_GetPara = new string[3000];//保存读出来的参参数
+        internal string[] A5D_GetPara = new string[3000];//保存读出来的参参数
         private string[] A5D_SetPara = new string[3000];//保存要写入的参数
         //一键呼叫项
         public PublicClass.ProgramKey A5D_ProgramKey = new PublicClass.ProgramKey();
@@ -101,6 +101,7 @@ namespace SyveTro
             A5D_CFRXGRPList_ComponentInit();//接收组呼叫赋值
             A5D_ChInfo_ComponentInit();//信道信息赋值
             A5D_DLDPL_ComponentInit();//用户定义接收消噪和发射亚音
+            A5D_UIDis(g_A5D_SelectTreeNo);
         }
 
         //事件注册
