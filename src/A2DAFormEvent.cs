@@ -459,10 +459,12 @@ namespace SyveTro
             {
                 if (this.dt_DigitalContact.Rows.Count > 1)
                 {
+                    A2DA_DeleteContact_FLAG = true;
                     for (int i = (this.dt_DigitalContact.Rows.Count - 1); i > 0; i--)
                     {
                         DeleteContact(i);
                     }
+                    A2DA_DeleteContact_FLAG = false;
                 }
             }
         }

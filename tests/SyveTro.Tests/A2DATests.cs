@@ -337,8 +337,10 @@ namespace SyveTro.Tests
                 Assert.DoesNotContain("Boss", C<ComboBox>("comboBox_CallTable").Items.Cast<object>().Select(o => o.ToString()));
 
                 Show("CF12.5Contact");
+                grid.CurrentCell = grid[1, 1];
                 Ui.Answering(() => C<Button>("button_ContactClear").PerformClick(), DialogResult.Yes);
                 Assert.Equal(1, grid.Rows.Count);
+                Assert.False(C<ComboBox>("comboBox_ContactType").Visible);
             });
         }
 
@@ -653,7 +655,7 @@ namespace SyveTro.Tests
                     Show("CH3");
                     Assert.NotEqual("Depoz", C<TextBox>("textBox_CHName").Text);
 
-                    File.WriteAllText(beside, saved.Substring(0, saved.Length / 2));
+                    File.WriteAllText(beside, saved.Substring(0, saved.IndexOf('_', saved.Length / 2) - 1));
                     shown = Ui.Answering(() => form = main.NewA2DAForm());
                     Assert.NotEmpty(shown);
                     Show("CH3");
