@@ -18,6 +18,7 @@ namespace SyveTro
         public List<A2DForm> A2DFormArry = new List<A2DForm>();
         public List<A5DForm> A5DFormArry = new List<A5DForm>();
         public List<A9DAForm> A9DAFormArry = new List<A9DAForm>();
+        public List<A2DAForm> A2DAFormArry = new List<A2DAForm>();
 
         private const string Warning = "警告";
         private const string FileFilter = "参数文件 (*.Rce)|*.Rce|所有文件 (*.*)|*.*";
@@ -112,6 +113,20 @@ namespace SyveTro
             form.Show();
             return form;
         }
+
+        private void ToolItem_NewA2DA_Click(object sender, EventArgs e)
+        {
+            NewA2DAForm();
+        }
+
+        public A2DAForm NewA2DAForm()
+        {
+            A2DAForm form = new A2DAForm();
+            form.MdiParent = this;
+            A2DAFormArry.Add(form);
+            form.Show();
+            return form;
+        }
         #endregion
 
         #region 保存
@@ -195,6 +210,12 @@ namespace SyveTro
                 A9DAForm a9da = (A9DAForm)form;
                 a9da.A9DA_Get_DefPara();
                 return SubArray(a9da.A9DA_GetPara, a9da.DataTotal);
+            }
+            if (form is A2DAForm)
+            {
+                A2DAForm a2da = (A2DAForm)form;
+                a2da.A2DA_Get_DefPara();
+                return SubArray(a2da.A2DA_GetPara, a2da.DataTotal);
             }
             return new string[0];
         }
@@ -282,6 +303,10 @@ namespace SyveTro
                     A9DAForm a9da = NewA9DAForm();
                     a9da.A9DA_OpenPara(para);
                     return a9da;
+                case "A2D+":
+                    A2DAForm a2da = NewA2DAForm();
+                    a2da.A2DA_OpenPara(para);
+                    return a2da;
                 default:
                     MessageBox.Show("不支持的机型: " + model, Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
@@ -328,6 +353,10 @@ namespace SyveTro
             foreach (A9DAForm form in A9DAFormArry)
             {
                 form.A9DA_LanguageSel();
+            }
+            foreach (A2DAForm form in A2DAFormArry)
+            {
+                form.A2DA_LanguageSel();
             }
         }
 
