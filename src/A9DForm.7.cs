@@ -116,7 +116,7 @@ namespace SyveTro
         private void A9D_ProgramKey_AvailableCH(object sender, CpsControlEventArgs e)
         {
             string text = e.Text1;
-            new A9DForm.Program(this.A9D_ProgramKey).updata_programkey(this.g_A9D_CurrentChIndex, text);
+            new ProgramKey(this.A9D_ProgramKey).updata_programkey(this.g_A9D_CurrentChIndex, text);
         }
         private int Check_ContactTypeImage(string Items)
         {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Text;
 using System.Resources;
-using SyveTro.RadioControl;
 
 namespace SyveTro
 {
@@ -809,18 +808,18 @@ namespace SyveTro
 
             int count = System.Text.Encoding.Default.GetByteCount(Str_);
 
-            if (count == (int)RfControl.A9D_CUSTOM_CTCSS.A9D_CUSTOM_CTCSS_127)
+            if (count == A9D_CUSTOM_CTCSS_127)
             {
-                Rich_Temp = GetString(Str_, (int)RfControl.A9D_CUSTOM_CTCSS.A9D_CUSTOM_CTCSS_127);
+                Rich_Temp = GetString(Str_, A9D_CUSTOM_CTCSS_127);
             }
 
-            if (count == (int)RfControl.A9D_CUSTOM_CTCSS.A9D_CUSTOM_CTCSS_129)
+            if (count == A9D_CUSTOM_CTCSS_129)
             {
                 MessageBox.Show(A9D_LanValue_Array[37], A9D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 richTextBox_ServiceInfo.Text = Rich_Temp;
             }
 
-            if (count > (int)RfControl.A9D_CUSTOM_CTCSS.A9D_CUSTOM_CTCSS_129)
+            if (count > A9D_CUSTOM_CTCSS_129)
             {
                 MessageBox.Show(A9D_LanValue_Array[61], A9D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 richTextBox_ServiceInfo.Text = GetString(Str_, 128);
@@ -866,7 +865,7 @@ namespace SyveTro
         {
             string Str_ = e.Text1;
 
-            scan s_scan = new scan(A9D_ScanList);
+            ScanList s_scan = new ScanList(A9D_ScanList);
             s_scan.updata_scanlist(g_A9D_CurrentChIndex, Str_);
 
         }

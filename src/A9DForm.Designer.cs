@@ -30,7 +30,7 @@ namespace SyveTro
 
         public PublicClass.CustomPLDPL A9D_CustomDLDPL = new PublicClass.CustomPLDPL();
 
-        private string[] A9D_GetPara = new string[3000];
+        internal string[] A9D_GetPara = new string[3000];
         private string[] A9D_SetPara = new string[3000];
 
         public PublicClass.ProgramKey A9D_ProgramKey = new PublicClass.ProgramKey();

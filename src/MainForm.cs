@@ -13,6 +13,7 @@ namespace SyveTro
         public static bool isMainFormExits = false;
 
         public List<A12DForm> A12DFormArry = new List<A12DForm>();
+        public List<A9DForm> A9DFormArry = new List<A9DForm>();
 
         private const string Warning = "警告";
         private const string FileFilter = "参数文件 (*.Rce)|*.Rce|所有文件 (*.*)|*.*";
@@ -34,6 +35,20 @@ namespace SyveTro
             A12DForm form = new A12DForm();
             form.MdiParent = this;
             A12DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA9D_Click(object sender, EventArgs e)
+        {
+            NewA9DForm();
+        }
+
+        public A9DForm NewA9DForm()
+        {
+            A9DForm form = new A9DForm();
+            form.MdiParent = this;
+            A9DFormArry.Add(form);
             form.Show();
             return form;
         }
@@ -90,6 +105,12 @@ namespace SyveTro
                 A12DForm a12d = (A12DForm)form;
                 a12d.A12D_Get_DefPara();
                 return SubArray(a12d.A12D_GetPara, a12d.DataTotal);
+            }
+            if (form is A9DForm)
+            {
+                A9DForm a9d = (A9DForm)form;
+                a9d.A9D_Get_DefPara();
+                return SubArray(a9d.A9D_GetPara, a9d.DataTotal);
             }
             return new string[0];
         }
@@ -157,6 +178,10 @@ namespace SyveTro
                     A12DForm a12d = NewA12DForm();
                     a12d.A12D_OpenPara(para);
                     return a12d;
+                case "A9D":
+                    A9DForm a9d = NewA9DForm();
+                    a9d.A9D_OpenPara(para);
+                    return a9d;
                 default:
                     MessageBox.Show("不支持的机型: " + model, Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
@@ -183,6 +208,10 @@ namespace SyveTro
             foreach (A12DForm form in A12DFormArry)
             {
                 form.A12D_LanguageSel();
+            }
+            foreach (A9DForm form in A9DFormArry)
+            {
+                form.A9D_LanguageSel();
             }
         }
 
