@@ -205,9 +205,11 @@ namespace SyveTro
             int Num;
             Num = Convert.ToInt32(A9D_SetPara[int_Item++]);
             dt_DigitalContact.Rows.Clear();
+            A9D_DigitalContact.Clear();
             for (int i4 = 0; i4 < Num; i4++)
             {
                 dt_DigitalContact.Rows.Add();
+                A9D_DigitalContact.Add(new PublicClass.DigitalContact());
                 A9D_DigitalContact[i4].str_ContactName = A9D_SetPara[int_Item++];
                 A9D_DigitalContact[i4].int_ContactType = Convert.ToInt32(A9D_SetPara[int_Item++]);
                 A9D_DigitalContact[i4].str_ContactID = A9D_SetPara[int_Item++];
@@ -232,10 +234,12 @@ namespace SyveTro
             Grouplist_Index = Convert.ToInt32(A9D_SetPara[int_Item++]);
 
             comboBox_RxGroName.Items.Clear();
+            A9D_CFRXGRPList.Clear();
             if (Grouplist_Index > 0)
             {
                 for (int i3 = 0; i3 < Grouplist_Index; i3++)
                 {
+                    A9D_CFRXGRPList.Add(new PublicClass.Rec_GroList());
                     A9D_CFRXGRPList[i3].int_RxGroNameIndex = Convert.ToInt32(A9D_SetPara[int_Item++]);
                     A9D_CFRXGRPList[i3].str_RxGroName = A9D_SetPara[int_Item++];
 
@@ -254,6 +258,7 @@ namespace SyveTro
             }
             else
             {
+                A9D_CFRXGRPList.Add(new PublicClass.Rec_GroList());
                 comboBox_RxGroName.Items.Add(GetRXGRPListName(0));
             }
 
@@ -268,14 +273,18 @@ namespace SyveTro
             OneKeyUnLk = A9D_SetPara[int_Item++];
             str_u8AliasRev = A9D_SetPara[int_Item++];
 
+            A9D_ProgramKey.SMS_Content.Clear();
             A9D_ProgramKey.SMS_Content.Add("无");
             int SMS_Outbox_Num;
             SMS_Outbox_Num = Convert.ToInt32(A9D_SetPara[int_Item++]);
            dt_OutBox.Rows.Clear();
+            A9D_SMS_OutBox.Clear();
             for (int i3 = 0; i3 < SMS_Outbox_Num; i3++)
             {
                 dt_OutBox.Rows.Add();
+                A9D_SMS_OutBox.Add(new PublicClass.OutBox());
                 A9D_SMS_OutBox[i3].str_OutSMSContent = A9D_SetPara[int_Item++];
+                A9D_ProgramKey.SMS_Content.Add(A9D_SMS_OutBox[i3].str_OutSMSContent);
                 dt_OutBox.Rows[i3][0] = A9D_SMS_OutBox[i3].str_OutSMSContent;
             }
 
@@ -285,9 +294,11 @@ namespace SyveTro
             int SMS_Inbox_Num;
             SMS_Inbox_Num = Convert.ToInt32(A9D_SetPara[int_Item++]);
             dt_InBox.Rows.Clear();
+            A9D_SMS_InBox.Clear();
             for (int i3 = 0; i3 < SMS_Inbox_Num; i3++)
             {
                 dt_InBox.Rows.Add();
+                A9D_SMS_InBox.Add(new PublicClass.InBox());
                 A9D_SMS_InBox[i3].str_InSMSContent = A9D_SetPara[int_Item++];
                 A9D_SMS_InBox[i3].str_InSenderID = A9D_SetPara[int_Item++];
                 A9D_SMS_InBox[i3].str_InSMSStatus = A9D_SetPara[int_Item++];
