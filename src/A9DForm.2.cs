@@ -17,7 +17,7 @@ namespace SyveTro
 {
     public partial class A9DForm : Form
     {
-        public  int               g_A9D_SelectTreeNo;          //记录当前选择对应的Tree编号
+        public  int               g_A9D_SelectTreeNo = 1;      //记录当前选择对应的Tree编号
 
         #region UI界面显示
 
@@ -197,7 +197,6 @@ namespace SyveTro
 
         private void dataGridView_OneKeySet_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)//自动编号
         {
-            dataGridView_DigitalContact.AutoGenerateColumns = false;
             Rectangle rectangle;
 
             rectangle

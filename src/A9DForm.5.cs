@@ -635,6 +635,8 @@ namespace SyveTro
 			catch
 			{
 				MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				A9D_default_parameters();
+				return;
 			}
 						
 			FileInfo FileLength = new FileInfo(FilePath);
@@ -654,6 +656,8 @@ namespace SyveTro
 			if (checkSUM != Rd_FileCheckSUM) //文件校验中：FF为初始校验和
 			{
 				MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				A9D_default_parameters();
+				return;
 			}
 			
 			A9D_Set_DefPara(A9D_SetPara);

@@ -104,16 +104,19 @@ namespace SyveTro
             for (int i5 = 0; i5 < 1; i5++)
             {
                 strConventionSquelch = A9D_SetPara[int_Item++];
+                A9D_ScanList[i5].int_AvailableCH_List.Clear();
                 for (int i1 = 0; i1 < strConventionSquelch.Length; i1++)
                 {
                     A9D_ScanList[i5].int_AvailableCH_List.Add(Convert.ToInt32(strConventionSquelch.Substring(i1, 1)));
                 }
                 strConventionSquelch = A9D_SetPara[int_Item++];
+                A9D_ScanList[i5].int_CHMember_List.Clear();
                 for (int i1 = 0; i1 < strConventionSquelch.Length; i1++)
                 {
                     A9D_ScanList[i5].int_CHMember_List.Add(Convert.ToInt32(strConventionSquelch.Substring(i1, 1)));
                 }
                 strConventionSquelch = A9D_SetPara[int_Item++];
+                A9D_ScanList[i5].int_SpecifiedCH_List.Clear();
                 for (int i1 = 0; i1 < strConventionSquelch.Length - 2; i1++)
                 {
                     if (i1 == 0)
@@ -321,6 +324,7 @@ namespace SyveTro
             {
                 A9D_Chinfo[i3].str_CHName = A9D_SetPara[int_Item++];
                 A9D_Chinfo[i3].str_RxFreq = A9D_SetPara[int_Item++];
+                A9D_ProgramKey.updata_programkey(i3, A9D_Chinfo[i3].str_RxFreq);
                 A9D_Chinfo[i3].str_TxFreq = A9D_SetPara[int_Item++];
                 A9D_Chinfo[i3].int_CHType = Convert.ToInt32(A9D_SetPara[int_Item++]);
                 A9D_Chinfo[i3].int_TxPower = Convert.ToInt32(A9D_SetPara[int_Item++]);

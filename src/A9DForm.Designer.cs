@@ -71,6 +71,7 @@ namespace SyveTro
             A9D_CFRXGRPList_ComponentInit();
             A9D_ChInfo_ComponentInit();
             A9D_DLDPL_ComponentInit();
+            A9D_UIDis(g_A9D_SelectTreeNo);
         }
 
         private void A9DRegistEvent() 
