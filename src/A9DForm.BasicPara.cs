@@ -7,12 +7,6 @@ namespace SyveTro
     public partial class A9DForm : Form
     {
         #region BasicPara
-        public BasicParameter A9D_BasicPara_Ext
-        {
-            get { return A9D_BasicPara; }
-            set { A9D_BasicPara = value; }
-        }
-
         /// <summary>
         /// 基本参数控件初始化 (构造函数和打开参数文件时调用, 可重复调用)
         /// </summary>
@@ -61,7 +55,7 @@ namespace SyveTro
             A9D_BasicPara.int_HomeChMode = 0;
             A9D_BasicPara.int_PWRChIndex = 0;
             A9D_BasicPara.int_PWRZone = 0;
-            A9D_BasicPara.int_WorkZone = 0;                //工作区域 = Zone1 (树形菜单中显示, 见 A9D_ZoneUIDis)
+            A9D_BasicPara.int_WorkZone = 0;                //工作区域 = Zone1
         }// end private void A9D_BasicPara_DefaultValue()
 
         private void A9D_BasicPara_UIDis()

@@ -162,7 +162,6 @@ namespace SyveTro
             this.label_SetKeyOne = new System.Windows.Forms.Label();
             this.comboBox_SetKeyOne = new System.Windows.Forms.ComboBox();
             this.panel_SMSSetting = new System.Windows.Forms.Panel();
-            this.checkBox_inboxclear = new System.Windows.Forms.CheckBox();
             this.label_InBox = new System.Windows.Forms.Label();
             this.button_SMSAdd = new System.Windows.Forms.Button();
             this.label_OutBox = new System.Windows.Forms.Label();
@@ -196,7 +195,6 @@ namespace SyveTro
             this.label_DPL218 = new System.Windows.Forms.Label();
             this.label_DPL219 = new System.Windows.Forms.Label();
             this.panel_DigitalContact = new System.Windows.Forms.Panel();
-            this.comboBox_gCallPriority = new System.Windows.Forms.ComboBox();
             this.comboBox_ContactType = new System.Windows.Forms.ComboBox();
             this.dataGridView_DigitalContact = new SyveTro.MyDataGridView();
             this.button_ContactClear = new System.Windows.Forms.Button();
@@ -279,8 +277,6 @@ namespace SyveTro
             this.comboBox_StayTime = new System.Windows.Forms.ComboBox();
             this.comboBox_PrioScanTime = new System.Windows.Forms.ComboBox();
             this.panel_BasicPara = new System.Windows.Forms.Panel();
-            this.checkBox1 = new System.Windows.Forms.CheckBox();
-            this.button1 = new System.Windows.Forms.Button();
             this.textBox_PwOnContent = new System.Windows.Forms.TextBox();
             this.textBox_VerifyPWd = new System.Windows.Forms.TextBox();
             this.label_PwrOnContent = new System.Windows.Forms.Label();
@@ -2916,7 +2912,6 @@ namespace SyveTro
             this.panel_SMSSetting.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
             this.panel_SMSSetting.AutoSize = true;
             this.panel_SMSSetting.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.panel_SMSSetting.Controls.Add(this.checkBox_inboxclear);
             this.panel_SMSSetting.Controls.Add(this.label_InBox);
             this.panel_SMSSetting.Controls.Add(this.button_SMSAdd);
             this.panel_SMSSetting.Controls.Add(this.label_OutBox);
@@ -2928,17 +2923,6 @@ namespace SyveTro
             this.panel_SMSSetting.Name = "panel_SMSSetting";
             this.panel_SMSSetting.Size = new System.Drawing.Size(620, 605);
             this.panel_SMSSetting.TabIndex = 36;
-            // 
-            // checkBox_inboxclear
-            // 
-            this.checkBox_inboxclear.AutoSize = true;
-            this.checkBox_inboxclear.Font = new System.Drawing.Font("SimSun", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.checkBox_inboxclear.Location = new System.Drawing.Point(125, 411);
-            this.checkBox_inboxclear.Name = "checkBox_inboxclear";
-            this.checkBox_inboxclear.Size = new System.Drawing.Size(91, 17);
-            this.checkBox_inboxclear.TabIndex = 9;
-            this.checkBox_inboxclear.Text = "清除收件箱";
-            this.checkBox_inboxclear.UseVisualStyleBackColor = true;
             // 
             // label_InBox
             // 
@@ -3266,7 +3250,6 @@ namespace SyveTro
             // 
             this.panel_DigitalContact.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
             this.panel_DigitalContact.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.panel_DigitalContact.Controls.Add(this.comboBox_gCallPriority);
             this.panel_DigitalContact.Controls.Add(this.comboBox_ContactType);
             this.panel_DigitalContact.Controls.Add(this.dataGridView_DigitalContact);
             this.panel_DigitalContact.Controls.Add(this.button_ContactClear);
@@ -3276,15 +3259,6 @@ namespace SyveTro
             this.panel_DigitalContact.Name = "panel_DigitalContact";
             this.panel_DigitalContact.Size = new System.Drawing.Size(581, 551);
             this.panel_DigitalContact.TabIndex = 34;
-            // 
-            // comboBox_gCallPriority
-            // 
-            this.comboBox_gCallPriority.Font = new System.Drawing.Font("SimSun", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.comboBox_gCallPriority.FormattingEnabled = true;
-            this.comboBox_gCallPriority.Location = new System.Drawing.Point(434, 378);
-            this.comboBox_gCallPriority.Name = "comboBox_gCallPriority";
-            this.comboBox_gCallPriority.Size = new System.Drawing.Size(121, 23);
-            this.comboBox_gCallPriority.TabIndex = 6;
             // 
             // comboBox_ContactType
             // 
@@ -4334,8 +4308,6 @@ namespace SyveTro
             // 
             this.panel_BasicPara.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
             this.panel_BasicPara.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.panel_BasicPara.Controls.Add(this.checkBox1);
-            this.panel_BasicPara.Controls.Add(this.button1);
             this.panel_BasicPara.Controls.Add(this.textBox_PwOnContent);
             this.panel_BasicPara.Controls.Add(this.textBox_VerifyPWd);
             this.panel_BasicPara.Controls.Add(this.label_PwrOnContent);
@@ -4389,27 +4361,6 @@ namespace SyveTro
             this.panel_BasicPara.Name = "panel_BasicPara";
             this.panel_BasicPara.Size = new System.Drawing.Size(597, 620);
             this.panel_BasicPara.TabIndex = 25;
-            // 
-            // checkBox1
-            // 
-            this.checkBox1.AutoSize = true;
-            this.checkBox1.Location = new System.Drawing.Point(312, 312);
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Size = new System.Drawing.Size(132, 16);
-            this.checkBox1.TabIndex = 26;
-            this.checkBox1.Text = "去掉录音文件头信息";
-            this.checkBox1.UseVisualStyleBackColor = true;
-            this.checkBox1.Visible = false;
-            // 
-            // button1
-            // 
-            this.button1.Location = new System.Drawing.Point(408, 336);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(81, 35);
-            this.button1.TabIndex = 25;
-            this.button1.Text = "读取录音";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Visible = false;
             // 
             // textBox_PwOnContent
             // 

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace SyveTro
@@ -149,8 +148,6 @@ namespace SyveTro
         private const string TOTReKey           =  "TOTReKey_";
         private const string TOTReset           =  "TOTReset_";
         private const string TOTWaming          =  "TOTWaming_";
-        private const int TVIS_STATEIMAGEMASK       =       0xF000;
-        private const int TVM_SETITEM               =       (TV_FIRST + 63);
         private const string TalkAround         =  "TalkAround_";
         private const string Tone               =  "Tone_";
         private const string ToneMode           =  "ToneMode_";
@@ -187,26 +184,6 @@ namespace SyveTro
         private const string calltype           =  "CallType_";
         private const string sms                =  "SMS_";
 
-        private const int TV_FIRST = 0x1100;
-
-        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
-        private struct TVITEM
-        {
-            public int mask;
-            public IntPtr hItem;
-            public int state;
-            public int stateMask;
-            [MarshalAs(UnmanagedType.LPTStr)]
-            public String lpszText;
-            public int cchTextMax;
-            public int iImage;
-            public int iSelectedImage;
-            public int cChildren;
-            public IntPtr lParam;
-        }
-
-        [DllImport("user32.dll", CharSet = CharSet.Auto)]
-        private static extern IntPtr SendMessage(IntPtr hWnd, int Msg, IntPtr wParam, ref TVITEM lParam);
 
         private Panel[] panels;
         private int tag;
@@ -377,7 +354,6 @@ namespace SyveTro
         private System.Windows.Forms.Label label_SetKeyOne;
         private System.Windows.Forms.ComboBox comboBox_SetKeyOne;
         private System.Windows.Forms.Panel panel_SMSSetting;
-        private System.Windows.Forms.CheckBox checkBox_inboxclear;
         private System.Windows.Forms.Label label_InBox;
         private System.Windows.Forms.Button button_SMSAdd;
         private System.Windows.Forms.Label label_OutBox;
@@ -411,7 +387,6 @@ namespace SyveTro
         private System.Windows.Forms.Label label_DPL218;
         private System.Windows.Forms.Label label_DPL219;
         private System.Windows.Forms.Panel panel_DigitalContact;
-        private System.Windows.Forms.ComboBox comboBox_gCallPriority;
         private System.Windows.Forms.ComboBox comboBox_ContactType;
         private SyveTro.MyDataGridView dataGridView_DigitalContact;
         private System.Windows.Forms.Button button_ContactClear;
@@ -494,8 +469,6 @@ namespace SyveTro
         private System.Windows.Forms.ComboBox comboBox_StayTime;
         private System.Windows.Forms.ComboBox comboBox_PrioScanTime;
         private System.Windows.Forms.Panel panel_BasicPara;
-        private System.Windows.Forms.CheckBox checkBox1;
-        private System.Windows.Forms.Button button1;
         private System.Windows.Forms.TextBox textBox_PwOnContent;
         private System.Windows.Forms.TextBox textBox_VerifyPWd;
         private System.Windows.Forms.Label label_PwrOnContent;

@@ -463,10 +463,10 @@ namespace SyveTro
             comboBox_TxPL.Items.Remove("无");
             comboBox_TxPL.Items.Insert(0, languageSource.SetLan_CN_EN[0]);
             comboBox_BandWidth.Items.Clear();
-            // The first entry is looked up through the constant A9D_MAX_CH_NUM, the same constant
-            // used below as a slot of A9D_LanValue_Array; the second entry is text 65.
+            // The first entry is text 64, the same number used below as a slot of
+            // A9D_LanValue_Array; the second entry is text 65.
             comboBox_BandWidth.Items.AddRange(new object[] { 
-                                                    languageSource.SetLan_CN_EN[A9D_MAX_CH_NUM],
+                                                    languageSource.SetLan_CN_EN[64],
                                                     languageSource.SetLan_CN_EN[65]});
             comboBox_PTTID.Items.Clear();
             // Text 0 then text 66, so position 0 here shows the same text as position 0 of the key
@@ -612,9 +612,9 @@ namespace SyveTro
             A9D_LanValue_Array[61] = languageSource.SetLan_CN_EN[156];  //Wake-Up音效 CTCSS 156                  
             A9D_LanValue_Array[62] = languageSource.SetLan_CN_EN[157];  //Wake-Up音效 CTCSS 157                  
             A9D_LanValue_Array[63] = languageSource.SetLan_CN_EN[158];  //Wake-Up音效 CTCSS 158                    
-            // The slot named by A9D_MAX_CH_NUM takes text 159, the text after slot 63's 158. The
-            // same constant picked the first comboBox_BandWidth entry above.
-            A9D_LanValue_Array[A9D_MAX_CH_NUM] = languageSource.SetLan_CN_EN[159];  //Wake-Up音效 CTCSS 159       
+            // Slot 64 takes text 159, the text after slot 63's 158. The same number picked the
+            // first comboBox_BandWidth entry above.
+            A9D_LanValue_Array[64] = languageSource.SetLan_CN_EN[159];  //Wake-Up音效 CTCSS 159       
             // Slots 65 to 67 leave the s + 95 run: slot 65 takes text 116, and slots 66 and 67
             // take texts 166 and 167.
             A9D_LanValue_Array[65] = languageSource.SetLan_CN_EN[116];     //RX限定呼号ID 关闭 汉语 索引  

@@ -248,21 +248,5 @@ namespace SyveTro
             }
         }
 
-        public void SMS_InBox_Updata()
-        {
-            if (A9D_MSG.int_InBoxClear == 1)
-            {
-                if (dt_InBox.Rows.Count > 0)
-                {
-                    int n = dt_InBox.Rows.Count - 1;
-                    for (int i = n; i >= 0; i--)
-                    {
-                        dt_InBox.Rows.Remove(dt_InBox.Rows[i]);
-                        A9D_SMS_InBox.RemoveAt(i);
-                    }
-                    dt_InBox.Rows.Clear();
-                }
-            }
-        }
     }
 }

@@ -250,6 +250,7 @@ namespace SyveTro.Tests
             {
                 Show("CF12.5Contact");
                 DataGridView grid = C<DataGridView>("dataGridView_DigitalContact");
+                Assert.Equal("组呼", grid[1, 0].Value);
                 int rows = grid.Rows.Count;
                 C<Button>("button_ContactAdd").PerformClick();
                 Assert.Equal(rows + 1, grid.Rows.Count);
@@ -417,6 +418,7 @@ namespace SyveTro.Tests
                 List<string> shown = Ui.Answering(() => Type("textBox_TxFreq", "500.00000"));
                 Assert.Single(shown);
                 C<ComboBox>("comboBox_TxPW").SelectedIndex = 1;
+                Assert.Equal("窄带(12.5KHz)", C<ComboBox>("comboBox_BandWidth").Items[0]);
                 C<ComboBox>("comboBox_BandWidth").SelectedIndex = 1;
 
                 SaveAndReopen();
