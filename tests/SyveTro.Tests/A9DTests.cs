@@ -314,6 +314,81 @@ namespace SyveTro.Tests
             });
         }
 
+        // Ends an edit of a contacts-grid cell as a user does, and returns the message boxes shown.
+        List<string> EditContact(int row, int column, string text)
+        {
+            DataGridView grid = C<DataGridView>("dataGridView_DigitalContact");
+            grid.Focus();
+            grid.CurrentCell = grid[column, row];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "";
+            return Ui.Answering(() => { Ui.Keys(grid.EditingControl, text); grid.EndEdit(); });
+        }
+
+        [Fact]
+        public void ContactNamesAndIdsAndTheAllCallIdMustBeValidAndUnique()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5Contact");
+                DataGridView grid = C<DataGridView>("dataGridView_DigitalContact");
+                C<Button>("button_ContactAdd").PerformClick();
+                int row = grid.Rows.Count - 1;
+                string name = (string)grid[0, row].Value;
+                string id = (string)grid[2, row].Value;
+
+                Assert.Single(EditContact(row, 0, "GRP-123"));
+                Assert.Equal(name, grid[0, row].Value);
+                Assert.Single(EditContact(row, 0, " "));
+                Assert.Equal(name, grid[0, row].Value);
+                Assert.Single(EditContact(row, 2, "123000"));
+                Assert.Equal(id, grid[2, row].Value);
+                Assert.Single(EditContact(row, 2, "0"));
+                Assert.Equal(id, grid[2, row].Value);
+
+                Show("CF12.5BasicSet");
+                string allCall = C<TextBox>("textBox_AllCallID").Text;
+                Assert.Single(Ui.Answering(() => Type("textBox_AllCallID", "123000")));
+                Assert.Equal(allCall, C<TextBox>("textBox_AllCallID").Text);
+                Assert.Single(Ui.Answering(() => Type("textBox_AllCallID", "0")));
+                Assert.Equal(allCall, C<TextBox>("textBox_AllCallID").Text);
+
+                List<string> lines = Save();
+                Assert.Equal("ContactID_0123000", lines[lines.IndexOf("ContactName_GRP-123") + 2]);
+                Assert.Equal(1, lines.Count(l => l == "ContactName_GRP-123"));
+            });
+        }
+
+        [Fact]
+        public void RxGroupListsStopAtSixteen()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5RxGrpList");
+                ComboBox lists = C<ComboBox>("comboBox_RxGroName");
+                while (lists.Items.Count < 16)
+                {
+                    C<Button>("button_RxListAdd").PerformClick();
+                }
+                Assert.Single(Ui.Answering(() => C<Button>("button_RxListAdd").PerformClick()));
+                Assert.Equal(16, lists.Items.Count);
+                Assert.Contains("RxGroListNo_16", Save());
+            });
+        }
+
+        [Fact]
+        public void ServiceInformationStopsAt128Bytes()
+        {
+            Ui.Run(() =>
+            {
+                Show("RadioInfo");
+                Type("textBox_ServicePWd", "MAGA9D");
+                RichTextBox info = C<RichTextBox>("richTextBox_ServiceInfo");
+                Assert.Single(Ui.Answering(() => info.Text = new string('x', 140)));
+                Assert.Equal(new string('x', 128), info.Text);
+            });
+        }
+
         [Fact]
         public void RxGroupListsAndMembers()
         {
