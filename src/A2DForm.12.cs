@@ -63,6 +63,7 @@ namespace SyveTro
         //服务信息密码
         private void textBox_ServicePWd_TextChanged(object sender, EventArgs e)
         {
+            A2D_RadioInfo.str_ServicePassWd = textBox_ServicePWd.Text;
             if (textBox_ServicePWd.Text == ServicePassWord)
             {
                 richTextBox_ServiceInfo.Enabled = true;
@@ -151,7 +152,7 @@ namespace SyveTro
         private void A2D_ScanList_AvailableCH(object sender, CpsControlEventArgs e)
         {
             string str    = e.Text1;
-            scan _scan = new scan(A2D_ScanList);
+            ScanList _scan = new ScanList(A2D_ScanList);
             _scan.updata_scanlist(g_A2D_CurrentChIndex, str);
         }
 
