@@ -409,6 +409,7 @@ namespace SyveTro
                 }
             }
             res.ApplyResources(this, "$this");
+            label_ResumeDel.Top = label_FlyBack.Top;    //HideItem的位置 (资源中的位置是A12D的)
         }
     }
 }
