@@ -636,6 +636,9 @@ namespace SyveTro.Tests
                 Assert.Equal("File", main.MainMenuStrip.Items[0].Text);
                 A9DForm english = main.NewA9DForm();
                 Assert.Equal(label.Text, Ui.Find<Label>(english, "label_serialno").Text);
+                Show("Scan");
+                Assert.Equal("Auto Scan", C<CheckBox>("checkBox_SAutoScan").Text);
+                Assert.False(C<Label>("label_ResumeDel").Bounds.IntersectsWith(C<Label>("label_SAutoScan").Bounds));
                 ((ToolStripMenuItem)main.MainMenuStrip.Items[1]).DropDownItems[0].PerformClick();
                 Assert.Equal(chinese, label.Text);
             });
