@@ -5148,7 +5148,7 @@ namespace SyveTro
             this.label_TreeName.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.label_TreeName.Size = new System.Drawing.Size(1348, 41);
             this.label_TreeName.TabIndex = 39;
-            this.label_TreeName.Text = "VelveMex";
+            this.label_TreeName.Text = "对讲机信息";
             this.label_TreeName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // richTextBox1
