@@ -280,7 +280,7 @@ namespace SyveTro
         }
 
         /// <summary>
-        /// 树形菜单中信道节点(CH1 ~ CH64)的文字跟随信道名称
+        /// 树形菜单中信道节点(CH1 ~ CH16)的文字跟随信道名称
         /// </summary>
         private void A9D_ChInfo_TreeNodeUpdate(int ch_index)
         {
@@ -1217,7 +1217,7 @@ namespace SyveTro
 
             //通道信息界面表删除操作 - 信道模数锁
             string str_temp;  //该特定项所在的Items中的索引
-            for (int i = 0; i < A9D_Chinfo.Count; i++)  //遍历64个通道
+            for (int i = 0; i < A9D_Chinfo.Count; i++)  //遍历16个通道
             {
                 str_temp = A9D_Chinfo[i].str_TxName;   //当前界面能匹配到的索引
 
@@ -1292,7 +1292,7 @@ namespace SyveTro
 
                 //通道信息界面表变更
                 string str_temp;  //该特定项所在的Items中的索引
-                for (int i = 0; i < A9D_Chinfo.Count; i++)  //遍历64个通道
+                for (int i = 0; i < A9D_Chinfo.Count; i++)  //遍历16个通道
                 {
                     str_temp = A9D_Chinfo[i].str_CHRxGroListName;   //当前界面能匹配到的索引
                     //遍历Combox所有项
