@@ -122,6 +122,7 @@ namespace SyveTro
 
         private void textBox_ServicePWd_TextChanged(object sender, EventArgs e)
         {
+            this.A10D_RadioInfo.str_ServicePassWd = this.textBox_ServicePWd.Text;
             if (this.textBox_ServicePWd.Text == ServicePassWord)
             {
                 this.richTextBox_ServiceInfo.Enabled = true;
@@ -208,7 +209,7 @@ namespace SyveTro
         private void A10D_ScanList_AvailableCH(object sender, CpsControlEventArgs e)
         {
             String str_CHData = e.Text1;
-            PublicClass.ScanList updataScanList = new scan(A10D_ScanList);
+            PublicClass.ScanList updataScanList = new PublicClass.ScanList(A10D_ScanList);
             updataScanList.updata_scanlist(g_A10D_CurrentChIndex, str_CHData);
         }
 
@@ -216,7 +217,7 @@ namespace SyveTro
         {
             A10D_ScanList[0].int_AvailableCH_List.AddRange(new int[] { });
             A10D_ScanList[0].int_CHMember_List.AddRange(new int[] { 1, 2 });
-            A10D_ScanList[0].int_SpecifiedCH_List.AddRange(new int[] { 0, 1, 2 });
+            A10D_ScanList[0].int_SpecifiedCH_List.AddRange(new int[] { 255, 1, 2 });
             for (int i = 0; i < 1; i++)//扫描表个数。i值=0表示扫描表1，i值=1表示扫描表2
             {
                 A10D_ScanList[i].int_ScanMode = 1;

@@ -103,16 +103,19 @@ public partial class A10DForm : Form
         for (int_TempContactIndex = 0; int_TempContactIndex < 1; int_TempContactIndex++)
         {
             str_Temp = A10D_SetPara[int_type++];
+            A10D_ScanList[int_TempContactIndex].int_AvailableCH_List.Clear();
             for (int_TempMem = 0; int_TempMem < str_Temp.Length; int_TempMem++)
             {
                 A10D_ScanList[int_TempContactIndex].int_AvailableCH_List.Add(Convert.ToInt32(str_Temp.Substring(int_TempMem, 1)));
             }
             str_Temp = A10D_SetPara[int_type++];
+            A10D_ScanList[int_TempContactIndex].int_CHMember_List.Clear();
             for (int_TempMem = 0; int_TempMem < str_Temp.Length; int_TempMem++)
             {
                 A10D_ScanList[int_TempContactIndex].int_CHMember_List.Add(Convert.ToInt32(str_Temp.Substring(int_TempMem, 1)));
             }
             str_Temp = A10D_SetPara[int_type++];
+            A10D_ScanList[int_TempContactIndex].int_SpecifiedCH_List.Clear();
             for (int_TempMem = 0; int_TempMem < str_Temp.Length - 2; int_TempMem++)
             {
                 {
@@ -195,9 +198,11 @@ public partial class A10DForm : Form
 
         int_TempDimContactTypeIndex = Convert.ToInt32(A10D_SetPara[int_type++]);
         dt_DigitalContact.Rows.Clear();
+        A10D_DigitalContact.Clear();
         for (int_TempContactIndex = 0; int_TempContactIndex < int_TempDimContactTypeIndex; int_TempContactIndex++)
         {
             dt_DigitalContact.Rows.Add();
+            A10D_DigitalContact.Add(new PublicClass.DigitalContact());
 
             A10D_DigitalContact[int_TempContactIndex].str_ContactName = A10D_SetPara[int_type++];
             A10D_DigitalContact[int_TempContactIndex].int_ContactType = Convert.ToInt32(A10D_SetPara[int_type++]);
@@ -226,10 +231,12 @@ public partial class A10DForm : Form
         int_type = int_TempMem;//更新
         int_TempGroupListIndex = Convert.ToInt32(A10D_SetPara[int_type++]);
         this.comboBox_RxGroName.Items.Clear();
+        A10D_CFRXGRPList.Clear();
         if (int_TempGroupListIndex > 0)
         {
             for (int_TempContactIndex = 0; int_TempContactIndex < int_TempGroupListIndex; int_TempContactIndex++)
             {
+                A10D_CFRXGRPList.Add(new PublicClass.Rec_GroList());
                 A10D_CFRXGRPList[int_TempContactIndex].int_RxGroNameIndex = Convert.ToInt32(A10D_SetPara[int_type++]);
                 A10D_CFRXGRPList[int_TempContactIndex].str_RxGroName = A10D_SetPara[int_type++];
                 this.comboBox_RxGroName.Items.Add(A10D_CFRXGRPList[int_TempContactIndex].str_RxGroName);
@@ -251,6 +258,7 @@ public partial class A10DForm : Form
         }
         else
         {
+            A10D_CFRXGRPList.Add(new PublicClass.Rec_GroList());
             this.comboBox_RxGroName.Items.Add(GetRXGRPListName(0));
         }
         this.comboBox_RxGroName.SelectedIndex = 0;
@@ -262,21 +270,27 @@ public partial class A10DForm : Form
         int_type = int_TempMem;//更新
 
         //short message
+        A10D_ProgramKey.SMS_Content.Clear();
         A10D_ProgramKey.SMS_Content.Add("无");
         int_TempOutSMSQty = Convert.ToInt32(A10D_SetPara[int_type++]);
         this.dt_OutBox.Rows.Clear();
+        A10D_SMS_OutBox.Clear();
         for (int_TempMem = 0; int_TempMem < int_TempOutSMSQty; int_TempMem++)
         {
             this.dt_OutBox.Rows.Add();
+            A10D_SMS_OutBox.Add(new PublicClass.OutBox());
             A10D_SMS_OutBox[int_TempMem].str_OutSMSContent = A10D_SetPara[int_type++];
+            A10D_ProgramKey.SMS_Content.Add(A10D_SMS_OutBox[int_TempMem].str_OutSMSContent);
             this.dt_OutBox.Rows[int_TempMem][0] = A10D_SMS_OutBox[int_TempMem].str_OutSMSContent;
         }
         this.dt_OutBox.AcceptChanges();
         int_TempInSMSQty = Convert.ToInt32(A10D_SetPara[int_type++]);
         this.dt_InBox.Rows.Clear();
+        A10D_SMS_InBox.Clear();
         for (int_TempMem = 0; int_TempMem < int_TempInSMSQty; int_TempMem++)
         {
             dt_InBox.Rows.Add();
+            A10D_SMS_InBox.Add(new PublicClass.InBox());
             A10D_SMS_InBox[int_TempMem].str_InSMSContent = A10D_SetPara[int_type++];
             A10D_SMS_InBox[int_TempMem].str_InSenderID = A10D_SetPara[int_type++];
             A10D_SMS_InBox[int_TempMem].str_InSMSStatus = A10D_SetPara[int_type++];
@@ -294,6 +308,7 @@ public partial class A10DForm : Form
         {
             A10D_Chinfo[int_TempContactIndex].str_CHName = A10D_SetPara[int_type++];
             A10D_Chinfo[int_TempContactIndex].str_RxFreq = A10D_SetPara[int_type++];
+            A10D_ProgramKey.updata_programkey(int_TempContactIndex, A10D_Chinfo[int_TempContactIndex].str_RxFreq);
             A10D_Chinfo[int_TempContactIndex].str_TxFreq = A10D_SetPara[int_type++];
             A10D_Chinfo[int_TempContactIndex].int_CHType = Convert.ToInt32(A10D_SetPara[int_type++]);
             A10D_Chinfo[int_TempContactIndex].int_TxPower = Convert.ToInt32(A10D_SetPara[int_type++]);

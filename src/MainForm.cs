@@ -13,7 +13,9 @@ namespace SyveTro
         public static bool isMainFormExits = false;
 
         public List<A12DForm> A12DFormArry = new List<A12DForm>();
+        public List<A10DForm> A10DFormArry = new List<A10DForm>();
         public List<A2DForm> A2DFormArry = new List<A2DForm>();
+        public List<A9DAForm> A9DAFormArry = new List<A9DAForm>();
         public List<A9DForm> A9DFormArry = new List<A9DForm>();
 
         private const string Warning = "警告";
@@ -40,6 +42,20 @@ namespace SyveTro
             return form;
         }
 
+        private void ToolItem_NewA10D_Click(object sender, EventArgs e)
+        {
+            NewA10DForm();
+        }
+
+        public A10DForm NewA10DForm()
+        {
+            A10DForm form = new A10DForm();
+            form.MdiParent = this;
+            A10DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
         private void ToolItem_NewA2D_Click(object sender, EventArgs e)
         {
             NewA2DForm();
@@ -50,6 +66,20 @@ namespace SyveTro
             A2DForm form = new A2DForm();
             form.MdiParent = this;
             A2DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA9DA_Click(object sender, EventArgs e)
+        {
+            NewA9DAForm();
+        }
+
+        public A9DAForm NewA9DAForm()
+        {
+            A9DAForm form = new A9DAForm();
+            form.MdiParent = this;
+            A9DAFormArry.Add(form);
             form.Show();
             return form;
         }
@@ -121,11 +151,23 @@ namespace SyveTro
                 a12d.A12D_Get_DefPara();
                 return SubArray(a12d.A12D_GetPara, a12d.DataTotal);
             }
+            if (form is A10DForm)
+            {
+                A10DForm a10d = (A10DForm)form;
+                a10d.A10D_Get_DefPara();
+                return SubArray(a10d.A10D_GetPara, a10d.DataTotal);
+            }
             if (form is A2DForm)
             {
                 A2DForm a2d = (A2DForm)form;
                 a2d.A2D_Get_DefPara();
                 return SubArray(a2d.A2D_GetPara, a2d.DataTotal);
+            }
+            if (form is A9DAForm)
+            {
+                A9DAForm a9da = (A9DAForm)form;
+                a9da.A9DA_Get_DefPara();
+                return SubArray(a9da.A9DA_GetPara, a9da.DataTotal);
             }
             if (form is A9DForm)
             {
@@ -199,10 +241,18 @@ namespace SyveTro
                     A12DForm a12d = NewA12DForm();
                     a12d.A12D_OpenPara(para);
                     return a12d;
+                case "A10D":
+                    A10DForm a10d = NewA10DForm();
+                    a10d.A10D_OpenPara(para);
+                    return a10d;
                 case "A2D":
                     A2DForm a2d = NewA2DForm();
                     a2d.A2D_OpenPara(para);
                     return a2d;
+                case "A9D+":
+                    A9DAForm a9da = NewA9DAForm();
+                    a9da.A9DA_OpenPara(para);
+                    return a9da;
                 case "A9D":
                     A9DForm a9d = NewA9DForm();
                     a9d.A9D_OpenPara(para);
@@ -234,9 +284,17 @@ namespace SyveTro
             {
                 form.A12D_LanguageSel();
             }
+            foreach (A10DForm form in A10DFormArry)
+            {
+                form.A10D_LanguageSel();
+            }
             foreach (A2DForm form in A2DFormArry)
             {
                 form.A2D_LanguageSel();
+            }
+            foreach (A9DAForm form in A9DAFormArry)
+            {
+                form.A9DA_LanguageSel();
             }
             foreach (A9DForm form in A9DFormArry)
             {
