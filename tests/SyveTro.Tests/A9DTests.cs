@@ -360,6 +360,31 @@ namespace SyveTro.Tests
         }
 
         [Fact]
+        public void AllCallTypeIsRefusedWhenNotPermittedOrTaken()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5Contact");
+                DataGridView grid = C<DataGridView>("dataGridView_DigitalContact");
+                ComboBox type = C<ComboBox>("comboBox_ContactType");
+                grid.CurrentCell = grid[1, 0];
+                List<string> shown = Ui.Answering(() => type.SelectedIndex = (int)DigitalContactType.AllCall);
+                Assert.Equal(new[] { "已经存在全呼联系人！" }, shown);
+                Assert.Equal((int)DigitalContactType.GroupCall, type.SelectedIndex);
+
+                Show("CF12.5BasicSet");
+                C<CheckBox>("checkBox_AllCallPermi").Checked = false;
+                Show("CF12.5Contact");
+                grid.CurrentCell = grid[1, 1];
+                grid.CurrentCell = grid[1, 0];
+                shown = Ui.Answering(() => type.SelectedIndex = (int)DigitalContactType.AllCall);
+                Assert.Equal(new[] { "全呼未允许，不能选择全呼！" }, shown);
+                Assert.Equal((int)DigitalContactType.GroupCall, type.SelectedIndex);
+                Assert.Contains("ContactType_1", Save());
+            });
+        }
+
+        [Fact]
         public void RxGroupListsStopAtSixteen()
         {
             Ui.Run(() =>
