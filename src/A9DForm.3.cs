@@ -298,10 +298,12 @@ namespace SyveTro
             {
                 if ((dt_DigitalContact.Rows.Count > 1))
                 {
+                    A9D_DeleteContact_FLAG = true;
                     for (int counti = (dt_DigitalContact.Rows.Count - 1); (counti > 0); counti--)
                     {
                         DeleteContact(counti);
                     }
+                    A9D_DeleteContact_FLAG = false;
                 }
             }
         }

@@ -178,7 +178,7 @@ namespace SyveTro
         {
             string[] words = FileContent.Split('_');
 
-            return words[1];
+            return words.Length > 1 ? words[1] : "";
         }
         #endregion
         #region Default value

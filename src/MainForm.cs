@@ -15,6 +15,7 @@ namespace SyveTro
         public List<A12DForm> A12DFormArry = new List<A12DForm>();
         public List<A10DForm> A10DFormArry = new List<A10DForm>();
         public List<A2DForm> A2DFormArry = new List<A2DForm>();
+        public List<A5DForm> A5DFormArry = new List<A5DForm>();
         public List<A9DAForm> A9DAFormArry = new List<A9DAForm>();
         public List<A9DForm> A9DFormArry = new List<A9DForm>();
 
@@ -66,6 +67,20 @@ namespace SyveTro
             A2DForm form = new A2DForm();
             form.MdiParent = this;
             A2DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA5D_Click(object sender, EventArgs e)
+        {
+            NewA5DForm();
+        }
+
+        public A5DForm NewA5DForm()
+        {
+            A5DForm form = new A5DForm();
+            form.MdiParent = this;
+            A5DFormArry.Add(form);
             form.Show();
             return form;
         }
@@ -163,6 +178,12 @@ namespace SyveTro
                 a2d.A2D_Get_DefPara();
                 return SubArray(a2d.A2D_GetPara, a2d.DataTotal);
             }
+            if (form is A5DForm)
+            {
+                A5DForm a5d = (A5DForm)form;
+                a5d.A5D_Get_DefPara();
+                return SubArray(a5d.A5D_GetPara, a5d.DataTotal);
+            }
             if (form is A9DAForm)
             {
                 A9DAForm a9da = (A9DAForm)form;
@@ -249,6 +270,10 @@ namespace SyveTro
                     A2DForm a2d = NewA2DForm();
                     a2d.A2D_OpenPara(para);
                     return a2d;
+                case "A5D":
+                    A5DForm a5d = NewA5DForm();
+                    a5d.A5D_OpenPara(para);
+                    return a5d;
                 case "A9D+":
                     A9DAForm a9da = NewA9DAForm();
                     a9da.A9DA_OpenPara(para);
@@ -291,6 +316,10 @@ namespace SyveTro
             foreach (A2DForm form in A2DFormArry)
             {
                 form.A2D_LanguageSel();
+            }
+            foreach (A5DForm form in A5DFormArry)
+            {
+                form.A5D_LanguageSel();
             }
             foreach (A9DAForm form in A9DAFormArry)
             {
