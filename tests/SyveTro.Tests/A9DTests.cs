@@ -348,6 +348,13 @@ namespace SyveTro.Tests
                 Assert.Single(EditContact(row, 2, "0"));
                 Assert.Equal(id, grid[2, row].Value);
 
+                // deleting while a contact's type is being chosen
+                grid.Focus();
+                grid.CurrentCell = grid[1, row];
+                C<Button>("button_ContactDel").PerformClick();
+                Assert.Equal(row, grid.Rows.Count);
+                Assert.False(C<ComboBox>("comboBox_ContactType").Visible);
+
                 Show("CF12.5BasicSet");
                 string allCall = C<TextBox>("textBox_AllCallID").Text;
                 Assert.Single(Ui.Answering(() => Type("textBox_AllCallID", "123000")));
