@@ -19,6 +19,7 @@ namespace SyveTro
         public List<A5DForm> A5DFormArry = new List<A5DForm>();
         public List<A9DAForm> A9DAFormArry = new List<A9DAForm>();
         public List<A2DAForm> A2DAFormArry = new List<A2DAForm>();
+        public List<A9DForm> A9DFormArry = new List<A9DForm>();
 
         private const string Warning = "警告";
         private const string FileFilter = "参数文件 (*.Rce)|*.Rce|所有文件 (*.*)|*.*";
@@ -127,6 +128,20 @@ namespace SyveTro
             form.Show();
             return form;
         }
+
+        private void ToolItem_NewA9D_Click(object sender, EventArgs e)
+        {
+            NewA9DForm();
+        }
+
+        public A9DForm NewA9DForm()
+        {
+            A9DForm form = new A9DForm();
+            form.MdiParent = this;
+            A9DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
         #endregion
 
         #region 保存
@@ -216,6 +231,12 @@ namespace SyveTro
                 A2DAForm a2da = (A2DAForm)form;
                 a2da.A2DA_Get_DefPara();
                 return SubArray(a2da.A2DA_GetPara, a2da.DataTotal);
+            }
+            if (form is A9DForm)
+            {
+                A9DForm a9d = (A9DForm)form;
+                a9d.A9D_Get_DefPara();
+                return SubArray(a9d.A9D_GetPara, a9d.DataTotal);
             }
             return new string[0];
         }
@@ -307,6 +328,10 @@ namespace SyveTro
                     A2DAForm a2da = NewA2DAForm();
                     a2da.A2DA_OpenPara(para);
                     return a2da;
+                case "A9D":
+                    A9DForm a9d = NewA9DForm();
+                    a9d.A9D_OpenPara(para);
+                    return a9d;
                 default:
                     MessageBox.Show("不支持的机型: " + model, Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
@@ -357,6 +382,10 @@ namespace SyveTro
             foreach (A2DAForm form in A2DAFormArry)
             {
                 form.A2DA_LanguageSel();
+            }
+            foreach (A9DForm form in A9DFormArry)
+            {
+                form.A9D_LanguageSel();
             }
         }
 
