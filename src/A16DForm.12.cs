@@ -452,6 +452,8 @@ namespace SyveTro
                 catch
                 {
                     MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    A16D_default_parameters();
+                    return;
                 }
                 FileInfo FinFo_d = new FileInfo(path_d);
                 byte[] StreamBuffer = new byte[Bytelength];
@@ -471,6 +473,8 @@ namespace SyveTro
                 if (checkSUM != Rd_FileCheckSUM)
                 {
                     MessageBox.Show("启动的参数文件可能被修改，打开失败！", Warning, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    A16D_default_parameters();
+                    return;
                 }
                 A16D_Set_DefPara(A16D_SetPara);
             }

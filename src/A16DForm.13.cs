@@ -101,16 +101,19 @@ namespace SyveTro
             for (int a = 0; a < 3; a++)
             {
                 string A16D_ScanListOrder = A16D_SetPara[i++];
+                A16D_ScanList[a].int_AvailableCH_List.Clear();
                 for (int b = 0; b < A16D_ScanListOrder.Length; b++)
                 {
                     A16D_ScanList[a].int_AvailableCH_List.Add(Convert.ToInt32(A16D_ScanListOrder.Substring(b, 1)));
                 }
                 A16D_ScanListOrder = A16D_SetPara[i++];
+                A16D_ScanList[a].int_CHMember_List.Clear();
                 for (int b = 0; b < A16D_ScanListOrder.Length; b++)
                 {
                     A16D_ScanList[a].int_CHMember_List.Add(Convert.ToInt32(A16D_ScanListOrder.Substring(b, 1)));
                 }
                 A16D_ScanListOrder = A16D_SetPara[i++];
+                A16D_ScanList[a].int_SpecifiedCH_List.Clear();
                 for (int b = 0; b < A16D_ScanListOrder.Length - 2; b++)
                 {
                     if (b == 0)
@@ -193,9 +196,11 @@ namespace SyveTro
 
             int_ContactNum = Convert.ToInt32(A16D_SetPara[i++]);
             dt_DigitalContact.Rows.Clear();
+            A16D_DigitalContact.Clear();
             for (int m = 0; m < int_ContactNum; m++)
             {
                 dt_DigitalContact.Rows.Add();
+                A16D_DigitalContact.Add(new DigitalContact());
                 A16D_DigitalContact[m].str_ContactName = A16D_SetPara[i++];
                 A16D_DigitalContact[m].int_ContactType = Convert.ToInt32(A16D_SetPara[i++]);
                 A16D_DigitalContact[m].str_ContactID = A16D_SetPara[i++];
@@ -221,10 +226,12 @@ namespace SyveTro
 
             int_RXGRP_Num = Convert.ToInt32(A16D_SetPara[i++]);
             comboBox_RxGroName.Items.Clear();
+            A16D_CFRXGRPList.Clear();
             if (int_RXGRP_Num > 0)
             {
                 for (int m = 0; m < int_RXGRP_Num; m++)
                 {
+                    A16D_CFRXGRPList.Add(new PublicClass.Rec_GroList());
                     A16D_CFRXGRPList[m].int_RxGroNameIndex = Convert.ToInt32(A16D_SetPara[i++]);
                     A16D_CFRXGRPList[m].str_RxGroName = A16D_SetPara[i++];
                     comboBox_RxGroName.Items.Add(A16D_CFRXGRPList[m].str_RxGroName);
@@ -242,6 +249,7 @@ namespace SyveTro
             }
             else
             {
+                A16D_CFRXGRPList.Add(new PublicClass.Rec_GroList());
                 comboBox_RxGroName.Items.Add(GetRXGRPListName(0));
             }
 
@@ -252,23 +260,29 @@ namespace SyveTro
             string str_pritype = A16D_SetPara[i++];
             string str_pritxgrop = A16D_SetPara[i++];
             string str_workgroppub = A16D_SetPara[i++];
+            A16D_ProgramKey.SMS_Content.Clear();
             A16D_ProgramKey.SMS_Content.Add("无");
 
             int_OutSMS_Num = Convert.ToInt32(A16D_SetPara[i++]);
             dt_OutBox.Rows.Clear();
+            A16D_SMS_OutBox.Clear();
             for (int m = 0; m < int_OutSMS_Num; m++)
             {
                 dt_OutBox.Rows.Add();
+                A16D_SMS_OutBox.Add(new PublicClass.OutBox());
                 A16D_SMS_OutBox[m].str_OutSMSContent = A16D_SetPara[i++];
+                A16D_ProgramKey.SMS_Content.Add(A16D_SMS_OutBox[m].str_OutSMSContent);
                 dt_OutBox.Rows[m][0] = A16D_SMS_OutBox[m].str_OutSMSContent;
             }
             dt_OutBox.AcceptChanges();
 
             int_InSMS_Num = Convert.ToInt32(A16D_SetPara[i++]);
             dt_InBox.Rows.Clear();
+            A16D_SMS_InBox.Clear();
             for (int m = 0; m < int_InSMS_Num; m++)
             {
                 dt_InBox.Rows.Add();
+                A16D_SMS_InBox.Add(new PublicClass.InBox());
                 A16D_SMS_InBox[m].str_InSMSContent = A16D_SetPara[i++];
                 A16D_SMS_InBox[m].str_InSenderID = A16D_SetPara[i++];
                 A16D_SMS_InBox[m].str_InSMSStatus = A16D_SetPara[i++];
@@ -286,6 +300,7 @@ namespace SyveTro
             {
                 A16D_Chinfo[m].str_CHName = A16D_SetPara[i++];
                 A16D_Chinfo[m].str_RxFreq = A16D_SetPara[i++];
+                A16D_ProgramKey.updata_programkey(m, A16D_Chinfo[m].str_RxFreq);
                 A16D_Chinfo[m].str_TxFreq = A16D_SetPara[i++];
                 A16D_Chinfo[m].int_CHType = Convert.ToInt32(A16D_SetPara[i++]);
                 A16D_Chinfo[m].int_TxPower = Convert.ToInt32(A16D_SetPara[i++]);

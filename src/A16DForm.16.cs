@@ -192,6 +192,7 @@ namespace SyveTro
             // The note box becomes editable only while the typed text equals ServicePassWord
             // exactly (case-sensitive); any other text, including a partly typed one, disables it
             // again.
+            A16D_RadioInfo.str_ServicePassWd = textBox_ServicePWd.Text;
             if (textBox_ServicePWd.Text == ServicePassWord)
             {
                 richTextBox_ServiceInfo.Enabled = true;
@@ -309,13 +310,13 @@ namespace SyveTro
 
         /// <summary>
         /// Forwards a channel update from A16D_CpsControl: the event's Text1 and the current
-        /// channel index g_A16D_CurrentChIndex go to updata_scanlist through a ScanListUpdater
+        /// channel index g_A16D_CurrentChIndex go to updata_scanlist through a ScanList
         /// built on the shared A16D_ScanList.
         /// </summary>
         private void A16D_ScanList_AvailableCH(object sender, CpsControlEventArgs e)
         {
             string com_txt = e.Text1;
-            PublicClass.ScanList p_A16DScanList = new ScanListUpdater(A16D_ScanList);
+            PublicClass.ScanList p_A16DScanList = new PublicClass.ScanList(A16D_ScanList);
             p_A16DScanList.updata_scanlist(g_A16D_CurrentChIndex,com_txt);
         }
 

@@ -248,7 +248,6 @@ namespace SyveTro
 
         private void dataGridView_OneKeySet_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
-            this.dataGridView_DigitalContact.AutoGenerateColumns = false;
             Rectangle rectangle = new Rectangle(e.RowBounds.Location.X,
                 e.RowBounds.Location.Y,
                 this.dataGridView_DigitalContact.RowHeadersWidth - 4,

@@ -4,7 +4,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using FM_Common;
 
 namespace SyveTro
 {

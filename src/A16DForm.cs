@@ -11,7 +11,6 @@ using System.Data.SQLite;
 using System.Data.Common;
 using System.Resources;
 using PublicClass;
-using FileOpreate;
 
 
 #pragma warning disable 0162   // 去除编译器警告：不可到达的代码(warning CS0162: Unreachable code detected)
@@ -58,8 +57,8 @@ namespace SyveTro
         public CustomPLDPL A16D_CustomDLDPL = new CustomPLDPL();
 
         // 读写参数缓存
-        private string[] A16D_GetPara = new string[3000];
-        private string[] A16D_SetPara = new string[3000];
+        internal string[] A16D_GetPara = new string[5000];
+        private string[] A16D_SetPara = new string[5000];
 
         // 程控按键
         public ProgramKey A16D_ProgramKey = new ProgramKey();
@@ -108,6 +107,7 @@ namespace SyveTro
             A16D_DLDPL_ComponentInit();          //自定义亚音标签组件初始化
 
             A16D_ZoneUIDis();       // 16 个信道对应控件的显示
+            A16D_UIDis(g_A16D_SelectTreeNo);
         }
 
         /// <summary>

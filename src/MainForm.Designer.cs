@@ -19,6 +19,7 @@ namespace SyveTro
             this.ToolItem_File = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_New = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA12D = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_NewA16D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Open = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Save = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Exit = new System.Windows.Forms.ToolStripMenuItem();
@@ -48,7 +49,8 @@ namespace SyveTro
             // ToolItem_New
             // 
             this.ToolItem_New.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.ToolItem_NewA12D});
+            this.ToolItem_NewA12D,
+            this.ToolItem_NewA16D});
             this.ToolItem_New.Name = "ToolItem_New";
             this.ToolItem_New.Text = "新建";
             // 
@@ -57,6 +59,12 @@ namespace SyveTro
             this.ToolItem_NewA12D.Name = "ToolItem_NewA12D";
             this.ToolItem_NewA12D.Text = "A12D";
             this.ToolItem_NewA12D.Click += new System.EventHandler(this.ToolItem_NewA12D_Click);
+            // 
+            // ToolItem_NewA16D
+            // 
+            this.ToolItem_NewA16D.Name = "ToolItem_NewA16D";
+            this.ToolItem_NewA16D.Text = "A16D";
+            this.ToolItem_NewA16D.Click += new System.EventHandler(this.ToolItem_NewA16D_Click);
             // 
             // ToolItem_Open
             // 
@@ -116,6 +124,7 @@ namespace SyveTro
         private System.Windows.Forms.ToolStripMenuItem ToolItem_File;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_New;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA12D;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA16D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Open;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Save;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Exit;

@@ -13,6 +13,7 @@ namespace SyveTro
         public static bool isMainFormExits = false;
 
         public List<A12DForm> A12DFormArry = new List<A12DForm>();
+        public List<A16DForm> A16DFormArry = new List<A16DForm>();
 
         private const string Warning = "警告";
         private const string FileFilter = "参数文件 (*.Rce)|*.Rce|所有文件 (*.*)|*.*";
@@ -34,6 +35,20 @@ namespace SyveTro
             A12DForm form = new A12DForm();
             form.MdiParent = this;
             A12DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA16D_Click(object sender, EventArgs e)
+        {
+            NewA16DForm();
+        }
+
+        public A16DForm NewA16DForm()
+        {
+            A16DForm form = new A16DForm();
+            form.MdiParent = this;
+            A16DFormArry.Add(form);
             form.Show();
             return form;
         }
@@ -90,6 +105,12 @@ namespace SyveTro
                 A12DForm a12d = (A12DForm)form;
                 a12d.A12D_Get_DefPara();
                 return SubArray(a12d.A12D_GetPara, a12d.DataTotal);
+            }
+            if (form is A16DForm)
+            {
+                A16DForm a16d = (A16DForm)form;
+                a16d.A16D_Get_DefPara();
+                return SubArray(a16d.A16D_GetPara, a16d.DataTotal);
             }
             return new string[0];
         }
@@ -157,6 +178,10 @@ namespace SyveTro
                     A12DForm a12d = NewA12DForm();
                     a12d.A12D_OpenPara(para);
                     return a12d;
+                case "A16D":
+                    A16DForm a16d = NewA16DForm();
+                    a16d.A16D_OpenPara(para);
+                    return a16d;
                 default:
                     MessageBox.Show("不支持的机型: " + model, Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
@@ -183,6 +208,10 @@ namespace SyveTro
             foreach (A12DForm form in A12DFormArry)
             {
                 form.A12D_LanguageSel();
+            }
+            foreach (A16DForm form in A16DFormArry)
+            {
+                form.A16D_LanguageSel();
             }
         }
 
