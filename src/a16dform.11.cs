@@ -410,7 +410,7 @@ namespace SyveTro
         {
             string[] FileLine;
             FileLine = FileContent.Split('_');
-            return FileLine[1];
+            return FileLine.Length > 1 ? FileLine[1] : "";
         }
 
         private void A16D_default_parameters()
