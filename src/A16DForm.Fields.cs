@@ -11,7 +11,6 @@ namespace SyveTro
         private const int A16D_CUSTOM_CTCSS_126     =      126;
         private const int A16D_CUSTOM_CTCSS_127     =      127;
         private const int A16D_CUSTOM_CTCSS_129     =      129;
-        private const int A16D_MAX_CH_NUM           =       64;
         private const int A16D_PowOnContent_MAXBYTE = 14;    //带结束符10个 % + 8个可显
         private const string ACKReplyTime       =  "ACKReplyTime_";
         private const string ACKRetriesTime     =  "ACKRetriesTime_";

@@ -641,5 +641,74 @@ namespace SyveTro.Tests
                 Assert.False(File.Exists(saved));
             });
         }
+
+        [Fact]
+        public void LongPressSb3KeyCanBeSwitchedOff()
+        {
+            Ui.Run(() =>
+            {
+                Show("programKey");
+                CheckBox on = C<CheckBox>("checkBox2");
+                Assert.True(on.Checked);
+                on.Checked = false;
+                Assert.False(C<ComboBox>("comboBox_LPA").Enabled);
+                Assert.Contains("LPA_255", Save());
+
+                SaveAndReopen();
+                Show("programKey");
+                on = C<CheckBox>("checkBox2");
+                Assert.False(on.Checked);
+                on.Checked = true;
+                Assert.True(C<ComboBox>("comboBox_LPA").Enabled);
+                Assert.Contains("LPA_13", Save());
+            });
+        }
+
+        [Fact]
+        public void ListsRefuseEntriesPastTheirLimits()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5RxGrpList");
+                ComboBox lists = C<ComboBox>("comboBox_RxGroName");
+                while (lists.Items.Count < 16) C<Button>("button_RxListAdd").PerformClick();
+                Assert.Single(Ui.Answering(() => C<Button>("button_RxListAdd").PerformClick()));
+                Assert.Equal(16, lists.Items.Count);
+
+                Show("CF12.5Contact");
+                for (int i = 0; i < 8; i++) C<Button>("button_ContactAdd").PerformClick();
+                Show("CF12.5RxGrpList");
+                lists.SelectedIndex = 1;
+                ListBox members = C<ListBox>("listBox_ContactMember");
+                while (members.Items.Count < 8) C<Button>("button_RxGroAdd").PerformClick();
+                Assert.Single(Ui.Answering(() => C<Button>("button_RxGroAdd").PerformClick()));
+                Assert.Equal(8, members.Items.Count);
+
+                Show("CF12.5SMS");
+                DataGridView outbox = C<DataGridView>("dataGridView_OutBox");
+                while (outbox.Rows.Count < 16) C<Button>("button_SMSAdd").PerformClick();
+                Assert.Single(Ui.Answering(() => C<Button>("button_SMSAdd").PerformClick()));
+                Assert.Equal(16, outbox.Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void RadioAliasTooLongAndAllCallIdOfAContactAreRefused()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5BasicSet");
+                TextBox alias = C<TextBox>("textBox_RadioAlias");
+                Type("textBox_RadioAlias", "ABCDEFGHIJKLMNO");
+                List<string> shown = Ui.Answering(() => alias.Text = "ABCDEFGHIJKLMNOPQ");
+                Assert.Single(shown);
+                Assert.Equal("ABCDEFGHIJKLMNO", alias.Text);
+
+                shown = Ui.Answering(() => Type("textBox_AllCallID", "123000"));
+                Assert.Single(shown);
+                Assert.Equal("*******", C<TextBox>("textBox_AllCallID").Text);
+                Assert.Contains("AllCallID_*******", Save());
+            });
+        }
     }
 }
