@@ -243,7 +243,7 @@ namespace SyveTro
         }
 
         /// <summary>
-        /// 树形菜单中信道节点(CH1 ~ CH64)的文字跟随信道名称
+        /// 树形菜单中信道节点(CH1 ~ CH128)的文字跟随信道名称
         /// </summary>
         private void A16D_ChInfo_TreeNodeUpdate(int ch_index)
         {
