@@ -710,5 +710,35 @@ namespace SyveTro.Tests
                 Assert.Contains("AllCallID_*******", Save());
             });
         }
+
+        [Fact]
+        public void ServiceInformationLongerThan128IsCut()
+        {
+            Ui.Run(() =>
+            {
+                Type("textBox_ServicePWd", "MAGA16D");
+                RichTextBox info = C<RichTextBox>("richTextBox_ServiceInfo");
+                List<string> shown = Ui.Answering(() => info.Text = new string('x', 200));
+                Assert.Single(shown);
+                Assert.Equal(new string('x', 128), info.Text);
+            });
+        }
+
+        [Fact]
+        public void AlertToneSwitchTurnsTheOtherTonesOff()
+        {
+            Ui.Run(() =>
+            {
+                Show("Tone_Led");
+                C<CheckBox>("checkBox_Tone").Checked = false;
+                Assert.False(C<CheckBox>("checkBox_KeyTone").Enabled);
+                Assert.Contains("Tone_0", Save());
+
+                SaveAndReopen();
+                Show("Tone_Led");
+                Assert.False(C<CheckBox>("checkBox_Tone").Checked);
+                Assert.False(C<CheckBox>("checkBox_SMSTone").Enabled);
+            });
+        }
     }
 }
