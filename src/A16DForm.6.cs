@@ -757,7 +757,6 @@ namespace SyveTro
 			// listBox_ContactMember
 			// 
 			this.listBox_ContactMember.FormattingEnabled = true;
-			this.listBox_ContactMember.ItemHeight = 12;
 			this.listBox_ContactMember.Location = new System.Drawing.Point(305, 78);
 			this.listBox_ContactMember.Name = "listBox_ContactMember";
 			this.listBox_ContactMember.Size = new System.Drawing.Size(156, 244);
@@ -766,7 +765,6 @@ namespace SyveTro
 			// listBox_ContactAvaila
 			// 
 			this.listBox_ContactAvaila.FormattingEnabled = true;
-			this.listBox_ContactAvaila.ItemHeight = 12;
 			this.listBox_ContactAvaila.Items.AddRange(new object[] {
             ""});
 			this.listBox_ContactAvaila.Location = new System.Drawing.Point(29, 79);

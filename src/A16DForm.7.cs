@@ -288,7 +288,6 @@ namespace SyveTro
             // listBox_AvaildCH
             // 
             this.listBox_AvaildCH.FormattingEnabled = true;
-            this.listBox_AvaildCH.ItemHeight = Tree_UserDefDPL;
             this.listBox_AvaildCH.Items.AddRange(new object[] {
             ""
             });
@@ -318,7 +317,6 @@ namespace SyveTro
             // listBox_CHMember
             // 
             this.listBox_CHMember.FormattingEnabled = true;
-            this.listBox_CHMember.ItemHeight = Tree_UserDefDPL;
             this.listBox_CHMember.Items.AddRange(new object[] {
             "当前信道"});
             this.listBox_CHMember.Location = new System.Drawing.Point(284, 40);
@@ -726,7 +724,7 @@ namespace SyveTro
             this.AllowDrop = true;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.AutoSize = true;
+            this.AutoSize = false;
             this.ClientSize = new System.Drawing.Size(1580, 714);
             this.Controls.Add(this.splitContainer1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
