@@ -273,6 +273,11 @@ namespace SyveTro.Tests
                 Show("CF12.5RxGrpList");
                 Assert.Contains("Boss", C<ListBox>("listBox_ContactAvaila").Items.Cast<string>());
                 Assert.DoesNotContain(added, C<ListBox>("listBox_ContactAvaila").Items.Cast<string>());
+                Show("CH1");
+                Assert.Contains("Boss", C<ComboBox>("comboBox_TxName").Items.Cast<object>().Select(o => o.ToString()));
+                Show("programKey");
+                Assert.Contains("Boss", C<ComboBox>("comboBox_CallTable").Items.Cast<object>().Select(o => o.ToString()));
+                Show("CF12.5Contact");
 
                 grid.CurrentCell = grid[1, rows];
                 C<ComboBox>("comboBox_ContactType").SelectedIndex = 0;
@@ -296,6 +301,8 @@ namespace SyveTro.Tests
                 Assert.Equal(rows, grid.Rows.Count);
                 Show("CF12.5RxGrpList");
                 Assert.DoesNotContain("Boss", C<ListBox>("listBox_ContactAvaila").Items.Cast<string>());
+                Show("CH1");
+                Assert.DoesNotContain("Boss", C<ComboBox>("comboBox_TxName").Items.Cast<object>().Select(o => o.ToString()));
 
                 Show("CF12.5Contact");
                 Ui.Answering(() => C<Button>("button_ContactClear").PerformClick(), DialogResult.Yes);
