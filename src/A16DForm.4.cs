@@ -1330,14 +1330,14 @@ namespace SyveTro
             "2.0",
             "2.5",
             "3.0"});
-            this.comboBox_LongKeyTime.Location = new System.Drawing.Point(159, 11);
+            this.comboBox_LongKeyTime.Location = new System.Drawing.Point(159, 15);
             this.comboBox_LongKeyTime.Name = "comboBox_LongKeyTime";
             this.comboBox_LongKeyTime.Size = new System.Drawing.Size(62, 20);
             this.comboBox_LongKeyTime.TabIndex = 21;
             // 
             // label_LongKTime
             // 
-            this.label_LongKTime.Location = new System.Drawing.Point(PANEL_MAX_NUM, 11);
+            this.label_LongKTime.Location = new System.Drawing.Point(PANEL_MAX_NUM, 17);
             this.label_LongKTime.Name = "label_LongKTime";
             this.label_LongKTime.Size = new System.Drawing.Size(145, 16);
             this.label_LongKTime.TabIndex = 20;
