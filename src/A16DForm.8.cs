@@ -781,6 +781,11 @@ namespace SyveTro
 
         private void dataGridView_DigitalContact_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
+            if (A16D_DeleteContact_FLAG)
+            {
+                comboBox_ContactType.Visible = false;
+                return;
+            }
             if (e.ColumnIndex == 1)
             {
                 DataGridViewCell cell = dataGridView_DigitalContact.Rows[e.RowIndex].Cells[e.ColumnIndex];

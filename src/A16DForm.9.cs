@@ -485,10 +485,12 @@ namespace SyveTro
             {
                 if (dt_DigitalContact.Rows.Count > 1) //length don't < 1
                 {
+                    A16D_DeleteContact_FLAG = true;
                     for (int i = dt_DigitalContact.Rows.Count - 1; i > 0; i--)
                     {
                         DeleteContact(i);
                     }
+                    A16D_DeleteContact_FLAG = false;
                 }
             }
         }

@@ -747,5 +747,29 @@ namespace SyveTro.Tests
                 Assert.False(C<CheckBox>("checkBox_SMSTone").Enabled);
             });
         }
+
+        [Fact]
+        public void ContactsDeletedAndClearedWhileATypeIsBeingChosen()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5Contact");
+                DataGridView grid = C<DataGridView>("dataGridView_DigitalContact");
+                C<Button>("button_ContactAdd").PerformClick();
+                C<Button>("button_ContactAdd").PerformClick();
+                grid.Focus();
+                grid.CurrentCell = grid[1, 3];
+                Ui.Answering(() => C<Button>("button_ContactDel").PerformClick(), DialogResult.Yes, DialogResult.Yes);
+                Assert.Equal(3, grid.Rows.Count);
+
+                grid.CurrentCell = grid[0, 1];
+                grid.CurrentCell = grid[1, 2];
+                Assert.True(C<ComboBox>("comboBox_ContactType").Visible);
+                Ui.Answering(() => C<Button>("button_ContactClear").PerformClick(), DialogResult.Yes);
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.False(C<ComboBox>("comboBox_ContactType").Visible);
+                Assert.Single(Save().Where(l => l.StartsWith("ContactName_")));
+            });
+        }
     }
 }
