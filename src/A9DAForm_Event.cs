@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using SyveTro;
 using PublicClass;
-using CustomControl;
 
 namespace SyveTro
 {
@@ -731,6 +730,7 @@ namespace SyveTro
 
         private void textBox_ServicePWd_TextChanged(object sender, EventArgs e)
         {
+            A9DA_RadioInfo.str_ServicePassWd = textBox_ServicePWd.Text;
             if (this.textBox_ServicePWd.Text == ServicePassWord)
             {
                 this.richTextBox_ServiceInfo.Enabled = true;
@@ -813,7 +813,7 @@ namespace SyveTro
         private void A9DA_ScanList_AvailableCH(object sender, CpsControlEventArgs e)
         {
             string s1 = e.Text1;
-            scan c_scan = new scan(A9DA_ScanList);
+            ScanList c_scan = new ScanList(A9DA_ScanList);
             c_scan.updata_scanlist(g_A9DA_CurrentChIndex, s1);
         }
     }

@@ -15,6 +15,7 @@ namespace SyveTro
         public List<A12DForm> A12DFormArry = new List<A12DForm>();
         public List<A10DForm> A10DFormArry = new List<A10DForm>();
         public List<A2DForm> A2DFormArry = new List<A2DForm>();
+        public List<A9DAForm> A9DAFormArry = new List<A9DAForm>();
         public List<A16DForm> A16DFormArry = new List<A16DForm>();
 
         private const string Warning = "警告";
@@ -65,6 +66,20 @@ namespace SyveTro
             A2DForm form = new A2DForm();
             form.MdiParent = this;
             A2DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA9DA_Click(object sender, EventArgs e)
+        {
+            NewA9DAForm();
+        }
+
+        public A9DAForm NewA9DAForm()
+        {
+            A9DAForm form = new A9DAForm();
+            form.MdiParent = this;
+            A9DAFormArry.Add(form);
             form.Show();
             return form;
         }
@@ -148,6 +163,12 @@ namespace SyveTro
                 a2d.A2D_Get_DefPara();
                 return SubArray(a2d.A2D_GetPara, a2d.DataTotal);
             }
+            if (form is A9DAForm)
+            {
+                A9DAForm a9da = (A9DAForm)form;
+                a9da.A9DA_Get_DefPara();
+                return SubArray(a9da.A9DA_GetPara, a9da.DataTotal);
+            }
             if (form is A16DForm)
             {
                 A16DForm a16d = (A16DForm)form;
@@ -228,6 +249,10 @@ namespace SyveTro
                     A2DForm a2d = NewA2DForm();
                     a2d.A2D_OpenPara(para);
                     return a2d;
+                case "A9D+":
+                    A9DAForm a9da = NewA9DAForm();
+                    a9da.A9DA_OpenPara(para);
+                    return a9da;
                 case "A16D":
                     A16DForm a16d = NewA16DForm();
                     a16d.A16D_OpenPara(para);
@@ -266,6 +291,10 @@ namespace SyveTro
             foreach (A2DForm form in A2DFormArry)
             {
                 form.A2D_LanguageSel();
+            }
+            foreach (A9DAForm form in A9DAFormArry)
+            {
+                form.A9DA_LanguageSel();
             }
             foreach (A16DForm form in A16DFormArry)
             {
