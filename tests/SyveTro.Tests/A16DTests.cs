@@ -771,5 +771,32 @@ namespace SyveTro.Tests
                 Assert.Single(Save().Where(l => l.StartsWith("ContactName_")));
             });
         }
+
+        [Fact]
+        public void AllCallTypeRefusedWhenTakenOrNotPermitted()
+        {
+            Ui.Run(() =>
+            {
+                Show("CF12.5Contact");
+                DataGridView grid = C<DataGridView>("dataGridView_DigitalContact");
+                C<Button>("button_ContactAdd").PerformClick();
+                grid.Focus();
+                grid.CurrentCell = grid[1, 2];
+                ComboBox type = C<ComboBox>("comboBox_ContactType");
+                int before = type.SelectedIndex;
+                Assert.Single(Ui.Answering(() => type.SelectedIndex = 2));
+                Assert.Equal(before, type.SelectedIndex);
+
+                Show("CF12.5BasicSet");
+                C<CheckBox>("checkBox_AllCallPermi").Checked = false;
+                Show("CF12.5Contact");
+                grid.CurrentCell = grid[0, 1];
+                Ui.Answering(() => C<Button>("button_ContactDel").PerformClick(), DialogResult.Yes, DialogResult.Yes);
+                grid.CurrentCell = grid[1, 1];
+                Assert.Single(Ui.Answering(() => type.SelectedIndex = 2));
+                Assert.Equal(before, type.SelectedIndex);
+                Assert.DoesNotContain("ContactType_2", Save());
+            });
+        }
     }
 }
