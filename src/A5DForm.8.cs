@@ -523,6 +523,7 @@ namespace SyveTro
         }
         private void textBox_ServicePWd_TextChanged(object sender, EventArgs e)
         {
+            this.A5D_RadioInfo.str_ServicePassWd = this.textBox_ServicePWd.Text;
             if (this.textBox_ServicePWd.Text == ServicePassWord)
             {
                 this.richTextBox_ServiceInfo.Enabled = true;
@@ -593,7 +594,7 @@ namespace SyveTro
         private void A5D_ScanList_AvailableCH(object sender, CpsControlEventArgs e)
         {
             string supportTypeStr = e.Text1;
-            scan updata = new scan(this.A5D_ScanList);
+            PublicClass.ScanList updata = new PublicClass.ScanList(this.A5D_ScanList);
             updata.updata_scanlist(this.g_A5D_CurrentChIndex, supportTypeStr);
         }
 
@@ -601,7 +602,7 @@ namespace SyveTro
         {
             this.A5D_ScanList[0].int_AvailableCH_List.AddRange(new int[] { });
             this.A5D_ScanList[0].int_CHMember_List.AddRange(new int[] { 1, 2 });
-            this.A5D_ScanList[0].int_SpecifiedCH_List.AddRange(new int[] {0, 1, 2 });
+            this.A5D_ScanList[0].int_SpecifiedCH_List.AddRange(new int[] {255, 1, 2 });
 
             for (int i = 0; i < 1; i++)
             {

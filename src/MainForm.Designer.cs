@@ -21,6 +21,7 @@ namespace SyveTro
             this.ToolItem_NewA12D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA10D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA2D = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_NewA5D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA9DA = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA16D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Open = new System.Windows.Forms.ToolStripMenuItem();
@@ -55,6 +56,7 @@ namespace SyveTro
             this.ToolItem_NewA12D,
             this.ToolItem_NewA10D,
             this.ToolItem_NewA2D,
+            this.ToolItem_NewA5D,
             this.ToolItem_NewA9DA,
             this.ToolItem_NewA16D});
             this.ToolItem_New.Name = "ToolItem_New";
@@ -77,6 +79,12 @@ namespace SyveTro
             this.ToolItem_NewA2D.Name = "ToolItem_NewA2D";
             this.ToolItem_NewA2D.Text = "A2D";
             this.ToolItem_NewA2D.Click += new System.EventHandler(this.ToolItem_NewA2D_Click);
+            // 
+            // ToolItem_NewA5D
+            // 
+            this.ToolItem_NewA5D.Name = "ToolItem_NewA5D";
+            this.ToolItem_NewA5D.Text = "A5D";
+            this.ToolItem_NewA5D.Click += new System.EventHandler(this.ToolItem_NewA5D_Click);
             // 
             // ToolItem_NewA9DA
             // 
@@ -150,6 +158,7 @@ namespace SyveTro
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA12D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA10D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA2D;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA5D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA9DA;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA16D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Open;
