@@ -565,6 +565,7 @@ namespace SyveTro.Tests
                 Assert.NotEqual(chinese, label.Text);
                 Assert.Matches("[A-Za-z]", label.Text);
                 Assert.Equal("File", main.MainMenuStrip.Items[0].Text);
+                Assert.Equal("A16D UHF", form.Text);
                 A16DForm english = main.NewA16DForm();
                 Assert.Equal(label.Text, Ui.Find<Label>(english, "label_serialno").Text);
                 ((ToolStripMenuItem)main.MainMenuStrip.Items[1]).DropDownItems[0].PerformClick();
