@@ -25,6 +25,7 @@ namespace SyveTro
             this.ToolItem_NewA5D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA9DA = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA2DA = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_NewA16D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA9D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Open = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Save = new System.Windows.Forms.ToolStripMenuItem();
@@ -62,7 +63,8 @@ namespace SyveTro
             this.ToolItem_NewA5D,
             this.ToolItem_NewA9DA,
             this.ToolItem_NewA2DA,
-            this.ToolItem_NewA9D});
+            this.ToolItem_NewA9D,
+            this.ToolItem_NewA16D});
             this.ToolItem_New.Name = "ToolItem_New";
             this.ToolItem_New.Text = "新建";
             // 
@@ -107,6 +109,12 @@ namespace SyveTro
             this.ToolItem_NewA2DA.Name = "ToolItem_NewA2DA";
             this.ToolItem_NewA2DA.Text = "A2DA";
             this.ToolItem_NewA2DA.Click += new System.EventHandler(this.ToolItem_NewA2DA_Click);
+            // 
+            // ToolItem_NewA16D
+            // 
+            this.ToolItem_NewA16D.Name = "ToolItem_NewA16D";
+            this.ToolItem_NewA16D.Text = "A16D";
+            this.ToolItem_NewA16D.Click += new System.EventHandler(this.ToolItem_NewA16D_Click);
             // 
             // ToolItem_NewA9D
             // 
@@ -178,6 +186,7 @@ namespace SyveTro
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA5D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA9DA;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA2DA;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA16D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA9D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Open;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Save;

@@ -19,6 +19,7 @@ namespace SyveTro
         public List<A5DForm> A5DFormArry = new List<A5DForm>();
         public List<A9DAForm> A9DAFormArry = new List<A9DAForm>();
         public List<A2DAForm> A2DAFormArry = new List<A2DAForm>();
+        public List<A16DForm> A16DFormArry = new List<A16DForm>();
         public List<A9DForm> A9DFormArry = new List<A9DForm>();
 
         private const string Warning = "警告";
@@ -129,6 +130,20 @@ namespace SyveTro
             return form;
         }
 
+        private void ToolItem_NewA16D_Click(object sender, EventArgs e)
+        {
+            NewA16DForm();
+        }
+
+        public A16DForm NewA16DForm()
+        {
+            A16DForm form = new A16DForm();
+            form.MdiParent = this;
+            A16DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
         private void ToolItem_NewA9D_Click(object sender, EventArgs e)
         {
             NewA9DForm();
@@ -232,6 +247,12 @@ namespace SyveTro
                 a2da.A2DA_Get_DefPara();
                 return SubArray(a2da.A2DA_GetPara, a2da.DataTotal);
             }
+            if (form is A16DForm)
+            {
+                A16DForm a16d = (A16DForm)form;
+                a16d.A16D_Get_DefPara();
+                return SubArray(a16d.A16D_GetPara, a16d.DataTotal);
+            }
             if (form is A9DForm)
             {
                 A9DForm a9d = (A9DForm)form;
@@ -328,6 +349,10 @@ namespace SyveTro
                     A2DAForm a2da = NewA2DAForm();
                     a2da.A2DA_OpenPara(para);
                     return a2da;
+                case "A16D":
+                    A16DForm a16d = NewA16DForm();
+                    a16d.A16D_OpenPara(para);
+                    return a16d;
                 case "A9D":
                     A9DForm a9d = NewA9DForm();
                     a9d.A9D_OpenPara(para);
@@ -382,6 +407,10 @@ namespace SyveTro
             foreach (A2DAForm form in A2DAFormArry)
             {
                 form.A2DA_LanguageSel();
+            }
+            foreach (A16DForm form in A16DFormArry)
+            {
+                form.A16D_LanguageSel();
             }
             foreach (A9DForm form in A9DFormArry)
             {
