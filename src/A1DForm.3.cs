@@ -196,7 +196,6 @@ namespace SyveTro
 
         private void dataGridView_OneKeySet_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
-            dataGridView_DigitalContact.AutoGenerateColumns =false;
             Rectangle rectangle = new Rectangle(e.RowBounds.Location.X, e.RowBounds.Location.Y,
                 dataGridView_DigitalContact.RowHeadersWidth - 4, e.RowBounds.Height);
             TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(),
@@ -412,6 +411,7 @@ namespace SyveTro
             }
             //tooltip中文字
             componentResourceManager.ApplyResources(this, "$this");
+            label_ResumeDel.Top = comboBox_ResumeDelay.Top + (comboBox_ResumeDelay.Height - label_ResumeDel.Height) / 2;     //HideItem 把恢复延迟移到了上一行, 资源集中的位置是 A12D 的
         }
         #endregion
     }

@@ -68,6 +68,7 @@ namespace SyveTro
 
         private void textBox_ServicePWd_TextChanged(object sender, EventArgs e)
         {
+            A1D_RadioInfo.str_ServicePassWd = textBox_ServicePWd.Text;
             if (textBox_ServicePWd.Text == ServicePassWord)
             {
                 richTextBox_ServiceInfo.Enabled = true;
@@ -796,7 +797,7 @@ namespace SyveTro
         {
             string str_Rx = e.Text1;
             // #12 - 获取扫描表成功                
-            PublicClass.ScanList Scanlist = new scan(A1D_ScanList);
+            PublicClass.ScanList Scanlist = new PublicClass.ScanList(A1D_ScanList);
             Scanlist.updata_scanlist(g_A1D_CurrentChIndex, str_Rx);
 
         }
@@ -806,7 +807,7 @@ namespace SyveTro
         {
             A1D_ScanList[0].int_AvailableCH_List.AddRange(new int[] { });
             A1D_ScanList[0].int_CHMember_List.AddRange(new int[] { 1, 2 });
-            A1D_ScanList[0].int_SpecifiedCH_List.AddRange(new int[] { 0, 1, 2 });
+            A1D_ScanList[0].int_SpecifiedCH_List.AddRange(new int[] { 255, 1, 2 });
             for (int i = 0; i < 1; i++)
             {
                 A1D_ScanList[i].int_ScanMode = 1;           //扫描方式开启

@@ -33,7 +33,7 @@ namespace SyveTro
         public List<PublicClass.ChannelInfo> A1D_Chinfo = new List<ChannelInfo>();
         public CustomPLDPL A1D_CustomDLDPL = new CustomPLDPL();
 
-        string[] A1D_GetPara = new string[3000];
+        internal string[] A1D_GetPara = new string[3000];
         string[] A1D_SetPara = new string[3000];
 
         public ProgramKey A1D_ProgramKey = new ProgramKey();
@@ -68,6 +68,7 @@ namespace SyveTro
             this.A1D_CFRXGRPList_ComponentInit();        //接收组列表初始化
             this.A1D_ChInfo_ComponentInit();             //信道编程参数设置初始化
             this.A1D_DLDPL_ComponentInit();              //自定义DLDPL变量初始化
+            this.A1D_UIDis(g_A1D_SelectTreeNo);
         }
 
         private void A1DRegistEvent()

@@ -129,6 +129,7 @@ namespace SyveTro
         }
         private void textBox_ServicePWd_TextChanged(object sender, EventArgs e)
         {
+            A2DA_RadioInfo.str_ServicePassWd = textBox_ServicePWd.Text;
             if (textBox_ServicePWd.Text == ServicePassWord)
             {
                 richTextBox_ServiceInfo.Enabled = true;
@@ -211,7 +212,7 @@ namespace SyveTro
         private void A2DA_ScanList_AvailableCH(object sender, CpsControlEventArgs e)
         {
             string sss = e.Text1 as string;
-            scan sc = new scan(A2DA_ScanList);
+            ScanList sc = new ScanList(A2DA_ScanList);
             sc.updata_scanlist(g_A2DA_CurrentChIndex, sss);
         }
 

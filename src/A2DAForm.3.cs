@@ -447,6 +447,7 @@ namespace SyveTro
             // 
             this.splitContainer1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
             this.splitContainer1.Location = new System.Drawing.Point(0, 0);
             this.splitContainer1.Name = "splitContainer1";
             // 
@@ -473,7 +474,7 @@ namespace SyveTro
             this.treeView1.Location = new System.Drawing.Point(0, 0);
             this.treeView1.Name = "treeView1";
             treeNode1.ImageIndex = 0;
-            treeNode1.Name = RadioInfo;
+            treeNode1.Name = "RadioInfo";
             treeNode1.SelectedImageIndex = 0;
             treeNode1.Tag = "201";
             treeNode1.Text = "对讲机信息";

@@ -30,7 +30,7 @@ namespace SyveTro
 
         public PublicClass.CustomPLDPL A9D_CustomDLDPL = new PublicClass.CustomPLDPL();
 
-        private string[] A9D_GetPara = new string[3000];
+        internal string[] A9D_GetPara = new string[3000];
         private string[] A9D_SetPara = new string[3000];
 
         public PublicClass.ProgramKey A9D_ProgramKey = new PublicClass.ProgramKey();
@@ -71,6 +71,7 @@ namespace SyveTro
             A9D_CFRXGRPList_ComponentInit();
             A9D_ChInfo_ComponentInit();
             A9D_DLDPL_ComponentInit();
+            A9D_UIDis(g_A9D_SelectTreeNo);
         }
 
         private void A9DRegistEvent() 

@@ -697,6 +697,11 @@ namespace SyveTro
 
         private void dataGridView_DigitalContact_CellLeave(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
+            if (A9D_DeleteContact_FLAG)
+            {
+                comboBox_ContactType.Visible = false;
+                return;
+            }
             if (e.ColumnIndex == 1)
             {
                 DataGridViewCell cell = dataGridView_DigitalContact.Rows[e.RowIndex].Cells[e.ColumnIndex];

@@ -19,10 +19,13 @@ namespace SyveTro
             this.ToolItem_File = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_New = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA12D = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_NewA1D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA10D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA2D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA5D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA9DA = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_NewA2DA = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolItem_NewA9D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_NewA16D = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Open = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolItem_Save = new System.Windows.Forms.ToolStripMenuItem();
@@ -54,10 +57,13 @@ namespace SyveTro
             // 
             this.ToolItem_New.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ToolItem_NewA12D,
+            this.ToolItem_NewA1D,
             this.ToolItem_NewA10D,
             this.ToolItem_NewA2D,
             this.ToolItem_NewA5D,
             this.ToolItem_NewA9DA,
+            this.ToolItem_NewA2DA,
+            this.ToolItem_NewA9D,
             this.ToolItem_NewA16D});
             this.ToolItem_New.Name = "ToolItem_New";
             this.ToolItem_New.Text = "新建";
@@ -67,6 +73,12 @@ namespace SyveTro
             this.ToolItem_NewA12D.Name = "ToolItem_NewA12D";
             this.ToolItem_NewA12D.Text = "A12D";
             this.ToolItem_NewA12D.Click += new System.EventHandler(this.ToolItem_NewA12D_Click);
+            // 
+            // ToolItem_NewA1D
+            // 
+            this.ToolItem_NewA1D.Name = "ToolItem_NewA1D";
+            this.ToolItem_NewA1D.Text = "A1D";
+            this.ToolItem_NewA1D.Click += new System.EventHandler(this.ToolItem_NewA1D_Click);
             // 
             // ToolItem_NewA10D
             // 
@@ -91,6 +103,18 @@ namespace SyveTro
             this.ToolItem_NewA9DA.Name = "ToolItem_NewA9DA";
             this.ToolItem_NewA9DA.Text = "A9DA";
             this.ToolItem_NewA9DA.Click += new System.EventHandler(this.ToolItem_NewA9DA_Click);
+            // 
+            // ToolItem_NewA2DA
+            // 
+            this.ToolItem_NewA2DA.Name = "ToolItem_NewA2DA";
+            this.ToolItem_NewA2DA.Text = "A2DA";
+            this.ToolItem_NewA2DA.Click += new System.EventHandler(this.ToolItem_NewA2DA_Click);
+            // 
+            // ToolItem_NewA9D
+            // 
+            this.ToolItem_NewA9D.Name = "ToolItem_NewA9D";
+            this.ToolItem_NewA9D.Text = "A9D";
+            this.ToolItem_NewA9D.Click += new System.EventHandler(this.ToolItem_NewA9D_Click);
             // 
             // ToolItem_NewA16D
             // 
@@ -156,10 +180,13 @@ namespace SyveTro
         private System.Windows.Forms.ToolStripMenuItem ToolItem_File;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_New;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA12D;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA1D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA10D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA2D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA5D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA9DA;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA2DA;
+        private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA9D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_NewA16D;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Open;
         private System.Windows.Forms.ToolStripMenuItem ToolItem_Save;

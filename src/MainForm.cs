@@ -13,10 +13,13 @@ namespace SyveTro
         public static bool isMainFormExits = false;
 
         public List<A12DForm> A12DFormArry = new List<A12DForm>();
+        public List<A1DForm> A1DFormArry = new List<A1DForm>();
         public List<A10DForm> A10DFormArry = new List<A10DForm>();
         public List<A2DForm> A2DFormArry = new List<A2DForm>();
         public List<A5DForm> A5DFormArry = new List<A5DForm>();
         public List<A9DAForm> A9DAFormArry = new List<A9DAForm>();
+        public List<A2DAForm> A2DAFormArry = new List<A2DAForm>();
+        public List<A9DForm> A9DFormArry = new List<A9DForm>();
         public List<A16DForm> A16DFormArry = new List<A16DForm>();
 
         private const string Warning = "警告";
@@ -39,6 +42,20 @@ namespace SyveTro
             A12DForm form = new A12DForm();
             form.MdiParent = this;
             A12DFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA1D_Click(object sender, EventArgs e)
+        {
+            NewA1DForm();
+        }
+
+        public A1DForm NewA1DForm()
+        {
+            A1DForm form = new A1DForm();
+            form.MdiParent = this;
+            A1DFormArry.Add(form);
             form.Show();
             return form;
         }
@@ -95,6 +112,34 @@ namespace SyveTro
             A9DAForm form = new A9DAForm();
             form.MdiParent = this;
             A9DAFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA2DA_Click(object sender, EventArgs e)
+        {
+            NewA2DAForm();
+        }
+
+        public A2DAForm NewA2DAForm()
+        {
+            A2DAForm form = new A2DAForm();
+            form.MdiParent = this;
+            A2DAFormArry.Add(form);
+            form.Show();
+            return form;
+        }
+
+        private void ToolItem_NewA9D_Click(object sender, EventArgs e)
+        {
+            NewA9DForm();
+        }
+
+        public A9DForm NewA9DForm()
+        {
+            A9DForm form = new A9DForm();
+            form.MdiParent = this;
+            A9DFormArry.Add(form);
             form.Show();
             return form;
         }
@@ -166,6 +211,12 @@ namespace SyveTro
                 a12d.A12D_Get_DefPara();
                 return SubArray(a12d.A12D_GetPara, a12d.DataTotal);
             }
+            if (form is A1DForm)
+            {
+                A1DForm a1d = (A1DForm)form;
+                a1d.A1D_Get_DefPara();
+                return SubArray(a1d.A1D_GetPara, a1d.DataTotal);
+            }
             if (form is A10DForm)
             {
                 A10DForm a10d = (A10DForm)form;
@@ -189,6 +240,18 @@ namespace SyveTro
                 A9DAForm a9da = (A9DAForm)form;
                 a9da.A9DA_Get_DefPara();
                 return SubArray(a9da.A9DA_GetPara, a9da.DataTotal);
+            }
+            if (form is A2DAForm)
+            {
+                A2DAForm a2da = (A2DAForm)form;
+                a2da.A2DA_Get_DefPara();
+                return SubArray(a2da.A2DA_GetPara, a2da.DataTotal);
+            }
+            if (form is A9DForm)
+            {
+                A9DForm a9d = (A9DForm)form;
+                a9d.A9D_Get_DefPara();
+                return SubArray(a9d.A9D_GetPara, a9d.DataTotal);
             }
             if (form is A16DForm)
             {
@@ -262,6 +325,10 @@ namespace SyveTro
                     A12DForm a12d = NewA12DForm();
                     a12d.A12D_OpenPara(para);
                     return a12d;
+                case "A1D":
+                    A1DForm a1d = NewA1DForm();
+                    a1d.A1D_OpenPara(para);
+                    return a1d;
                 case "A10D":
                     A10DForm a10d = NewA10DForm();
                     a10d.A10D_OpenPara(para);
@@ -278,6 +345,14 @@ namespace SyveTro
                     A9DAForm a9da = NewA9DAForm();
                     a9da.A9DA_OpenPara(para);
                     return a9da;
+                case "A2D+":
+                    A2DAForm a2da = NewA2DAForm();
+                    a2da.A2DA_OpenPara(para);
+                    return a2da;
+                case "A9D":
+                    A9DForm a9d = NewA9DForm();
+                    a9d.A9D_OpenPara(para);
+                    return a9d;
                 case "A16D":
                     A16DForm a16d = NewA16DForm();
                     a16d.A16D_OpenPara(para);
@@ -309,6 +384,10 @@ namespace SyveTro
             {
                 form.A12D_LanguageSel();
             }
+            foreach (A1DForm form in A1DFormArry)
+            {
+                form.A1D_LanguageSel();
+            }
             foreach (A10DForm form in A10DFormArry)
             {
                 form.A10D_LanguageSel();
@@ -324,6 +403,14 @@ namespace SyveTro
             foreach (A9DAForm form in A9DAFormArry)
             {
                 form.A9DA_LanguageSel();
+            }
+            foreach (A2DAForm form in A2DAFormArry)
+            {
+                form.A2DA_LanguageSel();
+            }
+            foreach (A9DForm form in A9DFormArry)
+            {
+                form.A9D_LanguageSel();
             }
             foreach (A16DForm form in A16DFormArry)
             {
