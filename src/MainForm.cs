@@ -208,54 +208,63 @@ namespace SyveTro
             if (form is A12DForm)
             {
                 A12DForm a12d = (A12DForm)form;
+                a12d.SetFocusCancel();
                 a12d.A12D_Get_DefPara();
                 return SubArray(a12d.A12D_GetPara, a12d.DataTotal);
             }
             if (form is A1DForm)
             {
                 A1DForm a1d = (A1DForm)form;
+                a1d.SetFocusCancel();
                 a1d.A1D_Get_DefPara();
                 return SubArray(a1d.A1D_GetPara, a1d.DataTotal);
             }
             if (form is A10DForm)
             {
                 A10DForm a10d = (A10DForm)form;
+                a10d.SetFocusCancel();
                 a10d.A10D_Get_DefPara();
                 return SubArray(a10d.A10D_GetPara, a10d.DataTotal);
             }
             if (form is A2DForm)
             {
                 A2DForm a2d = (A2DForm)form;
+                a2d.SetFocusCancel();
                 a2d.A2D_Get_DefPara();
                 return SubArray(a2d.A2D_GetPara, a2d.DataTotal);
             }
             if (form is A5DForm)
             {
                 A5DForm a5d = (A5DForm)form;
+                a5d.SetFocusCancel();
                 a5d.A5D_Get_DefPara();
                 return SubArray(a5d.A5D_GetPara, a5d.DataTotal);
             }
             if (form is A9DAForm)
             {
                 A9DAForm a9da = (A9DAForm)form;
+                a9da.SetFocusCancel();
                 a9da.A9DA_Get_DefPara();
                 return SubArray(a9da.A9DA_GetPara, a9da.DataTotal);
             }
             if (form is A2DAForm)
             {
                 A2DAForm a2da = (A2DAForm)form;
+                a2da.SetFocusCancel();
                 a2da.A2DA_Get_DefPara();
                 return SubArray(a2da.A2DA_GetPara, a2da.DataTotal);
             }
             if (form is A16DForm)
             {
                 A16DForm a16d = (A16DForm)form;
+                a16d.SetFocusCancel();
                 a16d.A16D_Get_DefPara();
                 return SubArray(a16d.A16D_GetPara, a16d.DataTotal);
             }
             if (form is A9DForm)
             {
                 A9DForm a9d = (A9DForm)form;
+                a9d.SetFocusCancel();
                 a9d.A9D_Get_DefPara();
                 return SubArray(a9d.A9D_GetPara, a9d.DataTotal);
             }

@@ -481,11 +481,16 @@ namespace SyveTro.Tests
             {
                 Show("BasicPra");
                 C<ComboBox>("comboBox_KeyLock").SelectedIndex = 1;
+                Show("CH3");
+                TextBox name = C<TextBox>("textBox_CHName");
+                name.Focus();
+                name.SelectAll();
+                Ui.Keys(name, "Gate");
                 ToolStripMenuItem file = (ToolStripMenuItem)main.MainMenuStrip.Items[0];
                 string path = Path.Combine(dir, "menu.Rce");
                 Ui.FileNames.Enqueue(path);
                 file.DropDownItems[2].PerformClick();
-                Assert.True(File.Exists(path));
+                Assert.Contains("CHName_Gate", File.ReadAllLines(path));
 
                 Ui.FileNames.Enqueue(path);
                 file.DropDownItems[1].PerformClick();
