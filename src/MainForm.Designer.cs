@@ -56,14 +56,14 @@ namespace SyveTro
             // ToolItem_New
             // 
             this.ToolItem_New.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.ToolItem_NewA12D,
             this.ToolItem_NewA1D,
-            this.ToolItem_NewA10D,
             this.ToolItem_NewA2D,
-            this.ToolItem_NewA5D,
-            this.ToolItem_NewA9DA,
             this.ToolItem_NewA2DA,
+            this.ToolItem_NewA5D,
             this.ToolItem_NewA9D,
+            this.ToolItem_NewA9DA,
+            this.ToolItem_NewA10D,
+            this.ToolItem_NewA12D,
             this.ToolItem_NewA16D});
             this.ToolItem_New.Name = "ToolItem_New";
             this.ToolItem_New.Text = "新建";
