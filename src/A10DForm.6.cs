@@ -162,21 +162,21 @@ namespace SyveTro
                 str = AvailableCHlist;//可用频道列表
                 for (int m = 0; m < A10D_ScanList[k].int_AvailableCH_List.Count; m++)
                 {
-                    str += Convert.ToString(A10D_ScanList[k].int_AvailableCH_List[m]);
+                    str += Convert.ToString(A10D_ScanList[k].int_AvailableCH_List[m]).PadLeft(3, '0');
                 }
                 A10D_GetPara[i++] = str;
 
                 str = CHMemberlist;//扫描列表频道组
                 for (int m = 0; m < A10D_ScanList[k].int_CHMember_List.Count; m++)
                 {
-                    str += Convert.ToString(A10D_ScanList[k].int_CHMember_List[m]);
+                    str += Convert.ToString(A10D_ScanList[k].int_CHMember_List[m]).PadLeft(3, '0');
                 }
                 A10D_GetPara[i++] = str;
 
                 str = SpecifiedCHlist;//指定频道
                 for (int m = 0; m < A10D_ScanList[k].int_SpecifiedCH_List.Count; m++)
                 {
-                    str += Convert.ToString(A10D_ScanList[k].int_SpecifiedCH_List[m]);
+                    str += Convert.ToString(A10D_ScanList[k].int_SpecifiedCH_List[m]).PadLeft(3, '0');
                 }
                 A10D_GetPara[i++] = str;
 

@@ -104,30 +104,21 @@ public partial class A10DForm : Form
         {
             str_Temp = A10D_SetPara[int_type++];
             A10D_ScanList[int_TempContactIndex].int_AvailableCH_List.Clear();
-            for (int_TempMem = 0; int_TempMem < str_Temp.Length; int_TempMem++)
+            for (int_TempMem = 0; int_TempMem < str_Temp.Length; int_TempMem += 3)
             {
-                A10D_ScanList[int_TempContactIndex].int_AvailableCH_List.Add(Convert.ToInt32(str_Temp.Substring(int_TempMem, 1)));
+                A10D_ScanList[int_TempContactIndex].int_AvailableCH_List.Add(Convert.ToInt32(str_Temp.Substring(int_TempMem, 3)));
             }
             str_Temp = A10D_SetPara[int_type++];
             A10D_ScanList[int_TempContactIndex].int_CHMember_List.Clear();
-            for (int_TempMem = 0; int_TempMem < str_Temp.Length; int_TempMem++)
+            for (int_TempMem = 0; int_TempMem < str_Temp.Length; int_TempMem += 3)
             {
-                A10D_ScanList[int_TempContactIndex].int_CHMember_List.Add(Convert.ToInt32(str_Temp.Substring(int_TempMem, 1)));
+                A10D_ScanList[int_TempContactIndex].int_CHMember_List.Add(Convert.ToInt32(str_Temp.Substring(int_TempMem, 3)));
             }
             str_Temp = A10D_SetPara[int_type++];
             A10D_ScanList[int_TempContactIndex].int_SpecifiedCH_List.Clear();
-            for (int_TempMem = 0; int_TempMem < str_Temp.Length - 2; int_TempMem++)
+            for (int_TempMem = 0; int_TempMem < str_Temp.Length - 2; int_TempMem += 3)
             {
-                {
-                    if (int_TempMem == 0)
-                    {
-                        A10D_ScanList[int_TempContactIndex].int_SpecifiedCH_List.Add(Convert.ToInt32(str_Temp.Substring(int_TempMem, 3)));
-                    }
-                    else
-                    {
-                        A10D_ScanList[int_TempContactIndex].int_SpecifiedCH_List.Add(Convert.ToInt32(str_Temp.Substring(int_TempMem + 2, 1)));
-                    }
-                }
+                A10D_ScanList[int_TempContactIndex].int_SpecifiedCH_List.Add(Convert.ToInt32(str_Temp.Substring(int_TempMem, 3)));
             }
             A10D_ScanList[int_TempContactIndex].int_ScanMode = Convert.ToInt32(A10D_SetPara[int_type++]);
             A10D_ScanList[int_TempContactIndex].int_TxDesigCH = Convert.ToInt32(A10D_SetPara[int_type++]);

@@ -97,7 +97,7 @@ namespace SyveTro
 
                 for (int j = 0; j < A12D_ScanList[i].int_AvailableCH_List.Count; j++)
                 {
-                    A12D_GetPara[parameterID] += Convert.ToString(A12D_ScanList[i].int_AvailableCH_List[j]);
+                    A12D_GetPara[parameterID] += Convert.ToString(A12D_ScanList[i].int_AvailableCH_List[j]).PadLeft(3, '0');
                 }
                 parameterID++;
 
@@ -106,7 +106,7 @@ namespace SyveTro
 
                 for (int j = 0; j < A12D_ScanList[i].int_CHMember_List.Count; j++)
                 {
-                    A12D_GetPara[parameterID] += Convert.ToString(A12D_ScanList[i].int_CHMember_List[j]);
+                    A12D_GetPara[parameterID] += Convert.ToString(A12D_ScanList[i].int_CHMember_List[j]).PadLeft(3, '0');
                 }
                 parameterID++;
 
@@ -114,7 +114,7 @@ namespace SyveTro
 
                 for (int j = 0; j < A12D_ScanList[i].int_SpecifiedCH_List.Count; j++)
                 {
-                    A12D_GetPara[parameterID] += Convert.ToString(A12D_ScanList[i].int_SpecifiedCH_List[j]);
+                    A12D_GetPara[parameterID] += Convert.ToString(A12D_ScanList[i].int_SpecifiedCH_List[j]).PadLeft(3, '0');
                 }
                 parameterID++;
 

@@ -106,30 +106,23 @@ namespace SyveTro
             {
                 string_temp = A12D_SetPara[int_Rec_DataNum++];
                 A12D_ScanList[i].int_AvailableCH_List.Clear();
-                for (j = 0; j < string_temp.Length; j++)
+                for (j = 0; j < string_temp.Length; j += 3)
                 {
-                    A12D_ScanList[i].int_AvailableCH_List.Add(Convert.ToInt32(string_temp.Substring(j, 1)));
+                    A12D_ScanList[i].int_AvailableCH_List.Add(Convert.ToInt32(string_temp.Substring(j, 3)));
                 }
 
                 string_temp = A12D_SetPara[int_Rec_DataNum++];
                 A12D_ScanList[i].int_CHMember_List.Clear();
-                for (j = 0; j < string_temp.Length; j++)
+                for (j = 0; j < string_temp.Length; j += 3)
                 {
-                    A12D_ScanList[i].int_CHMember_List.Add(Convert.ToInt32(string_temp.Substring(j, 1)));
+                    A12D_ScanList[i].int_CHMember_List.Add(Convert.ToInt32(string_temp.Substring(j, 3)));
                 }
 
                 string_temp = A12D_SetPara[int_Rec_DataNum++];
                 A12D_ScanList[i].int_SpecifiedCH_List.Clear();
-                for (j = 0; j < string_temp.Length - 2; j++)
+                for (j = 0; j < string_temp.Length - 2; j += 3)
                 {
-                    if (j == 0)
-                    {
-                        A12D_ScanList[i].int_SpecifiedCH_List.Add(Convert.ToInt32(string_temp.Substring(j, 3)));
-                    }
-                    else
-                    {
-                        A12D_ScanList[i].int_SpecifiedCH_List.Add(Convert.ToInt32(string_temp.Substring(j + 2, 1)));   
-                    }
+                    A12D_ScanList[i].int_SpecifiedCH_List.Add(Convert.ToInt32(string_temp.Substring(j, 3)));
                 }
                 A12D_ScanList[i].int_ScanMode = Convert.ToInt32(A12D_SetPara[int_Rec_DataNum++]);            
                 A12D_ScanList[i].int_TxDesigCH = Convert.ToInt32(A12D_SetPara[int_Rec_DataNum++]);            

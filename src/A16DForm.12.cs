@@ -149,21 +149,21 @@ namespace SyveTro
                 strTemp = AvailableCHlist;
                 for (int r = 0; r < A16D_ScanList[j].int_AvailableCH_List.Count; r++)
                 {
-                    strTemp += Convert.ToString(A16D_ScanList[j].int_AvailableCH_List[r]);
+                    strTemp += Convert.ToString(A16D_ScanList[j].int_AvailableCH_List[r]).PadLeft(3, '0');
                 }
                 A16D_GetPara[DefParaLen++] = strTemp;
 
                 strTemp = CHMemberlist;
                 for (int s = 0; s < A16D_ScanList[j].int_CHMember_List.Count; s++)
                 {
-                    strTemp += Convert.ToString(A16D_ScanList[j].int_CHMember_List[s]);
+                    strTemp += Convert.ToString(A16D_ScanList[j].int_CHMember_List[s]).PadLeft(3, '0');
                 }
                 A16D_GetPara[DefParaLen++] = strTemp;
 
                 strTemp = SpecifiedCHlist;
                 for (int s = 0; s < A16D_ScanList[j].int_SpecifiedCH_List.Count; s++)
                 {
-                    strTemp += Convert.ToString(A16D_ScanList[j].int_SpecifiedCH_List[s]);
+                    strTemp += Convert.ToString(A16D_ScanList[j].int_SpecifiedCH_List[s]).PadLeft(3, '0');
                 }
                 A16D_GetPara[DefParaLen++] = strTemp;
                 strTemp = ScanMode + Convert.ToString(A16D_ScanList[j].int_ScanMode);

@@ -102,28 +102,21 @@ namespace SyveTro
             {
                 string A16D_ScanListOrder = A16D_SetPara[i++];
                 A16D_ScanList[a].int_AvailableCH_List.Clear();
-                for (int b = 0; b < A16D_ScanListOrder.Length; b++)
+                for (int b = 0; b < A16D_ScanListOrder.Length; b += 3)
                 {
-                    A16D_ScanList[a].int_AvailableCH_List.Add(Convert.ToInt32(A16D_ScanListOrder.Substring(b, 1)));
+                    A16D_ScanList[a].int_AvailableCH_List.Add(Convert.ToInt32(A16D_ScanListOrder.Substring(b, 3)));
                 }
                 A16D_ScanListOrder = A16D_SetPara[i++];
                 A16D_ScanList[a].int_CHMember_List.Clear();
-                for (int b = 0; b < A16D_ScanListOrder.Length; b++)
+                for (int b = 0; b < A16D_ScanListOrder.Length; b += 3)
                 {
-                    A16D_ScanList[a].int_CHMember_List.Add(Convert.ToInt32(A16D_ScanListOrder.Substring(b, 1)));
+                    A16D_ScanList[a].int_CHMember_List.Add(Convert.ToInt32(A16D_ScanListOrder.Substring(b, 3)));
                 }
                 A16D_ScanListOrder = A16D_SetPara[i++];
                 A16D_ScanList[a].int_SpecifiedCH_List.Clear();
-                for (int b = 0; b < A16D_ScanListOrder.Length - 2; b++)
+                for (int b = 0; b < A16D_ScanListOrder.Length - 2; b += 3)
                 {
-                    if (b == 0)
-                    {
-                        A16D_ScanList[a].int_SpecifiedCH_List.Add(Convert.ToInt32(A16D_ScanListOrder.Substring(b, 3)));
-                    }
-                    else
-                    {
-                        A16D_ScanList[a].int_SpecifiedCH_List.Add(Convert.ToInt32(A16D_ScanListOrder.Substring(b + 2, 1)));
-                    }
+                    A16D_ScanList[a].int_SpecifiedCH_List.Add(Convert.ToInt32(A16D_ScanListOrder.Substring(b, 3)));
                 }
                 A16D_ScanList[a].int_ScanMode = Convert.ToInt32(A16D_SetPara[i++]);
                 A16D_ScanList[a].int_TxDesigCH = Convert.ToInt32(A16D_SetPara[i++]);

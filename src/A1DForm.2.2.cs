@@ -95,31 +95,23 @@ namespace SyveTro
             {
                 Temp[32] = A1D_SetPara[int_Index++];  //bytes192-195
                 A1D_ScanList[int_I].int_AvailableCH_List.Clear();
-                for (int_J = 0; int_J < Temp[32].Length; int_J++)
+                for (int_J = 0; int_J < Temp[32].Length; int_J += 3)
                 {
-                    A1D_ScanList[int_I].int_AvailableCH_List.Add(Convert.ToInt32(Temp[32].Substring(int_J, 1)));
+                    A1D_ScanList[int_I].int_AvailableCH_List.Add(Convert.ToInt32(Temp[32].Substring(int_J, 3)));
                 }
                 Temp[33] = A1D_SetPara[int_Index++];  //bytes196-197
                 A1D_ScanList[int_I].int_CHMember_List.Clear();
-                for (int_J = 0; int_J < Temp[33].Length; int_J++)
+                for (int_J = 0; int_J < Temp[33].Length; int_J += 3)
                 {
-                    A1D_ScanList[int_I].int_CHMember_List.Add(Convert.ToInt32(Temp[33].Substring(int_J, 1)));
+                    A1D_ScanList[int_I].int_CHMember_List.Add(Convert.ToInt32(Temp[33].Substring(int_J, 3)));
                 }
                 Temp[34] = A1D_SetPara[int_Index++];  //bytes198-227      
                 A1D_ScanList[int_I].int_SpecifiedCH_List.Clear();
 
-                for (int_J = 0; int_J < Temp[34].Length - 2; int_J++)
+                for (int_J = 0; int_J < Temp[34].Length - 2; int_J += 3)
                 {
-                    if (int_J == 0)
-                    {
-                        A1D_ScanList[int_I].int_SpecifiedCH_List.
-                            Add(Convert.ToInt32(Temp[34].Substring(int_J, 3)));
-                    }
-                    else
-                    {
-                        A1D_ScanList[int_I].int_SpecifiedCH_List.
-                            Add(Convert.ToInt32(Temp[34].Substring(int_J + 2, 1)));
-                    }
+                    A1D_ScanList[int_I].int_SpecifiedCH_List.
+                        Add(Convert.ToInt32(Temp[34].Substring(int_J, 3)));
                 }
 
                 A1D_ScanList[int_I].int_ScanMode = Convert.ToInt32(A1D_SetPara[int_Index++]);  //228

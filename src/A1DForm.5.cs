@@ -140,20 +140,20 @@ namespace SyveTro
                 temp = this.AvailableCHlist;
                 for (int l = 0; l < A1D_ScanList[j].int_AvailableCH_List.Count; l++)
                 {
-                    temp += Convert.ToString(A1D_ScanList[j].int_AvailableCH_List[l]);
+                    temp += Convert.ToString(A1D_ScanList[j].int_AvailableCH_List[l]).PadLeft(3, '0');
                 }
                 A1D_GetPara[index++] = temp;
                 temp = this.CHMemberlist;
                 for (int l = 0; l < A1D_ScanList[j].int_CHMember_List.Count; l++)
                 {
-                    temp += Convert.ToString(A1D_ScanList[j].int_CHMember_List[l]);
+                    temp += Convert.ToString(A1D_ScanList[j].int_CHMember_List[l]).PadLeft(3, '0');
 
                 }
                 A1D_GetPara[index++] = temp;
                 temp = this.SpecifiedCHlist;
                 for (int l = 0; l < A1D_ScanList[j].int_SpecifiedCH_List.Count; l++)
                 {
-                    temp += Convert.ToString(A1D_ScanList[j].int_SpecifiedCH_List[l]);
+                    temp += Convert.ToString(A1D_ScanList[j].int_SpecifiedCH_List[l]).PadLeft(3, '0');
 
                 }
                 A1D_GetPara[index++] = temp;

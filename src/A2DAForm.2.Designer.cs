@@ -148,19 +148,19 @@ namespace SyveTro
                 sss = AvailableCHlist;
                 for (int jj = 0; jj < A2DA_ScanList[ii].int_AvailableCH_List.Count; jj++)
                 {
-                    sss += Convert.ToString(A2DA_ScanList[ii].int_AvailableCH_List[jj]);
+                    sss += Convert.ToString(A2DA_ScanList[ii].int_AvailableCH_List[jj]).PadLeft(3, '0');
                 }
                 A2DA_GetPara[hh++] = sss;
                 sss = CHMemberlist;
                 for (int jj = 0; jj < A2DA_ScanList[ii].int_CHMember_List.Count; jj++)
                 {
-                    sss += Convert.ToString(A2DA_ScanList[ii].int_CHMember_List[jj]);
+                    sss += Convert.ToString(A2DA_ScanList[ii].int_CHMember_List[jj]).PadLeft(3, '0');
                 }
                 A2DA_GetPara[hh++] = sss;
                 sss = SpecifiedCHlist;
                 for (int jj = 0; jj < A2DA_ScanList[ii].int_SpecifiedCH_List.Count; jj++)
                 {
-                    sss += Convert.ToString(A2DA_ScanList[ii].int_SpecifiedCH_List[jj]);
+                    sss += Convert.ToString(A2DA_ScanList[ii].int_SpecifiedCH_List[jj]).PadLeft(3, '0');
                 }
                 A2DA_GetPara[hh++] = sss;
                 sss = ScanMode + Convert.ToString(A2DA_ScanList[ii].int_ScanMode);

@@ -145,19 +145,19 @@ namespace SyveTro
                 EditFormStr = AvailableCHlist;
                 for (int j = 0; j < A2D_ScanList[i].int_AvailableCH_List.Count; j++)
                 {
-                    EditFormStr += Convert.ToString(A2D_ScanList[i].int_AvailableCH_List[j]);
+                    EditFormStr += Convert.ToString(A2D_ScanList[i].int_AvailableCH_List[j]).PadLeft(3, '0');
                 }
                 A2D_GetPara[index++] = EditFormStr;
                 EditFormStr = CHMemberlist;
                 for (int j = 0; j < A2D_ScanList[i].int_CHMember_List.Count; j++)
                 {
-                    EditFormStr += Convert.ToString(A2D_ScanList[i].int_CHMember_List[j]);
+                    EditFormStr += Convert.ToString(A2D_ScanList[i].int_CHMember_List[j]).PadLeft(3, '0');
                 }
                 A2D_GetPara[index++] = EditFormStr;
                 EditFormStr = SpecifiedCHlist;
                 for (int j = 0; j < A2D_ScanList[i].int_SpecifiedCH_List.Count; j++)
                 {
-                    EditFormStr += Convert.ToString(A2D_ScanList[i].int_SpecifiedCH_List[j]);
+                    EditFormStr += Convert.ToString(A2D_ScanList[i].int_SpecifiedCH_List[j]).PadLeft(3, '0');
                 }
                 A2D_GetPara[index++] = EditFormStr;
                 EditFormStr = ScanMode + Convert.ToString(A2D_ScanList[i].int_ScanMode);

@@ -94,28 +94,21 @@ namespace SyveTro
 			{
 				string strScanChMember = A2D_SetPara[int_RadioDataNum++];
 				A2D_ScanList[i].int_AvailableCH_List.Clear();
-				for (int int_ScanBitCount = 0; int_ScanBitCount < strScanChMember.Length; int_ScanBitCount++)
+				for (int int_ScanBitCount = 0; int_ScanBitCount < strScanChMember.Length; int_ScanBitCount += 3)
 				{
-					A2D_ScanList[i].int_AvailableCH_List.Add(Convert.ToInt32(strScanChMember.Substring(int_ScanBitCount, 1)));
+					A2D_ScanList[i].int_AvailableCH_List.Add(Convert.ToInt32(strScanChMember.Substring(int_ScanBitCount, 3)));
 				}
 				strScanChMember = A2D_SetPara[int_RadioDataNum++];
 				A2D_ScanList[i].int_CHMember_List.Clear();
-				for (int int_ScanBitCount = 0; int_ScanBitCount < strScanChMember.Length; int_ScanBitCount++)
+				for (int int_ScanBitCount = 0; int_ScanBitCount < strScanChMember.Length; int_ScanBitCount += 3)
 				{
-					A2D_ScanList[i].int_CHMember_List.Add(Convert.ToInt32(strScanChMember.Substring(int_ScanBitCount, 1)));
+					A2D_ScanList[i].int_CHMember_List.Add(Convert.ToInt32(strScanChMember.Substring(int_ScanBitCount, 3)));
 				}
 				strScanChMember = A2D_SetPara[int_RadioDataNum++];
 				A2D_ScanList[i].int_SpecifiedCH_List.Clear();
-                for (int int_ScanBitCount = 0; int_ScanBitCount < strScanChMember.Length - 2; int_ScanBitCount++)
+                for (int int_ScanBitCount = 0; int_ScanBitCount < strScanChMember.Length - 2; int_ScanBitCount += 3)
 				{
-					if (int_ScanBitCount == 0)
-					{
-						A2D_ScanList[i].int_SpecifiedCH_List.Add(Convert.ToInt32(strScanChMember.Substring(int_ScanBitCount, 3)));
-					}
-					else
-					{
-						A2D_ScanList[i].int_SpecifiedCH_List.Add(Convert.ToInt32(strScanChMember.Substring(int_ScanBitCount + 2, 1)));
-					}
+					A2D_ScanList[i].int_SpecifiedCH_List.Add(Convert.ToInt32(strScanChMember.Substring(int_ScanBitCount, 3)));
 				}
 				A2D_ScanList[i].int_ScanMode = Convert.ToInt32(A2D_SetPara[int_RadioDataNum++]);
 				A2D_ScanList[i].int_TxDesigCH = Convert.ToInt32(A2D_SetPara[int_RadioDataNum++]);

@@ -107,30 +107,23 @@ namespace SyveTro
 						{
 							string str_Scansortlist    		= A2DA_SetPara[cout_1++];
 							A2DA_ScanList[RxGroName_i].int_AvailableCH_List.Clear();
-							   for (str_i = 0; str_i < str_Scansortlist.Length; str_i++)
+							   for (str_i = 0; str_i < str_Scansortlist.Length; str_i += 3)
 							   {
-							   A2DA_ScanList[RxGroName_i].int_AvailableCH_List.Add(Convert.ToInt32(str_Scansortlist.Substring(str_i, 1)));
+							   A2DA_ScanList[RxGroName_i].int_AvailableCH_List.Add(Convert.ToInt32(str_Scansortlist.Substring(str_i, 3)));
 							   }
 						        
 							string str_ScanList    			= A2DA_SetPara[cout_1++];
 							A2DA_ScanList[RxGroName_i].int_CHMember_List.Clear();
-							for (str_j = 0; str_j < str_ScanList.Length; str_j++)
+							for (str_j = 0; str_j < str_ScanList.Length; str_j += 3)
                             {
-								A2DA_ScanList[RxGroName_i].int_CHMember_List.Add(Convert.ToInt32(str_ScanList.Substring(str_j, 1)));
+								A2DA_ScanList[RxGroName_i].int_CHMember_List.Add(Convert.ToInt32(str_ScanList.Substring(str_j, 3)));
                             }
 
 							string str_SpecChList    		= A2DA_SetPara[cout_1++];
 							A2DA_ScanList[RxGroName_i].int_SpecifiedCH_List.Clear();
-							for (str_i = 0; str_i < str_SpecChList.Length - 2; ++str_i )
+							for (str_i = 0; str_i < str_SpecChList.Length - 2; str_i += 3 )
 							{
-								if ( 0 == str_i )
-								{
-									A2DA_ScanList[RxGroName_i].int_SpecifiedCH_List.Add(Convert.ToInt32(str_SpecChList.Substring(str_i, 3)));
-								}
-								else
-								{
-									A2DA_ScanList[RxGroName_i].int_SpecifiedCH_List.Add(Convert.ToInt32(str_SpecChList.Substring(str_i + 2, 1)));
-								}	
+								A2DA_ScanList[RxGroName_i].int_SpecifiedCH_List.Add(Convert.ToInt32(str_SpecChList.Substring(str_i, 3)));
 							}
 
 							A2DA_ScanList[RxGroName_i].int_ScanMode           = Convert.ToInt32(A2DA_SetPara[cout_1++]);

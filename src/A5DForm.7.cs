@@ -191,7 +191,7 @@ namespace SyveTro
 
                 {
 
-                    A5D_GetPara[i] += Convert.ToString((int)A5D_ScanList[j].int_AvailableCH_List[k]);
+                    A5D_GetPara[i] += Convert.ToString((int)A5D_ScanList[j].int_AvailableCH_List[k]).PadLeft(3, '0');
 
                 }
 
@@ -203,7 +203,7 @@ namespace SyveTro
 
                 {
 
-                    A5D_GetPara[i] += Convert.ToString((int)A5D_ScanList[j].int_CHMember_List[k]);
+                    A5D_GetPara[i] += Convert.ToString((int)A5D_ScanList[j].int_CHMember_List[k]).PadLeft(3, '0');
 
                 }
 
@@ -215,7 +215,7 @@ namespace SyveTro
 
                 {
 
-                    A5D_GetPara[i] += Convert.ToString((int)A5D_ScanList[j].int_SpecifiedCH_List[k]);
+                    A5D_GetPara[i] += Convert.ToString((int)A5D_ScanList[j].int_SpecifiedCH_List[k]).PadLeft(3, '0');
 
                 }
 

@@ -95,28 +95,21 @@ namespace SyveTro
             {
                 str = A5D_SetPara[para_Pos++];
                 this.A5D_ScanList[Index].int_AvailableCH_List.Clear();
-                for (i = 0; i < str.Length; i++)
+                for (i = 0; i < str.Length; i += 3)
                 {
-                    this.A5D_ScanList[Index].int_AvailableCH_List.Add(Convert.ToInt32(str.Substring(i, 1)));
+                    this.A5D_ScanList[Index].int_AvailableCH_List.Add(Convert.ToInt32(str.Substring(i, 3)));
                 }
                 str = A5D_SetPara[para_Pos++];
                 this.A5D_ScanList[Index].int_CHMember_List.Clear();
-                for (j = 0; j < str.Length; j++)
+                for (j = 0; j < str.Length; j += 3)
                 {
-                    this.A5D_ScanList[Index].int_CHMember_List.Add(Convert.ToInt32(str.Substring(j, 1)));
+                    this.A5D_ScanList[Index].int_CHMember_List.Add(Convert.ToInt32(str.Substring(j, 3)));
                 }
                 str = A5D_SetPara[para_Pos++];
                 this.A5D_ScanList[Index].int_SpecifiedCH_List.Clear();
-                for (k = 0; k < (str.Length - 2); k++)
+                for (k = 0; k < (str.Length - 2); k += 3)
                 {
-                    if (k == 0)
-                    {
-                        this.A5D_ScanList[Index].int_SpecifiedCH_List.Add(Convert.ToInt32(str.Substring(k, 3)));
-                    }
-                    else
-                    {
-                        this.A5D_ScanList[Index].int_SpecifiedCH_List.Add(Convert.ToInt32(str.Substring(k + 2, 1)));
-                    }
+                    this.A5D_ScanList[Index].int_SpecifiedCH_List.Add(Convert.ToInt32(str.Substring(k, 3)));
                 }
                 this.A5D_ScanList[Index].int_ScanMode = Convert.ToInt32(A5D_SetPara[para_Pos++]);
                 this.A5D_ScanList[Index].int_TxDesigCH = Convert.ToInt32(A5D_SetPara[para_Pos++]);

@@ -178,19 +178,19 @@ namespace SyveTro
                 str = AvailableCHlist;
                 for (int k = 0; k < A9DA_ScanList[z].int_AvailableCH_List.Count; k++)
                 {
-                    str += Convert.ToString(A9DA_ScanList[z].int_AvailableCH_List[k]);
+                    str += Convert.ToString(A9DA_ScanList[z].int_AvailableCH_List[k]).PadLeft(3, '0');
                 }
                 A9DA_GetPara[j++] = str;   //Available CH List1
                 str = CHMemberlist;
                 for (int k = 0; k < A9DA_ScanList[z].int_CHMember_List.Count; k++)
                 {
-                    str += Convert.ToString(A9DA_ScanList[z].int_CHMember_List[k]);
+                    str += Convert.ToString(A9DA_ScanList[z].int_CHMember_List[k]).PadLeft(3, '0');
                 }
                 A9DA_GetPara[j++] = str;   //CH Member List1
                 str = SpecifiedCHlist;
                 for (int k = 0; k < A9DA_ScanList[z].int_SpecifiedCH_List.Count; k++)
                 {
-                    str += Convert.ToString(A9DA_ScanList[z].int_SpecifiedCH_List[k]);
+                    str += Convert.ToString(A9DA_ScanList[z].int_SpecifiedCH_List[k]).PadLeft(3, '0');
                 }
                 A9DA_GetPara[j++] = str;   //Specified CH List1
 

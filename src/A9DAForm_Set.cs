@@ -94,30 +94,23 @@ namespace SyveTro
             {
                 String str_ScanChannel = A9DA_SetPara[A9DA_radioInfo_setnum++];//扫描信道
                 A9DA_ScanList[int_eachScan].int_AvailableCH_List.Clear();
-                for (int i = 0; i < str_ScanChannel.Length; i++)
+                for (int i = 0; i < str_ScanChannel.Length; i += 3)
                 {
-                    A9DA_ScanList[int_eachScan].int_AvailableCH_List.Add(Convert.ToInt32(str_ScanChannel.Substring(i, 1)));
+                    A9DA_ScanList[int_eachScan].int_AvailableCH_List.Add(Convert.ToInt32(str_ScanChannel.Substring(i, 3)));
                 }
 
                 String str_scanGetCH = A9DA_SetPara[A9DA_radioInfo_setnum++];//扫描成员
                 A9DA_ScanList[int_eachScan].int_CHMember_List.Clear();
-                for (int i = 0; i < str_scanGetCH.Length; i++)
+                for (int i = 0; i < str_scanGetCH.Length; i += 3)
                 {
-                    A9DA_ScanList[int_eachScan].int_CHMember_List.Add(Convert.ToInt32(str_scanGetCH.Substring(i, 1)));
+                    A9DA_ScanList[int_eachScan].int_CHMember_List.Add(Convert.ToInt32(str_scanGetCH.Substring(i, 3)));
                 }
 
                 String str_scanPriCH = A9DA_SetPara[A9DA_radioInfo_setnum++];
                 A9DA_ScanList[int_eachScan].int_SpecifiedCH_List.Clear();
-                for (int i = 0; i < str_scanPriCH.Length; i++)
+                for (int i = 0; i < str_scanPriCH.Length; i += 3)
                 {
-                    if (i == 0)
-                    {
-                        A9DA_ScanList[int_eachScan].int_SpecifiedCH_List.Add(Convert.ToInt32(str_scanPriCH.Substring(i, 1)));
-                    }
-                    else
-                    {
-                        A9DA_ScanList[int_eachScan].int_SpecifiedCH_List.Add(Convert.ToInt32(str_scanPriCH.Substring(i, 1)));
-                    }
+                    A9DA_ScanList[int_eachScan].int_SpecifiedCH_List.Add(Convert.ToInt32(str_scanPriCH.Substring(i, 3)));
                 }
                 A9DA_ScanList[int_eachScan].int_ScanMode = Convert.ToInt32(A9DA_SetPara[A9DA_radioInfo_setnum++]);
                 A9DA_ScanList[int_eachScan].int_TxDesigCH = Convert.ToInt32(A9DA_SetPara[A9DA_radioInfo_setnum++]);

@@ -223,21 +223,21 @@ namespace SyveTro
 				node = AvailableCHlist;
 				for (int j = 0; j < A9D_ScanList[i].int_AvailableCH_List.Count; j++)
 				{
-					node += Convert.ToString(A9D_ScanList[i].int_AvailableCH_List[j]);
+					node += Convert.ToString(A9D_ScanList[i].int_AvailableCH_List[j]).PadLeft(3, '0');
 				}
 				A9D_GetPara[getIndex++] = node;
 				
 				node = CHMemberlist;
 				for (int j = 0; j < A9D_ScanList[i].int_CHMember_List.Count; j++)
 				{
-					node += Convert.ToString(A9D_ScanList[i].int_CHMember_List[j]);
+					node += Convert.ToString(A9D_ScanList[i].int_CHMember_List[j]).PadLeft(3, '0');
 				}
 				A9D_GetPara[getIndex++] = node;
 				
 				node = SpecifiedCHlist;
 				for (int j = 0; j < A9D_ScanList[i].int_SpecifiedCH_List.Count; j++)
 				{
-					node += Convert.ToString(A9D_ScanList[i].int_SpecifiedCH_List[j]);
+					node += Convert.ToString(A9D_ScanList[i].int_SpecifiedCH_List[j]).PadLeft(3, '0');
 				}
 				A9D_GetPara[getIndex++] = node;
 				

@@ -105,24 +105,21 @@ namespace SyveTro
             {
                 strConventionSquelch = A9D_SetPara[int_Item++];
                 A9D_ScanList[i5].int_AvailableCH_List.Clear();
-                for (int i1 = 0; i1 < strConventionSquelch.Length; i1++)
+                for (int i1 = 0; i1 < strConventionSquelch.Length; i1 += 3)
                 {
-                    A9D_ScanList[i5].int_AvailableCH_List.Add(Convert.ToInt32(strConventionSquelch.Substring(i1, 1)));
+                    A9D_ScanList[i5].int_AvailableCH_List.Add(Convert.ToInt32(strConventionSquelch.Substring(i1, 3)));
                 }
                 strConventionSquelch = A9D_SetPara[int_Item++];
                 A9D_ScanList[i5].int_CHMember_List.Clear();
-                for (int i1 = 0; i1 < strConventionSquelch.Length; i1++)
+                for (int i1 = 0; i1 < strConventionSquelch.Length; i1 += 3)
                 {
-                    A9D_ScanList[i5].int_CHMember_List.Add(Convert.ToInt32(strConventionSquelch.Substring(i1, 1)));
+                    A9D_ScanList[i5].int_CHMember_List.Add(Convert.ToInt32(strConventionSquelch.Substring(i1, 3)));
                 }
                 strConventionSquelch = A9D_SetPara[int_Item++];
                 A9D_ScanList[i5].int_SpecifiedCH_List.Clear();
-                for (int i1 = 0; i1 < strConventionSquelch.Length - 2; i1++)
+                for (int i1 = 0; i1 < strConventionSquelch.Length - 2; i1 += 3)
                 {
-                    if (i1 == 0)
-                        A9D_ScanList[i5].int_SpecifiedCH_List.Add(Convert.ToInt32(strConventionSquelch.Substring(i1, 3)));
-                    else
-                        A9D_ScanList[i5].int_SpecifiedCH_List.Add(Convert.ToInt32(strConventionSquelch.Substring(i1 + 2, 1)));
+                    A9D_ScanList[i5].int_SpecifiedCH_List.Add(Convert.ToInt32(strConventionSquelch.Substring(i1, 3)));
                 }
 
                 A9D_ScanList[i5].int_ScanMode = Convert.ToInt32(A9D_SetPara[int_Item++]);

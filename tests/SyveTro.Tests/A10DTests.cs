@@ -171,6 +171,19 @@ namespace SyveTro.Tests
                 members.SelectedItem = channel;
                 C<Button>("button_ScanRemove").PerformClick();
                 Assert.DoesNotContain(channel, members.Items.Cast<object>());
+
+                // channels of two or three digits come back as saved
+                ScanList list = form.A10D_ScanList[0];
+                list.int_CHMember_List.AddRange(new[] { 10, 12 });
+                list.int_AvailableCH_List.Add(16);
+                List<int> memberCH = list.int_CHMember_List.ToList(), availableCH = list.int_AvailableCH_List.ToList(), specifiedCH = list.int_SpecifiedCH_List.ToList();
+                SaveAndReopen();
+                Show("Scan");
+                list = form.A10D_ScanList[0];
+                Assert.Equal(memberCH, list.int_CHMember_List);
+                Assert.Equal(availableCH, list.int_AvailableCH_List);
+                Assert.Equal(specifiedCH, list.int_SpecifiedCH_List);
+                Assert.Equal(memberCH.Count, C<ListBox>("listBox_CHMember").Items.Count);
             });
         }
         [Fact]
