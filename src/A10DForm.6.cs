@@ -470,7 +470,7 @@ namespace SyveTro
             //读取数据文件
             string openname = System.Windows.Forms.Application.StartupPath + "\\A10D_DefaultParameters.txt";
 
-            if (!File.Exists(openname))             //判断数据文件是否存在
+            if (!File.Exists(openname) || MainForm.isOpenParaFile)             //判断数据文件是否存在
             {
                 A10D_default_parameters();//打开默认参数
                 return;

@@ -293,7 +293,7 @@ namespace SyveTro
 
             string FilePath = Application.StartupPath + "\\A12D_DefaultParameters.Rce";
 
-            if (!System.IO.File.Exists(FilePath))
+            if (!System.IO.File.Exists(FilePath) || MainForm.isOpenParaFile)
             {
                 A12D_default_parameters();
                 return;

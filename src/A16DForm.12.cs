@@ -431,7 +431,7 @@ namespace SyveTro
             A16D_CFRXGRPList[0].str_GroupMember = new List<string>();
 
             string path_d = Application.StartupPath + "\\A16D_DefaultParameters.Rce"; //默认路径
-            if (!File.Exists(path_d))
+            if (!File.Exists(path_d) || MainForm.isOpenParaFile)
             {
                 A16D_default_parameters();
             }

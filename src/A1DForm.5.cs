@@ -403,7 +403,7 @@ namespace SyveTro
             A1D_CFRXGRPList[0].str_AvailableContact = new List<string>();
             A1D_CFRXGRPList[0].str_GroupMember = new List<string>();
             string path = Application.StartupPath + @"\A1D_DefaultParameters.txt";
-            if (!File.Exists(path))
+            if (!File.Exists(path) || MainForm.isOpenParaFile)
             {
                 A1D_default_parameters();
             }

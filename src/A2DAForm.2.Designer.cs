@@ -432,7 +432,7 @@ namespace SyveTro
             A2DA_CFRXGRPList[0].str_GroupMember = new List<string>();
 
             String fileName = Application.StartupPath + "\\A2DA_DefaultParameters.Rce";
-            if (!File.Exists(fileName))
+            if (!File.Exists(fileName) || MainForm.isOpenParaFile)
             {
                 A2DA_default_parameters();
                 return;

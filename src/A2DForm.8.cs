@@ -417,7 +417,7 @@ namespace SyveTro
             A2D_CFRXGRPList[0].str_GroupMember = new List<string>();
             string strPath = Application.StartupPath + "\\A2D_DefaultParameters.Rce";
 
-            if (!File.Exists(strPath))//假如没有文件，恢复默认出厂参数
+            if (!File.Exists(strPath) || MainForm.isOpenParaFile)//假如没有文件，恢复默认出厂参数
             {
                 A2D_default_parameters();
                 return;

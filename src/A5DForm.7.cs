@@ -568,7 +568,7 @@ namespace SyveTro
 
 
 
-            if (!File.Exists(A5D_defaultDataFile))
+            if (!File.Exists(A5D_defaultDataFile) || MainForm.isOpenParaFile)
 
             {
 

@@ -481,7 +481,7 @@ namespace SyveTro
 
             string file_path = Application.StartupPath + "\\A9DA_DefaultParameters.txt";
 
-            if (!File.Exists(file_path))
+            if (!File.Exists(file_path) || MainForm.isOpenParaFile)
             {
                 A9DA_default_parameters();
                 return;

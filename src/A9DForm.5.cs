@@ -614,7 +614,7 @@ namespace SyveTro
 			A9D_CFRXGRPList[0].str_AvailableContact = new List<string>();
 			A9D_CFRXGRPList[0].str_GroupMember = new List<string>();
 			string FilePath = Application.StartupPath + @"\A9D_DefaultParameters.txt";	
-			if (!File.Exists(FilePath))
+			if (!File.Exists(FilePath) || MainForm.isOpenParaFile)
 			{
 				A9D_default_parameters();
 				return;

@@ -11,6 +11,8 @@ namespace SyveTro
     {
         // 主窗口关闭时为 true, 子窗口关闭时不再询问是否保存
         public static bool isMainFormExits = false;
+        // 打开参数文件时为 true, 新建的机型窗口不读默认参数文件
+        public static bool isOpenParaFile = false;
 
         public List<A12DForm> A12DFormArry = new List<A12DForm>();
         public List<A1DForm> A1DFormArry = new List<A1DForm>();
@@ -328,6 +330,19 @@ namespace SyveTro
                 return null;
             }
 
+            isOpenParaFile = true;
+            try
+            {
+                return OpenParaForm(model, para);
+            }
+            finally
+            {
+                isOpenParaFile = false;
+            }
+        }
+
+        private Form OpenParaForm(string model, string[] para)
+        {
             switch (model)
             {
                 case "A12D":
