@@ -1710,9 +1710,9 @@ namespace SyveTro
 
 			A5D_ProgramKey.int_SP_SB1 = 3;
 			A5D_ProgramKey.int_SP_SB2 = 18;
-			A5D_ProgramKey.int_SP_A = SetKey1_Index;
-			A5D_ProgramKey.int_SP_B = SetKey2_Index;
-			A5D_ProgramKey.int_SP_C = Tree_UserDefDPL;
+			A5D_ProgramKey.int_SP_A = 0;
+			A5D_ProgramKey.int_SP_B = 0;
+			A5D_ProgramKey.int_SP_C = 0;
 
 			A5D_ProgramKey.int_LP_SB1 = 17;
 			A5D_ProgramKey.int_LP_SB2 = 1;

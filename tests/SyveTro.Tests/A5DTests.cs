@@ -175,17 +175,23 @@ namespace SyveTro.Tests
             Ui.Run(() =>
             {
                 Show("programKey");
-                C<ComboBox>("comboBox_SPSB1").SelectedIndex = 5;
+                ComboBox sb1 = C<ComboBox>("comboBox_SPSB1");
+                int light = sb1.Items.IndexOf("背光灯");
+                Assert.Empty(Ui.Answering(() => sb1.SelectedIndex = light));
+                Assert.Equal(light, sb1.SelectedIndex);
                 ComboBox spb = C<ComboBox>("comboBox_SPSB2");
                 int before = spb.SelectedIndex;
-                List<string> shown = Ui.Answering(() => spb.SelectedIndex = 5);
+                List<string> shown = Ui.Answering(() => spb.SelectedIndex = light);
                 Assert.Single(shown);
                 Assert.Equal(before, spb.SelectedIndex);
+                int preset = spb.Items.IndexOf("预设信道键 1");
+                Assert.Empty(Ui.Answering(() => spb.SelectedIndex = preset));
 
-                Assert.Contains("SPSB1_5", Save());
+                Assert.Contains("SPSB1_" + light, Save());
                 SaveAndReopen();
                 Show("programKey");
-                Assert.Equal(5, C<ComboBox>("comboBox_SPSB1").SelectedIndex);
+                Assert.Equal(light, C<ComboBox>("comboBox_SPSB1").SelectedIndex);
+                Assert.Equal(preset, C<ComboBox>("comboBox_SPSB2").SelectedIndex);
             });
         }
 
