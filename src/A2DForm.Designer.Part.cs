@@ -2431,10 +2431,7 @@ namespace SyveTro
             "扫描键",
             "脱网",
             "背光灯",
-            "录音键",
-            "回放键",
             "区域键",
-            "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
@@ -2465,10 +2462,7 @@ namespace SyveTro
             "扫描键",
             "脱网",
             "背光灯",
-            "录音键",
-            "回放键",
             "区域键",
-            "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
@@ -2499,10 +2493,7 @@ namespace SyveTro
             "扫描键",
             "脱网",
             "背光灯",
-            "录音键",
-            "回放键",
             "区域键",
-            "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
@@ -2533,10 +2524,7 @@ namespace SyveTro
             "扫描键",
             "脱网",
             "背光灯",
-            "录音键",
-            "回放键",
             "区域键",
-            "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
@@ -2568,10 +2556,7 @@ namespace SyveTro
             "扫描键",
             "脱网",
             "背光灯",
-            "录音键",
-            "回放键",
             "区域键",
-            "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
@@ -2660,14 +2645,14 @@ namespace SyveTro
             "2.0",
             "2.5",
             "3.0"});
-            this.comboBox_LongKeyTime.Location = new System.Drawing.Point(159, 11);
+            this.comboBox_LongKeyTime.Location = new System.Drawing.Point(159, 15);
             this.comboBox_LongKeyTime.Name = "comboBox_LongKeyTime";
             this.comboBox_LongKeyTime.Size = new System.Drawing.Size(62, 20);
             this.comboBox_LongKeyTime.TabIndex = 21;
             // 
             // label_LongKTime
             // 
-            this.label_LongKTime.Location = new System.Drawing.Point(13, 11);
+            this.label_LongKTime.Location = new System.Drawing.Point(13, 17);
             this.label_LongKTime.Name = "label_LongKTime";
             this.label_LongKTime.Size = new System.Drawing.Size(145, 16);
             this.label_LongKTime.TabIndex = 20;
@@ -2691,10 +2676,7 @@ namespace SyveTro
             "扫描键",
             "脱网",
             "背光灯",
-            "录音键",
-            "回放键",
             "区域键",
-            "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
@@ -2725,10 +2707,7 @@ namespace SyveTro
             "扫描键",
             "脱网",
             "背光灯",
-            "录音键",
-            "回放键",
             "区域键",
-            "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
@@ -2759,10 +2738,7 @@ namespace SyveTro
             "扫描键",
             "脱网",
             "背光灯",
-            "录音键",
-            "回放键",
             "区域键",
-            "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
@@ -2793,10 +2769,7 @@ namespace SyveTro
             "扫描键",
             "脱网",
             "背光灯",
-            "录音键",
-            "回放键",
             "区域键",
-            "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
@@ -2827,10 +2800,7 @@ namespace SyveTro
             "扫描键",
             "脱网",
             "背光灯",
-            "录音键",
-            "回放键",
             "区域键",
-            "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
@@ -2901,7 +2871,7 @@ namespace SyveTro
             this.dataGridView_OneKeySet.Location = new System.Drawing.Point(19, 250);
             this.dataGridView_OneKeySet.Name = "dataGridView_OneKeySet";
             this.dataGridView_OneKeySet.RowTemplate.Height = 23;
-            this.dataGridView_OneKeySet.Size = new System.Drawing.Size(608, 136);
+            this.dataGridView_OneKeySet.Size = new System.Drawing.Size(608, 162);
             this.dataGridView_OneKeySet.TabIndex = 0;
             // 
             // comboBox_HomeKey

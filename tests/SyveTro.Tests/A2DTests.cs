@@ -185,10 +185,28 @@ namespace SyveTro.Tests
                 Assert.Single(shown);
                 Assert.Equal(before, sb2.SelectedIndex);
 
+                // Home信道键 and 预设信道键 1 on long-press SB2 / SB1 open the Home and preset 1 channel lists
+                ComboBox home = C<ComboBox>("comboBox_HomeKey"), preset1 = C<ComboBox>("comboBox_SetKeyOne");
+                Assert.False(home.Enabled);
+                Assert.False(preset1.Enabled);
+                ComboBox lsb1 = C<ComboBox>("comboBox_LPSB1"), lsb2 = C<ComboBox>("comboBox_LPSB2");
+                lsb2.SelectedIndex = lsb2.Items.IndexOf("Home信道键");
+                lsb1.SelectedIndex = lsb1.Items.IndexOf("预设信道键 1");
+                Assert.True(home.Enabled);
+                Assert.True(preset1.Enabled);
+                home.SelectedIndex = 1;
+                preset1.SelectedIndex = 2;
+                string homeChannel = home.Text, preset1Channel = preset1.Text;
+
                 Assert.Contains("SPSB1_5", Save());
                 SaveAndReopen();
                 Show("programKey");
                 Assert.Equal(5, C<ComboBox>("comboBox_SPSB1").SelectedIndex);
+                Assert.Equal("Home信道键", C<ComboBox>("comboBox_LPSB2").Text);
+                Assert.Equal("预设信道键 1", C<ComboBox>("comboBox_LPSB1").Text);
+                Assert.True(C<ComboBox>("comboBox_HomeKey").Enabled);
+                Assert.Equal(homeChannel, C<ComboBox>("comboBox_HomeKey").Text);
+                Assert.Equal(preset1Channel, C<ComboBox>("comboBox_SetKeyOne").Text);
             });
         }
 
