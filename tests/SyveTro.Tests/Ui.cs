@@ -21,6 +21,8 @@ namespace SyveTro.Tests
             thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
+            // Mono's file dialogs start in the Desktop folder and refuse every name while it is missing.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
         }
 
         // Message boxes shown while a test body runs, and the answers still to give.
@@ -29,9 +31,12 @@ namespace SyveTro.Tests
         // File names to give the next open or save dialogs; with none, a dialog is cancelled.
         public static Queue<string> FileNames = new Queue<string>();
         static System.Windows.Forms.Timer timer;
+        // Set when a body did not finish: the UI thread is still in it, and no later body can run.
+        static bool stuck;
 
         public static void Run(Action body)
         {
+            if (stuck) throw new TimeoutException("UI thread is still in an earlier test");
             Exception error = null;
             ManualResetEventSlim done = new ManualResetEventSlim();
             queue.Add(() =>
@@ -49,7 +54,7 @@ namespace SyveTro.Tests
                 if (error == null && shown.Count > 0) error = new Exception("unexpected message box: " + shown[0]);
                 done.Set();
             });
-            if (!done.Wait(TimeSpan.FromMinutes(2))) throw new TimeoutException("UI thread did not finish");
+            if (!done.Wait(TimeSpan.FromMinutes(2))) { stuck = true; throw new TimeoutException("UI thread did not finish"); }
             if (error != null) throw new Exception("on the UI thread", error);
         }
 
