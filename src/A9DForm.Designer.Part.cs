@@ -2393,19 +2393,12 @@ namespace SyveTro
             "一键呼叫 6",
             "扫描键",
             "脱网",
-            "背光灯",
-            "录音键",
-            "回放键",
-            "区域键",
             "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
             "ESCAlert 键",
-            "信道号播报键",
-            "Home信道键",
-            "预设信道键 1",
-            "预设信道键 2"});
+            "信道号播报键"});
             this.comboBox_SPC.Location = new System.Drawing.Point(65, 161);
             this.comboBox_SPC.Name = "comboBox_SPC";
             this.comboBox_SPC.Size = new System.Drawing.Size(161, 20);
@@ -2427,19 +2420,12 @@ namespace SyveTro
             "一键呼叫 6",
             "扫描键",
             "脱网",
-            "背光灯",
-            "录音键",
-            "回放键",
-            "区域键",
             "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
             "ESCAlert 键",
-            "信道号播报键",
-            "Home信道键",
-            "预设信道键 1",
-            "预设信道键 2"});
+            "信道号播报键"});
             this.comboBox_SPB.Location = new System.Drawing.Point(65, 131);
             this.comboBox_SPB.Name = "comboBox_SPB";
             this.comboBox_SPB.Size = new System.Drawing.Size(161, 20);
@@ -2461,19 +2447,12 @@ namespace SyveTro
             "一键呼叫 6",
             "扫描键",
             "脱网",
-            "背光灯",
-            "录音键",
-            "回放键",
-            "区域键",
             "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
             "ESCAlert 键",
-            "信道号播报键",
-            "Home信道键",
-            "预设信道键 1",
-            "预设信道键 2"});
+            "信道号播报键"});
             this.comboBox_SPSB2.Location = new System.Drawing.Point(65, 71);
             this.comboBox_SPSB2.Name = "comboBox_SPSB2";
             this.comboBox_SPSB2.Size = new System.Drawing.Size(161, 20);
@@ -2495,19 +2474,12 @@ namespace SyveTro
             "一键呼叫 6",
             "扫描键",
             "脱网",
-            "背光灯",
-            "录音键",
-            "回放键",
-            "区域键",
             "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
             "ESCAlert 键",
-            "信道号播报键",
-            "Home信道键",
-            "预设信道键 1",
-            "预设信道键 2"});
+            "信道号播报键"});
             this.comboBox_SPA.Location = new System.Drawing.Point(65, 101);
             this.comboBox_SPA.Name = "comboBox_SPA";
             this.comboBox_SPA.Size = new System.Drawing.Size(161, 20);
@@ -2530,19 +2502,12 @@ namespace SyveTro
             "一键呼叫 6",
             "扫描键",
             "脱网",
-            "背光灯",
-            "录音键",
-            "回放键",
-            "区域键",
             "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
             "ESCAlert 键",
-            "信道号播报键",
-            "Home信道键",
-            "预设信道键 1",
-            "预设信道键 2"});
+            "信道号播报键"});
             this.comboBox_SPSB1.Location = new System.Drawing.Point(65, 41);
             this.comboBox_SPSB1.Name = "comboBox_SPSB1";
             this.comboBox_SPSB1.Size = new System.Drawing.Size(161, 20);
@@ -2653,19 +2618,12 @@ namespace SyveTro
             "一键呼叫 6",
             "扫描键",
             "脱网",
-            "背光灯",
-            "录音键",
-            "回放键",
-            "区域键",
             "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
             "ESCAlert 键",
-            "信道号播报键",
-            "Home信道键",
-            "预设信道键 1",
-            "预设信道键 2"});
+            "信道号播报键"});
             this.comboBox_LPC.Location = new System.Drawing.Point(68, 161);
             this.comboBox_LPC.Name = "comboBox_LPC";
             this.comboBox_LPC.Size = new System.Drawing.Size(153, 20);
@@ -2687,19 +2645,12 @@ namespace SyveTro
             "一键呼叫 6",
             "扫描键",
             "脱网",
-            "背光灯",
-            "录音键",
-            "回放键",
-            "区域键",
             "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
             "ESCAlert 键",
-            "信道号播报键",
-            "Home信道键",
-            "预设信道键 1",
-            "预设信道键 2"});
+            "信道号播报键"});
             this.comboBox_LPB.Location = new System.Drawing.Point(68, 131);
             this.comboBox_LPB.Name = "comboBox_LPB";
             this.comboBox_LPB.Size = new System.Drawing.Size(153, 20);
@@ -2721,19 +2672,12 @@ namespace SyveTro
             "一键呼叫 6",
             "扫描键",
             "脱网",
-            "背光灯",
-            "录音键",
-            "回放键",
-            "区域键",
             "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
             "ESCAlert 键",
-            "信道号播报键",
-            "Home信道键",
-            "预设信道键 1",
-            "预设信道键 2"});
+            "信道号播报键"});
             this.comboBox_LPSB2.Location = new System.Drawing.Point(68, 71);
             this.comboBox_LPSB2.Name = "comboBox_LPSB2";
             this.comboBox_LPSB2.Size = new System.Drawing.Size(153, 20);
@@ -2755,19 +2699,12 @@ namespace SyveTro
             "一键呼叫 6",
             "扫描键",
             "脱网",
-            "背光灯",
-            "录音键",
-            "回放键",
-            "区域键",
             "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
             "ESCAlert 键",
-            "信道号播报键",
-            "Home信道键",
-            "预设信道键 1",
-            "预设信道键 2"});
+            "信道号播报键"});
             this.comboBox_LPA.Location = new System.Drawing.Point(68, 101);
             this.comboBox_LPA.Name = "comboBox_LPA";
             this.comboBox_LPA.Size = new System.Drawing.Size(153, 20);
@@ -2789,19 +2726,12 @@ namespace SyveTro
             "一键呼叫 6",
             "扫描键",
             "脱网",
-            "背光灯",
-            "录音键",
-            "回放键",
-            "区域键",
             "扫描信道临时删除键",
             "电池电量指示键",
             "混合扫描键",
             "混合模式开关",
             "ESCAlert 键",
-            "信道号播报键",
-            "Home信道键",
-            "预设信道键 1",
-            "预设信道键 2"});
+            "信道号播报键"});
             this.comboBox_LPSB1.Location = new System.Drawing.Point(68, 41);
             this.comboBox_LPSB1.Name = "comboBox_LPSB1";
             this.comboBox_LPSB1.Size = new System.Drawing.Size(153, 20);

@@ -99,19 +99,12 @@ namespace SyveTro
                                                     languageSource.SetLan_CN_EN[28],
                                                     languageSource.SetLan_CN_EN[29],
                                                     languageSource.SetLan_CN_EN[30],
-                                                    languageSource.SetLan_CN_EN[31],
-                                                    languageSource.SetLan_CN_EN[32],
-                                                    languageSource.SetLan_CN_EN[33],
-                                                    languageSource.SetLan_CN_EN[34],
                                                     languageSource.SetLan_CN_EN[35],
                                                     languageSource.SetLan_CN_EN[36],
                                                     languageSource.SetLan_CN_EN[37],
                                                     languageSource.SetLan_CN_EN[38],
                                                     languageSource.SetLan_CN_EN[39],
-                                                    languageSource.SetLan_CN_EN[40],
-                                                    languageSource.SetLan_CN_EN[41],
-                                                    languageSource.SetLan_CN_EN[42],
-                                                    languageSource.SetLan_CN_EN[43]});
+                                                    languageSource.SetLan_CN_EN[40]});
             //sbutton2
             comboBox_SPSB2.Items.Clear();
             comboBox_SPSB2.Items.AddRange(new object[] { 
@@ -127,19 +120,12 @@ namespace SyveTro
                                                     languageSource.SetLan_CN_EN[28],
                                                     languageSource.SetLan_CN_EN[29],
                                                     languageSource.SetLan_CN_EN[30],
-                                                    languageSource.SetLan_CN_EN[31],
-                                                    languageSource.SetLan_CN_EN[32],
-                                                    languageSource.SetLan_CN_EN[33],
-                                                    languageSource.SetLan_CN_EN[34],
                                                     languageSource.SetLan_CN_EN[35],
                                                     languageSource.SetLan_CN_EN[36],
                                                     languageSource.SetLan_CN_EN[37],
                                                     languageSource.SetLan_CN_EN[38],
                                                     languageSource.SetLan_CN_EN[39],
-                                                    languageSource.SetLan_CN_EN[40],
-                                                    languageSource.SetLan_CN_EN[41],
-                                                    languageSource.SetLan_CN_EN[42],
-                                                    languageSource.SetLan_CN_EN[43]});
+                                                    languageSource.SetLan_CN_EN[40]});
             //sbuttonAB
             comboBox_SPA.Items.Clear();
             comboBox_SPA.Items.AddRange(new object[] { 
@@ -155,19 +141,12 @@ namespace SyveTro
                                                     languageSource.SetLan_CN_EN[28],
                                                     languageSource.SetLan_CN_EN[29],
                                                     languageSource.SetLan_CN_EN[30],
-                                                    languageSource.SetLan_CN_EN[31],
-                                                    languageSource.SetLan_CN_EN[32],
-                                                    languageSource.SetLan_CN_EN[33],
-                                                    languageSource.SetLan_CN_EN[34],
                                                     languageSource.SetLan_CN_EN[35],
                                                     languageSource.SetLan_CN_EN[36],
                                                     languageSource.SetLan_CN_EN[37],
                                                     languageSource.SetLan_CN_EN[38],
                                                     languageSource.SetLan_CN_EN[39],
-                                                    languageSource.SetLan_CN_EN[40],
-                                                    languageSource.SetLan_CN_EN[41],
-                                                    languageSource.SetLan_CN_EN[42],
-                                                    languageSource.SetLan_CN_EN[43]});
+                                                    languageSource.SetLan_CN_EN[40]});
             //sbuttonB
             comboBox_SPB.Items.Clear();
             comboBox_SPB.Items.AddRange(new object[] { 
@@ -183,19 +162,12 @@ namespace SyveTro
                                                     languageSource.SetLan_CN_EN[28],
                                                     languageSource.SetLan_CN_EN[29],
                                                     languageSource.SetLan_CN_EN[30],
-                                                    languageSource.SetLan_CN_EN[31],
-                                                    languageSource.SetLan_CN_EN[32],
-                                                    languageSource.SetLan_CN_EN[33],
-                                                    languageSource.SetLan_CN_EN[34],
                                                     languageSource.SetLan_CN_EN[35],
                                                     languageSource.SetLan_CN_EN[36],
                                                     languageSource.SetLan_CN_EN[37],
                                                     languageSource.SetLan_CN_EN[38],
                                                     languageSource.SetLan_CN_EN[39],
-                                                    languageSource.SetLan_CN_EN[40],
-                                                    languageSource.SetLan_CN_EN[41],
-                                                    languageSource.SetLan_CN_EN[42],
-                                                    languageSource.SetLan_CN_EN[43]});
+                                                    languageSource.SetLan_CN_EN[40]});
             //sbuttonC
             comboBox_SPC.Items.Clear();
             comboBox_SPC.Items.AddRange(new object[] { 
@@ -211,19 +183,12 @@ namespace SyveTro
                                                     languageSource.SetLan_CN_EN[28],
                                                     languageSource.SetLan_CN_EN[29],
                                                     languageSource.SetLan_CN_EN[30],
-                                                    languageSource.SetLan_CN_EN[31],
-                                                    languageSource.SetLan_CN_EN[32],
-                                                    languageSource.SetLan_CN_EN[33],
-                                                    languageSource.SetLan_CN_EN[34],
                                                     languageSource.SetLan_CN_EN[35],
                                                     languageSource.SetLan_CN_EN[36],
                                                     languageSource.SetLan_CN_EN[37],
                                                     languageSource.SetLan_CN_EN[38],
                                                     languageSource.SetLan_CN_EN[39],
-                                                    languageSource.SetLan_CN_EN[40],
-                                                    languageSource.SetLan_CN_EN[41],
-                                                    languageSource.SetLan_CN_EN[42],
-                                                    languageSource.SetLan_CN_EN[43]});
+                                                    languageSource.SetLan_CN_EN[40]});
             //lsbutton1
             comboBox_LPSB1.Items.Clear();
             comboBox_LPSB1.Items.AddRange(new object[] { 
@@ -239,19 +204,12 @@ namespace SyveTro
                                                     languageSource.SetLan_CN_EN[28],
                                                     languageSource.SetLan_CN_EN[29],
                                                     languageSource.SetLan_CN_EN[30],
-                                                    languageSource.SetLan_CN_EN[31],
-                                                    languageSource.SetLan_CN_EN[32],
-                                                    languageSource.SetLan_CN_EN[33],
-                                                    languageSource.SetLan_CN_EN[34],
                                                     languageSource.SetLan_CN_EN[35],
                                                     languageSource.SetLan_CN_EN[36],
                                                     languageSource.SetLan_CN_EN[37],
                                                     languageSource.SetLan_CN_EN[38],
                                                     languageSource.SetLan_CN_EN[39],
-                                                    languageSource.SetLan_CN_EN[40],
-                                                    languageSource.SetLan_CN_EN[41],
-                                                    languageSource.SetLan_CN_EN[42],
-                                                    languageSource.SetLan_CN_EN[43]});
+                                                    languageSource.SetLan_CN_EN[40]});
             //lsbutton2
             comboBox_LPSB2.Items.Clear();
             comboBox_LPSB2.Items.AddRange(new object[] { 
@@ -267,19 +225,12 @@ namespace SyveTro
                                                     languageSource.SetLan_CN_EN[28],
                                                     languageSource.SetLan_CN_EN[29],
                                                     languageSource.SetLan_CN_EN[30],
-                                                    languageSource.SetLan_CN_EN[31],
-                                                    languageSource.SetLan_CN_EN[32],
-                                                    languageSource.SetLan_CN_EN[33],
-                                                    languageSource.SetLan_CN_EN[34],
                                                     languageSource.SetLan_CN_EN[35],
                                                     languageSource.SetLan_CN_EN[36],
                                                     languageSource.SetLan_CN_EN[37],
                                                     languageSource.SetLan_CN_EN[38],
                                                     languageSource.SetLan_CN_EN[39],
-                                                    languageSource.SetLan_CN_EN[40],
-                                                    languageSource.SetLan_CN_EN[41],
-                                                    languageSource.SetLan_CN_EN[42],
-                                                    languageSource.SetLan_CN_EN[43]});
+                                                    languageSource.SetLan_CN_EN[40]});
             //lsbuttonAB
             comboBox_LPA.Items.Clear();
             comboBox_LPA.Items.AddRange(new object[] { 
@@ -295,19 +246,12 @@ namespace SyveTro
                                                     languageSource.SetLan_CN_EN[28],
                                                     languageSource.SetLan_CN_EN[29],
                                                     languageSource.SetLan_CN_EN[30],
-                                                    languageSource.SetLan_CN_EN[31],
-                                                    languageSource.SetLan_CN_EN[32],
-                                                    languageSource.SetLan_CN_EN[33],
-                                                    languageSource.SetLan_CN_EN[34],
                                                     languageSource.SetLan_CN_EN[35],
                                                     languageSource.SetLan_CN_EN[36],
                                                     languageSource.SetLan_CN_EN[37],
                                                     languageSource.SetLan_CN_EN[38],
                                                     languageSource.SetLan_CN_EN[39],
-                                                    languageSource.SetLan_CN_EN[40],
-                                                    languageSource.SetLan_CN_EN[41],
-                                                    languageSource.SetLan_CN_EN[42],
-                                                    languageSource.SetLan_CN_EN[43]});
+                                                    languageSource.SetLan_CN_EN[40]});
             //lsbuttonB
             comboBox_LPB.Items.Clear();
             comboBox_LPB.Items.AddRange(new object[] { 
@@ -323,19 +267,12 @@ namespace SyveTro
                                                     languageSource.SetLan_CN_EN[28],
                                                     languageSource.SetLan_CN_EN[29],
                                                     languageSource.SetLan_CN_EN[30],
-                                                    languageSource.SetLan_CN_EN[31],
-                                                    languageSource.SetLan_CN_EN[32],
-                                                    languageSource.SetLan_CN_EN[33],
-                                                    languageSource.SetLan_CN_EN[34],
                                                     languageSource.SetLan_CN_EN[35],
                                                     languageSource.SetLan_CN_EN[36],
                                                     languageSource.SetLan_CN_EN[37],
                                                     languageSource.SetLan_CN_EN[38],
                                                     languageSource.SetLan_CN_EN[39],
-                                                    languageSource.SetLan_CN_EN[40],
-                                                    languageSource.SetLan_CN_EN[41],
-                                                    languageSource.SetLan_CN_EN[42],
-                                                    languageSource.SetLan_CN_EN[43]});
+                                                    languageSource.SetLan_CN_EN[40]});
             //lsbuttonC
             comboBox_LPC.Items.Clear();
             comboBox_LPC.Items.AddRange(new object[] { 
@@ -351,19 +288,12 @@ namespace SyveTro
                                                     languageSource.SetLan_CN_EN[28],
                                                     languageSource.SetLan_CN_EN[29],
                                                     languageSource.SetLan_CN_EN[30],
-                                                    languageSource.SetLan_CN_EN[31],
-                                                    languageSource.SetLan_CN_EN[32],
-                                                    languageSource.SetLan_CN_EN[33],
-                                                    languageSource.SetLan_CN_EN[34],
                                                     languageSource.SetLan_CN_EN[35],
                                                     languageSource.SetLan_CN_EN[36],
                                                     languageSource.SetLan_CN_EN[37],
                                                     languageSource.SetLan_CN_EN[38],
                                                     languageSource.SetLan_CN_EN[39],
-                                                    languageSource.SetLan_CN_EN[40],
-                                                    languageSource.SetLan_CN_EN[41],
-                                                    languageSource.SetLan_CN_EN[42],
-                                                    languageSource.SetLan_CN_EN[43]});
+                                                    languageSource.SetLan_CN_EN[40]});
             //signaling
             comboBox_StunType.Items.Clear();
             comboBox_StunType.Items.AddRange(new object[] { 

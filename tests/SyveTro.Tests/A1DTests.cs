@@ -185,17 +185,20 @@ namespace SyveTro.Tests
             Ui.Run(() =>
             {
                 Show("programKey");
-                C<ComboBox>("comboBox_SPSB1").SelectedIndex = 5;
-                ComboBox spb = C<ComboBox>("comboBox_SPSB2");
+                ComboBox sb1 = C<ComboBox>("comboBox_SPSB1"), spb = C<ComboBox>("comboBox_SPSB2");
+                Assert.Equal("混合扫描键", spb.Text);
+                Assert.Equal("电池电量指示键", C<ComboBox>("comboBox_LPSB1").Text);
+                Assert.Equal("监听键", C<ComboBox>("comboBox_LPSB2").Text);
+                sb1.SelectedIndex = sb1.Items.IndexOf("信道号播报键");
                 int before = spb.SelectedIndex;
-                List<string> shown = Ui.Answering(() => spb.SelectedIndex = 5);
+                List<string> shown = Ui.Answering(() => spb.SelectedIndex = sb1.SelectedIndex);
                 Assert.Single(shown);
                 Assert.Equal(before, spb.SelectedIndex);
 
-                Assert.Contains("SPSB1_5", Save());
+                Assert.Contains("SPSB1_17", Save());
                 SaveAndReopen();
                 Show("programKey");
-                Assert.Equal(5, C<ComboBox>("comboBox_SPSB1").SelectedIndex);
+                Assert.Equal("信道号播报键", C<ComboBox>("comboBox_SPSB1").Text);
             });
         }
 
