@@ -14,7 +14,11 @@ namespace SyveTro
         private void dgvDetails_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             this.A10D_DigitalContactEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
-            A10D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            if (A10D_DigitalContactEditingControl.ContextMenuStrip == null)
+                A10D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            this.A10D_DigitalContactEditingControl.KeyPress -= new KeyPressEventHandler(EditingControl_KeyPress);
+            this.A10D_DigitalContactEditingControl.KeyUp -= new KeyEventHandler(EditingControl_KeyUp);
+            this.A10D_DigitalContactEditingControl.KeyDown -= new KeyEventHandler(EditingControl_KeyDown);
             this.A10D_DigitalContactEditingControl.KeyPress += new KeyPressEventHandler(EditingControl_KeyPress);
             this.A10D_DigitalContactEditingControl.KeyUp += new KeyEventHandler(EditingControl_KeyUp);
             this.A10D_DigitalContactEditingControl.KeyDown += new KeyEventHandler(EditingControl_KeyDown);
