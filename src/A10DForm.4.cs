@@ -318,7 +318,7 @@ namespace SyveTro
             string tempString = string.Empty;
             int strLength = str.Length;
             int getLength = 0;
-            int numForStrCount = 0;
+            int numForStrCount = strLength;
 
             #region 获取字符的长度
 
