@@ -37,7 +37,7 @@ namespace SyveTro
                     g_CombKeyPress = true;
                 }
             }
-            if (e.KeyValue == '.')
+            if (e.KeyValue == '.' || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
                 g_KeyPress = true;
         }
 
@@ -103,7 +103,7 @@ namespace SyveTro
                     g_CombKeyPress = true;
                 }
             }
-            if (e.KeyValue == '.')
+            if (e.KeyValue == '.' || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
                 g_KeyPress = true;
 
         }
@@ -246,7 +246,7 @@ namespace SyveTro
         //It should be -1 position on digitalcontact_array.
         private Image A10D_GetContactTypeIcon(int ui_index, bool include_none)
         {
-            Image image_return = imageList2.Images[0];
+            Image image_return = null;
             int digitalcontact_array_index = -1;
 
             if (include_none)
@@ -283,7 +283,7 @@ namespace SyveTro
                         break;
                 }
             }
-            return image_return;
+            return image_return ?? imageList2.Images[0];
         }
 
         //-----Add Type to combobox-----
@@ -300,8 +300,10 @@ namespace SyveTro
             {
                 string dropDownCaption = (string)combo.Items[e.Index];
                 Image icon = A10D_GetContactTypeIcon(e.Index, true);
-                Bitmap bmp = new Bitmap(icon);
-                StringFormat sf = new StringFormat();
+                using (Bitmap bmp = new Bitmap(icon))
+                using (StringFormat sf = new StringFormat())
+                {
+                icon.Dispose();
                 sf.Alignment = StringAlignment.Near;
                 sf.LineAlignment = StringAlignment.Center;
                 bmp.MakeTransparent(Color.White);
@@ -310,32 +312,36 @@ namespace SyveTro
                 // if use "(e.State & DrawItemState.ComboBoxEdit) != 0", then cursor masked combobox item text
                 if ((e.State & DrawItemState.Disabled) != 0)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(this.BackColor), r);
+                    using (SolidBrush backBrush = new SolidBrush(this.BackColor))
+                        e.Graphics.FillRectangle(backBrush, r);
                     e.Graphics.DrawImage(bmp, r.Left, r.Top);
                     e.Graphics.DrawString(dropDownCaption, e.Font,
-                        new SolidBrush(System.Drawing.SystemColors.GrayText), textRect, sf);
+                        System.Drawing.SystemBrushes.GrayText, textRect, sf);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(System.Drawing.SystemColors.ControlLight), r);
+                    e.Graphics.FillRectangle(System.Drawing.SystemBrushes.ControlLight, r);
                     e.Graphics.DrawImage(bmp, r.Left, r.Top);
-                    e.Graphics.DrawString(dropDownCaption, e.Font, new SolidBrush(System.Drawing.SystemColors.WindowText), textRect, sf);
+                    e.Graphics.DrawString(dropDownCaption, e.Font, System.Drawing.SystemBrushes.WindowText, textRect, sf);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(System.Drawing.SystemColors.ControlLight), r);
+                    e.Graphics.FillRectangle(System.Drawing.SystemBrushes.ControlLight, r);
                     e.Graphics.DrawImage(bmp, r.Left, r.Top);
-                    e.Graphics.DrawString(dropDownCaption, e.Font, new SolidBrush(System.Drawing.SystemColors.WindowText), textRect, sf);
+                    e.Graphics.DrawString(dropDownCaption, e.Font, System.Drawing.SystemBrushes.WindowText, textRect, sf);
                     e.DrawFocusRectangle();
                 }
                 else
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(e.BackColor), r);
+                    using (SolidBrush backBrush = new SolidBrush(e.BackColor))
+                        e.Graphics.FillRectangle(backBrush, r);
                     e.Graphics.DrawImage(bmp, r.Left, r.Top);
-                    e.Graphics.DrawString(dropDownCaption, e.Font, new SolidBrush(e.ForeColor), textRect, sf);
+                    using (SolidBrush foreBrush = new SolidBrush(e.ForeColor))
+                        e.Graphics.DrawString(dropDownCaption, e.Font, foreBrush, textRect, sf);
                     e.DrawFocusRectangle();
+                }
                 }
             }
         }
@@ -478,8 +484,7 @@ namespace SyveTro
             sw_checkSUM.WriteLine(str_checkSUM);
             sw_checkSUM.Close();
             sw_checkSUM.Dispose();
-            File.SetAttributes(DataFileName, FileAttributes.System);
-            File.SetAttributes(DataFileName, FileAttributes.ReadOnly);
+            File.SetAttributes(DataFileName, FileAttributes.System | FileAttributes.ReadOnly);
         }
     }
 }
