@@ -175,6 +175,7 @@ namespace SyveTro
         private void comboBox_CallTable_DropDownClosed(object sender, EventArgs e)
         {
             comboBox_CallTable.DrawMode = DrawMode.Normal;
+            if (comboBox_CallTable.SelectedIndex < 0) return;
             int i = dataGridView_OneKeySet.CurrentRow.Index;
             A10D_OneKeySet[i].int_CallTable = comboBox_CallTable.SelectedIndex;
             dt_OneKeySet.Rows[i][1] = A10D_ProgramKey.CallTable_Contact[A10D_OneKeySet[i].int_CallTable];
@@ -196,38 +197,41 @@ namespace SyveTro
                 string text = (string)combo.Items[e.Index];
                 Image image = A10D_GetContactTypeIcon(e.Index, false);
                 Bitmap itemSelectedIcon = new Bitmap(image);
+                image.Dispose();
                 StringFormat stringFormat = new StringFormat();
                 stringFormat.Alignment = StringAlignment.Near;
                 stringFormat.LineAlignment = StringAlignment.Center;
                 itemSelectedIcon.MakeTransparent(Color.White);
                 if ((e.State & DrawItemState.Disabled) != 0)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(this.BackColor), drawRect);
+                    using (SolidBrush backBrush = new SolidBrush(this.BackColor)) e.Graphics.FillRectangle(backBrush, drawRect);
                     e.Graphics.DrawImage(itemSelectedIcon, drawRect.Left, drawRect.Top);
-                    e.Graphics.DrawString(text, e.Font, new SolidBrush(this.ForeColor), textRect, stringFormat);
+                    using (SolidBrush foreBrush = new SolidBrush(this.ForeColor)) e.Graphics.DrawString(text, e.Font, foreBrush, textRect, stringFormat);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), drawRect);
+                    using (SolidBrush backBrush = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(backBrush, drawRect);
                     e.Graphics.DrawImage(itemSelectedIcon, drawRect.Left, drawRect.Top);
-                    e.Graphics.DrawString(text, e.Font, new SolidBrush(SystemColors.WindowText), textRect, stringFormat);
+                    using (SolidBrush foreBrush = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(text, e.Font, foreBrush, textRect, stringFormat);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), drawRect);
+                    using (SolidBrush backBrush = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(backBrush, drawRect);
                     e.Graphics.DrawImage(itemSelectedIcon, drawRect.Left, drawRect.Top);
-                    e.Graphics.DrawString(text, e.Font, new SolidBrush(SystemColors.WindowText), textRect, stringFormat);
+                    using (SolidBrush foreBrush = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(text, e.Font, foreBrush, textRect, stringFormat);
                     e.DrawFocusRectangle();
                 }
                 else
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(e.BackColor), drawRect);
+                    using (SolidBrush backBrush = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(backBrush, drawRect);
                     e.Graphics.DrawImage(itemSelectedIcon, drawRect.Left, drawRect.Top);
-                    e.Graphics.DrawString(text, e.Font, new SolidBrush(e.ForeColor), textRect, stringFormat);
+                    using (SolidBrush foreBrush = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(text, e.Font, foreBrush, textRect, stringFormat);
                     e.DrawFocusRectangle();
                 }
+                itemSelectedIcon.Dispose();
+                stringFormat.Dispose();
             }
         }
         #endregion
