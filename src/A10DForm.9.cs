@@ -152,9 +152,9 @@ namespace SyveTro
         {           
             string strTemp = this.richTextBox_ServiceInfo.Text;
             int rss = System.Text.Encoding.Default.GetByteCount(strTemp);
-            if (rss == A10D_CUSTOM_CTCSS_127)
+            if (rss < A10D_CUSTOM_CTCSS_129)
             {
-                Rich_Temp = GetString(strTemp, A10D_CUSTOM_CTCSS_127);
+                Rich_Temp = strTemp;
             }
 
             if (rss == A10D_CUSTOM_CTCSS_129)
@@ -174,7 +174,7 @@ namespace SyveTro
 
         private void richTextBox_ServiceInfo_Leave(object sender, EventArgs e)
         {
-            if (this.A10D_RadioInfo.str_ServiceInfo != this.richTextBox_ServiceInfo.Text)
+            if (this.A10D_RadioInfo.str_ServiceInfo != this.richTextBox_ServiceInfo.Text.Replace("\n", "\u0001"))
             {
                 this.A10D_RadioInfo.int_ServInfoStatus = 1;
                 this.A10D_RadioInfo.str_ServiceInfo = this.richTextBox_ServiceInfo.Text.Replace("\n", "\u0001");
