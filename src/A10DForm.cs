@@ -395,7 +395,7 @@ namespace SyveTro
             comboBox_ContactType.Visible = false;
 
             //Set comboBox_gCallPriority
-            comboBox_gCallPriority.Items.AddRange(new object[] { "无", "高", });
+            comboBox_gCallPriority.Items.AddRange(new object[] { A10D_LanValue_Array[0], A10D_LanValue_Array[18], });
             comboBox_gCallPriority.AutoCompleteMode = AutoCompleteMode.Suggest;
             comboBox_gCallPriority.AutoCompleteSource = AutoCompleteSource.ListItems;
             comboBox_gCallPriority.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -506,6 +506,7 @@ namespace SyveTro
                 {
                     dt_DigitalContact.Rows[i][2] = this.A10D_DigitalContact[i].str_ContactID;
                 }
+                dt_DigitalContact.Rows[i][3] = this.GetDigitalCallLevel(A10D_DigitalContact[i].int_gCallPriority);
                 this.A10D_DigitalContact_CallAllDis(contact_type, i);
             }
             dt_DigitalContact.AcceptChanges();  //rows are not marked as changed. 
