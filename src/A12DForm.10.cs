@@ -22,7 +22,11 @@ namespace SyveTro
         {
 
             A12D_DigitalContactEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
-            A12D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            if (A12D_DigitalContactEditingControl.ContextMenuStrip == null)
+                A12D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            A12D_DigitalContactEditingControl.KeyPress -= new KeyPressEventHandler(EditingControl_KeyPress);
+            A12D_DigitalContactEditingControl.KeyUp -= new System.Windows.Forms.KeyEventHandler(EditingControl_KeyUp);
+            A12D_DigitalContactEditingControl.KeyDown -= new System.Windows.Forms.KeyEventHandler(EditingControl_KeyDown);
             A12D_DigitalContactEditingControl.KeyPress += new KeyPressEventHandler(EditingControl_KeyPress);
             A12D_DigitalContactEditingControl.KeyUp += new System.Windows.Forms.KeyEventHandler(EditingControl_KeyUp);
             A12D_DigitalContactEditingControl.KeyDown += new System.Windows.Forms.KeyEventHandler(EditingControl_KeyDown);
