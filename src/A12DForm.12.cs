@@ -264,7 +264,7 @@ namespace SyveTro
 
         private Image A12D_GetContactTypeIcon(int ui_index, bool include_none)
         {
-            Image icon = imageList2.Images[0];
+            Image icon = null;
             int contact_index = -1;
 
             if (true == include_none)
@@ -306,7 +306,7 @@ namespace SyveTro
                 }
             }
 
-            return icon;
+            return icon ?? imageList2.Images[0];
         }
 
         private void comboBox_TxName_DrawItem(object sender, DrawItemEventArgs e)
@@ -328,6 +328,7 @@ namespace SyveTro
                 string strContant = (string)cmb.Items[e.Index];
                 Image icon = A12D_GetContactTypeIcon(e.Index, true);
                 Bitmap Imgic = new Bitmap(icon);
+                icon.Dispose();
                 StringFormat stringFormat = new StringFormat();
                 stringFormat.Alignment = StringAlignment.Near;
                 stringFormat.LineAlignment = StringAlignment.Center;
@@ -335,32 +336,34 @@ namespace SyveTro
 
                 if ((e.State & DrawItemState.Disabled) == DrawItemState.Disabled)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(BackColor), rect);
+                    using (SolidBrush backBrush = new SolidBrush(BackColor)) e.Graphics.FillRectangle(backBrush, rect);
                     e.Graphics.DrawImage(Imgic, rect.Left, rect.Top);
-                    e.Graphics.DrawString(strContant, e.Font, new SolidBrush(SystemColors.GrayText), rectString, stringFormat);
+                    e.Graphics.DrawString(strContant, e.Font, SystemBrushes.GrayText, rectString, stringFormat);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), rect);
+                    e.Graphics.FillRectangle(SystemBrushes.ControlLight, rect);
                     e.Graphics.DrawImage(Imgic, rect.Left, rect.Top);
-                    e.Graphics.DrawString(strContant, e.Font, new SolidBrush(SystemColors.WindowText), rectString, stringFormat);
+                    e.Graphics.DrawString(strContant, e.Font, SystemBrushes.WindowText, rectString, stringFormat);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), rect);
+                    e.Graphics.FillRectangle(SystemBrushes.ControlLight, rect);
                     e.Graphics.DrawImage(Imgic, rect.Left, rect.Top);
-                    e.Graphics.DrawString(strContant, e.Font, new SolidBrush(SystemColors.WindowText), rectString, stringFormat);
+                    e.Graphics.DrawString(strContant, e.Font, SystemBrushes.WindowText, rectString, stringFormat);
                     e.DrawFocusRectangle();
                 }
                 else
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(e.BackColor), rect);
+                    using (SolidBrush backBrush = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(backBrush, rect);
                     e.Graphics.DrawImage(Imgic, rect.Left, rect.Top);
-                    e.Graphics.DrawString(strContant, e.Font, new SolidBrush(e.ForeColor), rectString, stringFormat);
+                    using (SolidBrush foreBrush = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(strContant, e.Font, foreBrush, rectString, stringFormat);
                     e.DrawFocusRectangle();
                 }
+                Imgic.Dispose();
+                stringFormat.Dispose();
             }
         }
 
@@ -522,7 +525,7 @@ namespace SyveTro
             sw2.Dispose();
 
             File.SetAttributes(FilePath, FileAttributes.System);
-            File.SetAttributes(FilePath, FileAttributes.ReadOnly);  //파일을 읽기 전용으로 설정
+            File.SetAttributes(FilePath, FileAttributes.System | FileAttributes.ReadOnly);  //파일을 읽기 전용으로 설정
             /*SUM- STR{End}*/
         }
         #endregion
