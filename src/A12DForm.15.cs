@@ -184,6 +184,9 @@ namespace SyveTro
 			// 20120509 改成Cellvalue
 			int dgv_SelectIndex = this.dataGridView_OneKeySet.CurrentRow.Index;
 			
+			if (this.comboBox_CallTable.SelectedIndex < 0)
+				return;
+			
 			A12D_OneKeySet[dgv_SelectIndex].int_CallTable = this.comboBox_CallTable.SelectedIndex;
 
 			dt_OneKeySet.Rows[dgv_SelectIndex][1] = this.A12D_ProgramKey.CallTable_Contact[this.A12D_OneKeySet[dgv_SelectIndex].int_CallTable];
@@ -208,6 +211,7 @@ namespace SyveTro
 				String Items = (String)lst.Items[e.Index];
 				Image itemIcon = A12D_GetContactTypeIcon(e.Index, false);
 				Bitmap bm = new Bitmap(itemIcon);
+				itemIcon.Dispose();
 				StringFormat drawformat = new StringFormat();
 				drawformat.Alignment = StringAlignment.Near;
 				drawformat.LineAlignment = StringAlignment.Center;
@@ -216,35 +220,37 @@ namespace SyveTro
 
 				if ((e.State & DrawItemState.Disabled) != 0)
 				{
-					e.Graphics.FillRectangle(new SolidBrush(base.BackColor), DrawRect);
+					using (Brush br = new SolidBrush(base.BackColor)) e.Graphics.FillRectangle(br, DrawRect);
 					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
-					e.Graphics.DrawString(Items, e.Font, new SolidBrush(base.ForeColor), rect, drawformat);
+					using (Brush br = new SolidBrush(base.ForeColor)) e.Graphics.DrawString(Items, e.Font, br, rect, drawformat);
 					e.DrawFocusRectangle();
 				}
 				else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus |
 				                     DrawItemState.NoAccelerator | DrawItemState.NoFocusRect |
 				                     DrawItemState.Selected))
 				{
-					e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), e.Bounds);
+					using (Brush br = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(br, e.Bounds);
 					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
-					e.Graphics.DrawString(Items, e.Font, new SolidBrush(SystemColors.WindowText), rect, drawformat);
+					using (Brush br = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(Items, e.Font, br, rect, drawformat);
 					e.DrawFocusRectangle();
 
 				}
 				else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
 				{
-					e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), e.Bounds);
+					using (Brush br = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(br, e.Bounds);
 					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
-					e.Graphics.DrawString(Items, e.Font, new SolidBrush(SystemColors.WindowText), rect, drawformat);
+					using (Brush br = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(Items, e.Font, br, rect, drawformat);
 					e.DrawFocusRectangle();
 				}
 				else
 				{
-					e.Graphics.FillRectangle(new SolidBrush(e.BackColor), DrawRect);
+					using (Brush br = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(br, DrawRect);
 					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
-					e.Graphics.DrawString(Items, e.Font, new SolidBrush(e.ForeColor), rect, drawformat);
+					using (Brush br = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(Items, e.Font, br, rect, drawformat);
 					e.DrawFocusRectangle();
 				}
+				bm.Dispose();
+				drawformat.Dispose();
 			}
 			
 		}
