@@ -143,9 +143,9 @@ namespace SyveTro
             string[] hanzi = new string[1] { richTextBox_ServiceInfo.Text };//保留需要验证的字符。
             int textLength = System.Text.Encoding.Default.GetByteCount(hanzi[0]);//计算字符长度
 
-            if (textLength == A12D_CUSTOM_CTCSS_127)
+            if (textLength < A12D_CUSTOM_CTCSS_129)
             {
-                Rich_Temp = GetString(hanzi[0], A12D_CUSTOM_CTCSS_127);
+                Rich_Temp = hanzi[0];
             }
 
             if (textLength == A12D_CUSTOM_CTCSS_129)
@@ -163,7 +163,7 @@ namespace SyveTro
 
         private void richTextBox_ServiceInfo_Leave(object sender, EventArgs e)
         {
-            if (A12D_RadioInfo.str_ServiceInfo != richTextBox_ServiceInfo.Text)
+            if (A12D_RadioInfo.str_ServiceInfo != richTextBox_ServiceInfo.Text.Replace("\n", Convert.ToChar(1).ToString()))
             {
                 A12D_RadioInfo.int_ServInfoStatus = 1;
                 A12D_RadioInfo.str_ServiceInfo = richTextBox_ServiceInfo.Text.Replace("\n", Convert.ToChar(1).ToString());
