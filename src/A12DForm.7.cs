@@ -1093,7 +1093,7 @@ namespace SyveTro
             // textBox_VerifyPWd
             // 
             this.textBox_VerifyPWd.Location = new System.Drawing.Point(194, 43);
-            this.textBox_VerifyPWd.MaxLength = 4;
+            this.textBox_VerifyPWd.MaxLength = 8;
             this.textBox_VerifyPWd.Name = "textBox_VerifyPWd";
             this.textBox_VerifyPWd.PasswordChar = '*';
             this.textBox_VerifyPWd.Size = new System.Drawing.Size(96, 21);
@@ -1111,7 +1111,7 @@ namespace SyveTro
             // textBox_CodePlugPWd
             // 
             this.textBox_CodePlugPWd.Location = new System.Drawing.Point(194, 13);
-            this.textBox_CodePlugPWd.MaxLength = 4;
+            this.textBox_CodePlugPWd.MaxLength = 8;
             this.textBox_CodePlugPWd.Name = "textBox_CodePlugPWd";
             this.textBox_CodePlugPWd.PasswordChar = '*';
             this.textBox_CodePlugPWd.Size = new System.Drawing.Size(96, 21);
