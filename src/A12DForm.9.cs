@@ -591,6 +591,7 @@ namespace SyveTro
                 {
                     dt_DigitalContact.Rows[contact_cnt][2] = A12D_DigitalContact[contact_cnt].str_ContactID;
                 }
+                dt_DigitalContact.Rows[contact_cnt][3] = GetDigitalCallLevel(A12D_DigitalContact[contact_cnt].int_gCallPriority);
                     
                 A12D_DigitalContact_CallAllDis(type, contact_cnt);
             }
