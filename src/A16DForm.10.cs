@@ -161,7 +161,7 @@ namespace SyveTro
         }
         private void A16D_SMSSetting_UIDis()
         {
-            for (int i = 0; i < A16D_SMS_OutBox.Count - 1; i++)
+            for (int i = 0; i < A16D_SMS_OutBox.Count; i++)
             {
                 string str = A16D_SMS_OutBox[i].str_OutSMSContent;
                 this.dt_OutBox.Rows[i][0] = str;
@@ -312,6 +312,10 @@ namespace SyveTro
         private void dataGridView_OutBox_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             A16D_SMSContentEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
+            A16D_SMSContentEditingControl.KeyPress -= new KeyPressEventHandler(this.SMSEditControl_KeyPress);
+            A16D_SMSContentEditingControl.KeyUp -= new KeyEventHandler(this.SMSEditControl_KeyUp);
+            A16D_SMSContentEditingControl.MouseUp -= new MouseEventHandler(this.SMSEditControl_KeyUp);
+            this.dataGridView_OutBox.CellValueChanged -= new DataGridViewCellEventHandler(this.dataGridView_OutBox_CellEndEdit);
             A16D_SMSContentEditingControl.KeyPress += new KeyPressEventHandler(this.SMSEditControl_KeyPress);
             A16D_SMSContentEditingControl.KeyUp += new KeyEventHandler(this.SMSEditControl_KeyUp);
             A16D_SMSContentEditingControl.MouseUp += new MouseEventHandler(this.SMSEditControl_KeyUp);
