@@ -160,6 +160,10 @@ namespace SyveTro
             comboBox_CallTable.DrawMode = DrawMode.Normal;
 
             int Index = dataGridView_OneKeySet.CurrentRow.Index;
+            if (comboBox_CallTable.SelectedIndex < 0)
+            {
+                return;
+            }
             A16D_OneKeySet[Index].int_CallTable = comboBox_CallTable.SelectedIndex;
             dt_OneKeySet.Rows[Index][1] = A16D_ProgramKey.CallTable_Contact[A16D_OneKeySet[Index].int_CallTable];
             Com_Type_Change(Index);
@@ -178,39 +182,50 @@ namespace SyveTro
             {
                 string value = (string)comboBox.Items[e.Index];
                 Image img = A16D_GetContactTypeIcon(e.Index, false);
-                Bitmap bmp = new Bitmap(img);
-                StringFormat sf = new StringFormat();
-                sf.Alignment = StringAlignment.Near;
-                sf.LineAlignment = StringAlignment.Center;
-                bmp.MakeTransparent(Color.White);
-                if ((e.State & DrawItemState.Disabled) != 0)
+                using (Bitmap bmp = new Bitmap(img))
+                using (StringFormat sf = new StringFormat())
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(this.BackColor), focusRect);//控件变灰
-                    e.Graphics.DrawImage(bmp, focusRect.Left, focusRect.Top);
-                    e.Graphics.DrawString(value, e.Font, new SolidBrush(this.ForeColor), textRect, sf);
+                img.Dispose();
+                    sf.Alignment = StringAlignment.Near;
+                    sf.LineAlignment = StringAlignment.Center;
+                    bmp.MakeTransparent(Color.White);
+                    if ((e.State & DrawItemState.Disabled) != 0)
+                    {
+                        using (SolidBrush backBrush = new SolidBrush(this.BackColor))
+                        using (SolidBrush foreBrush = new SolidBrush(this.ForeColor))
+                        {
+                            e.Graphics.FillRectangle(backBrush, focusRect);//控件变灰
+                            e.Graphics.DrawImage(bmp, focusRect.Left, focusRect.Top);
+                            e.Graphics.DrawString(value, e.Font, foreBrush, textRect, sf);
+                        }
+                        e.DrawFocusRectangle();
+                        return;
+                    }
+                    if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
+                    {
+                        e.Graphics.FillRectangle(SystemBrushes.ControlLight, focusRect);
+                        e.Graphics.DrawImage(bmp, focusRect.Left, focusRect.Top);
+                        e.Graphics.DrawString(value, e.Font, SystemBrushes.WindowText, textRect, sf);
+                        e.DrawFocusRectangle();
+                        return;
+                    }
+                    if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected))
+                    {
+                        e.Graphics.FillRectangle(SystemBrushes.ControlLight, focusRect);
+                        e.Graphics.DrawImage(bmp, focusRect.Left, focusRect.Top);
+                        e.Graphics.DrawString(value, e.Font, SystemBrushes.WindowText, textRect, sf);
+                        e.DrawFocusRectangle();
+                        return;
+                    }
+                    using (SolidBrush backBrush = new SolidBrush(e.BackColor))
+                    using (SolidBrush foreBrush = new SolidBrush(e.ForeColor))
+                    {
+                        e.Graphics.FillRectangle(backBrush, focusRect);
+                        e.Graphics.DrawImage(bmp, focusRect.Left, focusRect.Top);
+                        e.Graphics.DrawString(value, e.Font, foreBrush, textRect, sf);
+                    }
                     e.DrawFocusRectangle();
-                    return;
                 }
-                if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
-                {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), focusRect);
-                    e.Graphics.DrawImage(bmp, focusRect.Left, focusRect.Top);
-                    e.Graphics.DrawString(value, e.Font, new SolidBrush(SystemColors.WindowText), textRect, sf);
-                    e.DrawFocusRectangle();
-                    return;
-                }
-                if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected))
-                {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), focusRect);
-                    e.Graphics.DrawImage(bmp, focusRect.Left, focusRect.Top);
-                    e.Graphics.DrawString(value, e.Font, new SolidBrush(SystemColors.WindowText), textRect, sf);
-                    e.DrawFocusRectangle();
-                    return;
-                }
-                e.Graphics.FillRectangle(new SolidBrush(e.BackColor), focusRect);
-                e.Graphics.DrawImage(bmp, focusRect.Left, focusRect.Top);
-                e.Graphics.DrawString(value, e.Font, new SolidBrush(e.ForeColor), textRect, sf);
-                e.DrawFocusRectangle();
             }
         }
 
