@@ -264,7 +264,7 @@ namespace SyveTro
 
         private void richTextBox_ServiceInfo_Leave(object sender, EventArgs e)
         {
-            if (A16D_RadioInfo.str_ServiceInfo != richTextBox_ServiceInfo.Text)
+            if (A16D_RadioInfo.str_ServiceInfo != richTextBox_ServiceInfo.Text.Replace("\n", "\u0001"))
             {
                 A16D_RadioInfo.int_ServInfoStatus = 1;
                 A16D_RadioInfo.str_ServiceInfo = richTextBox_ServiceInfo.Text.Replace("\n", "\u0001");
