@@ -34,11 +34,11 @@ namespace SyveTro
         {
             string text = textBox_RadioAlias.Text;
             int count = Encoding.Default.GetByteCount(text);
-            if (count == 15)
+            if (count < 17)
             {
-                Alias_Temp = GetString(text, 15);
+                Alias_Temp = text;
             }
-            if (count == 17)
+            if (count >= 17)
             {
                 MessageBox.Show(A16D_LanValue_Array[37], A16D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textBox_RadioAlias.Text = Alias_Temp;
@@ -568,6 +568,8 @@ namespace SyveTro
                     dt_DigitalContact.Rows[row_count][2] = A16D_DigitalContact[row_count].str_ContactID;
                 }
 
+                dt_DigitalContact.Rows[row_count][3] = GetDigitalCallLevel(A16D_DigitalContact[row_count].int_gCallPriority);
+
                 A16D_DigitalContact_CallAllDis(contact_type, row_count);
                 row_count++;
             }
@@ -776,6 +778,7 @@ namespace SyveTro
                 comboBox_gCallPriority.Visible = true;
 
                 CheckContactType_ChangeCallLevel(e.RowIndex);
+                comfirmComboBoxValue(comboBox_gCallPriority, (string)cell.Value);
             }
         }
 
