@@ -116,7 +116,11 @@ namespace SyveTro
         {
             A16D_DigitalContactEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
 
-            A16D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            if (A16D_DigitalContactEditingControl.ContextMenuStrip == null)
+                A16D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            A16D_DigitalContactEditingControl.KeyPress -= new KeyPressEventHandler(EditingControl_KeyPress);
+            A16D_DigitalContactEditingControl.KeyUp -= new KeyEventHandler(EditingControl_KeyUp);
+            A16D_DigitalContactEditingControl.KeyDown -= new KeyEventHandler(EditingControl_KeyDown);
             A16D_DigitalContactEditingControl.KeyPress += new KeyPressEventHandler(EditingControl_KeyPress);
             A16D_DigitalContactEditingControl.KeyUp += new KeyEventHandler(EditingControl_KeyUp);
             A16D_DigitalContactEditingControl.KeyDown += new KeyEventHandler(EditingControl_KeyDown);
