@@ -146,7 +146,7 @@ namespace SyveTro
                 label_TreeName.Text = treeView1.Nodes[2].Text;
                 panels[4].Visible = true;
                 panels[4].BringToFront();
-                g_A1D_CurrentChIndex = 0;
+                g_A1D_CurrentScanIndex = 0;
                 A1D_UIDis(4);
             }
             else if (tag <= 63)
