@@ -14,7 +14,7 @@ namespace SyveTro
     {
         private Image A1D_GetContactTypeIcon(int ui_index,bool include_none)
         {
-            Image img = this.imageList2.Images[0];
+            Image img = null;
             int int_A1D_Index=-1;
 
            if(include_none==true)
@@ -52,7 +52,7 @@ namespace SyveTro
 
                 }
             }
-            return img;
+            return img ?? this.imageList2.Images[0];
         }
         private void comboBox_TxName_DrawItem(object sender, DrawItemEventArgs e)
         {
@@ -69,6 +69,7 @@ namespace SyveTro
                 
                 Image img = A1D_GetContactTypeIcon(e.Index, true);
                 Bitmap new_img = new Bitmap(img);
+                img.Dispose();
                 Rectangle new_Rect = e.Bounds;
                 SolidBrush BackgroudText = new System.Drawing.SolidBrush(this.BackColor);
                 StringFormat new_stringFormat = new StringFormat();
@@ -80,32 +81,46 @@ namespace SyveTro
                 {
                     e.Graphics.FillRectangle(BackgroudText, new_Rect);
                     e.Graphics.DrawImage(new_img, new_Rect.Left, new_Rect.Top);
-                    e.Graphics.DrawString(new_comboxstr, e.Font, new System.Drawing.SolidBrush(SystemColors.GrayText), conRect, new_stringFormat);
+                    e.Graphics.DrawString(new_comboxstr, e.Font, SystemBrushes.GrayText, conRect, new_stringFormat);
                     e.DrawFocusRectangle();
+                    new_img.Dispose();
+                    BackgroudText.Dispose();
+                    new_stringFormat.Dispose();
                     return;
                 }
                 else if (e.State == (DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected | DrawItemState.ComboBoxEdit))// choosing
                 {
-                    e.Graphics.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.SystemColors.ControlLight), new_Rect);
+                    e.Graphics.FillRectangle(SystemBrushes.ControlLight, new_Rect);
                     e.Graphics.DrawImage(new_img, new_Rect.Left, new_Rect.Top);
-                    e.Graphics.DrawString(new_comboxstr, e.Font, new System.Drawing.SolidBrush(SystemColors.WindowText), conRect, new_stringFormat);
+                    e.Graphics.DrawString(new_comboxstr, e.Font, SystemBrushes.WindowText, conRect, new_stringFormat);
                     e.DrawFocusRectangle();
+                    new_img.Dispose();
+                    BackgroudText.Dispose();
+                    new_stringFormat.Dispose();
                     return;
                 }
                 else if (e.State == (DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.ComboBoxEdit))// choosing
                 {
-                    e.Graphics.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.SystemColors.ControlLight), new_Rect);
+                    e.Graphics.FillRectangle(SystemBrushes.ControlLight, new_Rect);
                     e.Graphics.DrawImage(new_img, new_Rect.Left, new_Rect.Top);
-                    e.Graphics.DrawString(new_comboxstr, e.Font, new System.Drawing.SolidBrush(SystemColors.WindowText), conRect, new_stringFormat);
+                    e.Graphics.DrawString(new_comboxstr, e.Font, SystemBrushes.WindowText, conRect, new_stringFormat);
                     e.DrawFocusRectangle();
+                    new_img.Dispose();
+                    BackgroudText.Dispose();
+                    new_stringFormat.Dispose();
                     return;
                 }
                 else
                 {
-                    e.Graphics.FillRectangle(new System.Drawing.SolidBrush(e.BackColor), new_Rect);
+                    using (SolidBrush backBrush = new System.Drawing.SolidBrush(e.BackColor))
+                        e.Graphics.FillRectangle(backBrush, new_Rect);
                     e.Graphics.DrawImage(new_img, new_Rect.Left, new_Rect.Top);
-                    e.Graphics.DrawString(new_comboxstr, e.Font, new System.Drawing.SolidBrush(e.ForeColor), conRect, new_stringFormat);
+                    using (SolidBrush foreBrush = new System.Drawing.SolidBrush(e.ForeColor))
+                        e.Graphics.DrawString(new_comboxstr, e.Font, foreBrush, conRect, new_stringFormat);
                     e.DrawFocusRectangle();
+                    new_img.Dispose();
+                    BackgroudText.Dispose();
+                    new_stringFormat.Dispose();
                     return;
                 }
             }
@@ -243,7 +258,7 @@ namespace SyveTro
             sw2.Dispose();
 
             File.SetAttributes(picPath2, FileAttributes.System);
-            File.SetAttributes(picPath2, FileAttributes.ReadOnly);
+            File.SetAttributes(picPath2, FileAttributes.System | FileAttributes.ReadOnly);
         }
     }
 }
