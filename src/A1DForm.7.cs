@@ -118,7 +118,7 @@ namespace SyveTro
 
         private void richTextBox_ServiceInfo_Leave(object sender, EventArgs e)
         {
-            if (A1D_RadioInfo.str_ServiceInfo != richTextBox_ServiceInfo.Text)
+            if (A1D_RadioInfo.str_ServiceInfo != richTextBox_ServiceInfo.Text.Replace("\n", ('\u0001').ToString()))
             {
                 A1D_RadioInfo.int_ServInfoStatus = (int)PublicClass.ServInfoStatus.Changed;
                 A1D_RadioInfo.str_ServiceInfo = richTextBox_ServiceInfo.Text.Replace("\n", ('\u0001').ToString());
