@@ -179,6 +179,7 @@ namespace SyveTro
                 Image picture = A1D_GetContactTypeIcon(e.Index, false);    //获取图片
 
                 Bitmap bmp = new Bitmap(picture);
+                picture.Dispose();
                 StringFormat strFormat = new StringFormat();
                 strFormat.Alignment = StringAlignment.Near;
                 strFormat.LineAlignment = StringAlignment.Center;
@@ -195,9 +196,12 @@ namespace SyveTro
                 //DrawItemState.Disabled:指定当前已禁用控件的状态。
                 if ((e.State & DrawItemState.Disabled) != 0)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(BackColor), imageBounds);
-                    e.Graphics.DrawImage(bmp, imageBounds.Left, imageBounds.Top);
-                    e.Graphics.DrawString(texts, e.Font, new SolidBrush(ForeColor), textBounds, strFormat);
+                    using (SolidBrush backBrush = new SolidBrush(BackColor), foreBrush = new SolidBrush(ForeColor))
+                    {
+                        e.Graphics.FillRectangle(backBrush, imageBounds);
+                        e.Graphics.DrawImage(bmp, imageBounds.Left, imageBounds.Top);
+                        e.Graphics.DrawString(texts, e.Font, foreBrush, textBounds, strFormat);
+                    }
                     e.DrawFocusRectangle();
                 }
                 else if
@@ -206,9 +210,9 @@ namespace SyveTro
                         (DrawItemState.ComboBoxEdit | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected)
                 )
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), imageBounds);
+                    e.Graphics.FillRectangle(SystemBrushes.ControlLight, imageBounds);
                     e.Graphics.DrawImage(bmp, imageBounds.Left, imageBounds.Top);
-                    e.Graphics.DrawString(texts, e.Font, new SolidBrush(SystemColors.WindowText), textBounds, strFormat);
+                    e.Graphics.DrawString(texts, e.Font, SystemBrushes.WindowText, textBounds, strFormat);
                     e.DrawFocusRectangle();
                 }
                 else if
@@ -217,18 +221,23 @@ namespace SyveTro
                         (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect)
                 )
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), imageBounds);
+                    e.Graphics.FillRectangle(SystemBrushes.ControlLight, imageBounds);
                     e.Graphics.DrawImage(bmp, imageBounds.Left, imageBounds.Top);
-                    e.Graphics.DrawString(texts, e.Font, new SolidBrush(SystemColors.WindowText), textBounds, strFormat);
+                    e.Graphics.DrawString(texts, e.Font, SystemBrushes.WindowText, textBounds, strFormat);
                     e.DrawFocusRectangle();
                 }
                 else
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(e.BackColor), imageBounds);
-                    e.Graphics.DrawImage(bmp, imageBounds.Left, imageBounds.Top);
-                    e.Graphics.DrawString(texts, e.Font, new SolidBrush(e.ForeColor), textBounds, strFormat);
+                    using (SolidBrush backBrush = new SolidBrush(e.BackColor), foreBrush = new SolidBrush(e.ForeColor))
+                    {
+                        e.Graphics.FillRectangle(backBrush, imageBounds);
+                        e.Graphics.DrawImage(bmp, imageBounds.Left, imageBounds.Top);
+                        e.Graphics.DrawString(texts, e.Font, foreBrush, textBounds, strFormat);
+                    }
                     e.DrawFocusRectangle();
                 }
+                bmp.Dispose();
+                strFormat.Dispose();
             }
         }
 
@@ -383,12 +392,14 @@ namespace SyveTro
         private void A1D_OneKeySet_Com_SMSDel(object sender, CpsControlEventArgs e)
         {
             string Valuel = e.Text1;
+            List<string> OldSMS = new List<string>(A1D_ProgramKey.SMS_Content);
             A1D_ProgramKey.SMS_Content.Remove(Valuel);
             comboBox_SMS.Items.Clear();
             comboBox_SMS.Items.AddRange(A1D_ProgramKey.SMS_Content.ToArray());
             for (int i = 0; i < 6; i++)
             {
-                string SMSContent = "";
+                int OldIndex = A1D_OneKeySet[i].int_SMS;
+                string SMSContent = (OldIndex >= 0 && OldIndex < OldSMS.Count) ? OldSMS[OldIndex] : "";
                 ChangeComboBoxValue(comboBox_SMS, SMSContent);
                 if (comboBox_SMS.SelectedIndex >= 0)
                 {
