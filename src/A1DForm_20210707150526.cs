@@ -66,7 +66,8 @@ namespace SyveTro
                             else
                                 g_KeyPress = true;
                         }
-                        g_KeyPress = true;
+                        else
+                            g_KeyPress = true;
                     }
                     break;
             }
