@@ -276,7 +276,7 @@ namespace SyveTro
 
         private Image A2DA_GetContactTypeIcon(int ui_index, bool include_none)
         {
-            Image img_ContactType = this.imageList2.Images[0];
+            Image img_ContactType = null;
             int listViewContact_index = -1;
             if (include_none)
             {
@@ -311,7 +311,7 @@ namespace SyveTro
                         break;
                 }
             }
-            return img_ContactType;
+            return img_ContactType ?? this.imageList2.Images[0];
         }
 
         private void comboBox_TxName_DrawItem(object sender, DrawItemEventArgs e)
@@ -336,40 +336,50 @@ namespace SyveTro
 
                 if ((e.State & DrawItemState.Disabled) != 0)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(this.BackColor), normalRect);
+                    using (SolidBrush back_brush = new SolidBrush(this.BackColor))
+                    {
+                        e.Graphics.FillRectangle(back_brush, normalRect);
+                    }
                     e.Graphics.DrawImage(temp_bmp, normalRect.Left, normalRect.Top);
                     e.Graphics.DrawString(com_string, e.Font,
-                                           new SolidBrush(SystemColors.GrayText),
+                                           SystemBrushes.GrayText,
                                            stringRect, str_fmt);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), normalRect);
+                    e.Graphics.FillRectangle(SystemBrushes.ControlLight, normalRect);
                     e.Graphics.DrawImage(temp_bmp, normalRect.Left, normalRect.Top);
                     e.Graphics.DrawString(com_string, e.Font,
-                                          new SolidBrush(SystemColors.WindowText),
+                                          SystemBrushes.WindowText,
                                           stringRect, str_fmt);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), normalRect);
+                    e.Graphics.FillRectangle(SystemBrushes.ControlLight, normalRect);
                     e.Graphics.DrawImage(temp_bmp, normalRect.Left, normalRect.Top);
                     e.Graphics.DrawString(com_string, e.Font,
-                                          new SolidBrush(SystemColors.WindowText),
+                                          SystemBrushes.WindowText,
                                           stringRect, str_fmt);
                     e.DrawFocusRectangle();
                 }
                 else
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(e.BackColor), normalRect);
-                    e.Graphics.DrawImage(temp_bmp, normalRect.Left, normalRect.Top);
-                    e.Graphics.DrawString(com_string, e.Font,
-                                          new SolidBrush(e.ForeColor),
-                                          stringRect, str_fmt);
+                    using (SolidBrush back_brush = new SolidBrush(e.BackColor))
+                    using (SolidBrush fore_brush = new SolidBrush(e.ForeColor))
+                    {
+                        e.Graphics.FillRectangle(back_brush, normalRect);
+                        e.Graphics.DrawImage(temp_bmp, normalRect.Left, normalRect.Top);
+                        e.Graphics.DrawString(com_string, e.Font,
+                                              fore_brush,
+                                              stringRect, str_fmt);
+                    }
                     e.DrawFocusRectangle();
                 }
+                temp_bmp.Dispose();
+                str_fmt.Dispose();
+                img_ContactType.Dispose();
             }
         }
         //-------------------------------------comboBox_CHRxGroList--------------------
@@ -524,7 +534,7 @@ namespace SyveTro
             sw1.Close();
             sw1.Dispose();
             File.SetAttributes(path, FileAttributes.System);//设置文件为系统文件  
-            File.SetAttributes(path, FileAttributes.ReadOnly);//设置文件为只读文件
+            File.SetAttributes(path, File.GetAttributes(path) | FileAttributes.ReadOnly);//设置文件为只读文件
         }  
     }
 }
