@@ -160,10 +160,10 @@ namespace SyveTro
             string str = richTextBox_ServiceInfo.Text;
             int strlen = System.Text.Encoding.Default.GetByteCount(str);
 
-            //保存截取前127个字节的字符串
-            if (strlen == A2DA_CUSTOM_CTCSS_127)
+            //保存不足129字节的字符串
+            if (strlen < A2DA_CUSTOM_CTCSS_129)
             {
-                Rich_Temp = GetString(str, A2DA_CUSTOM_CTCSS_127);
+                Rich_Temp = str;
             }
 
             if (strlen == A2DA_CUSTOM_CTCSS_129)
@@ -183,7 +183,7 @@ namespace SyveTro
 
         private void richTextBox_ServiceInfo_Leave(object sender, EventArgs e)
         {
-            if (A2DA_RadioInfo.str_ServiceInfo != richTextBox_ServiceInfo.Text)
+            if (A2DA_RadioInfo.str_ServiceInfo != richTextBox_ServiceInfo.Text.Replace("\n", Convert.ToString((char)(0x01))))
             {
                 A2DA_RadioInfo.int_ServInfoStatus = 1;
                 A2DA_RadioInfo.str_ServiceInfo = richTextBox_ServiceInfo.Text.Replace("\n", Convert.ToString((char)(0x01)));
