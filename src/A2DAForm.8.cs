@@ -345,11 +345,11 @@ namespace SyveTro
             int NameLen;//namelen is number of the alias bytes,which is different from the number of the alias characters
             DATemp = textBox_RadioAlias.Text;
             NameLen = System.Text.Encoding.Default.GetByteCount(DATemp);
-            if (NameLen == 15)//if alias maximum length when 15 bytes
+            if (NameLen < 17)//keep alias while it is within 16 bytes
             {
-                Alias_Temp = GetString(DATemp, 15);
+                Alias_Temp = DATemp;
             }
-            if (NameLen == 17)
+            if (NameLen >= 17)
             {
                 MessageBox.Show(A2DA_LanValue_Array[37], A2DA_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textBox_RadioAlias.Text = Alias_Temp;
