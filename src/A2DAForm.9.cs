@@ -216,7 +216,7 @@ namespace SyveTro
         private void A2DA_SMSSetting_UIDis()
         {
           //OutBox
-          for (int i = 0; i < A2DA_SMS_OutBox.Count-1; i++)
+          for (int i = 0; i < A2DA_SMS_OutBox.Count; i++)
           {
               String str_outboxmsg = A2DA_SMS_OutBox[i].str_OutSMSContent;
               dt_OutBox.Rows[i][0] = str_outboxmsg;
