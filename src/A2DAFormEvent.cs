@@ -110,7 +110,11 @@ namespace SyveTro
         private void dgvDetails_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             A2DA_DigitalContactEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
-            A2DA_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            if (A2DA_DigitalContactEditingControl.ContextMenuStrip == null)
+                A2DA_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            A2DA_DigitalContactEditingControl.KeyPress -= new KeyPressEventHandler(EditingControl_KeyPress);
+            A2DA_DigitalContactEditingControl.KeyUp -= new KeyEventHandler(EditingControl_KeyUp);
+            A2DA_DigitalContactEditingControl.KeyDown -= new KeyEventHandler(EditingControl_KeyDown);
             A2DA_DigitalContactEditingControl.KeyPress += new KeyPressEventHandler(EditingControl_KeyPress);
             A2DA_DigitalContactEditingControl.KeyUp += new KeyEventHandler(EditingControl_KeyUp);
             A2DA_DigitalContactEditingControl.KeyDown += new KeyEventHandler(EditingControl_KeyDown);
