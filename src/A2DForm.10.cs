@@ -177,6 +177,7 @@ namespace SyveTro
                 string strText = (string)cbmb.Items[e.Index];
                 Image image = A2D_GetContactTypeIcon(e.Index, false);
                 Bitmap bitmap2 = new Bitmap(image);
+                image.Dispose();
                 StringFormat format = new StringFormat();
                 format.Alignment = StringAlignment.Near;
                 format.LineAlignment = StringAlignment.Center;
@@ -184,32 +185,35 @@ namespace SyveTro
 
                 if ((e.State & DrawItemState.Disabled) != 0x00)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(base.BackColor), rectangle);
+                    using (SolidBrush fillBrush = new SolidBrush(base.BackColor)) e.Graphics.FillRectangle(fillBrush, rectangle);
                     e.Graphics.DrawImage(bitmap2, rectangle.Left, rectangle.Top);
-                    e.Graphics.DrawString(strText, e.Font, new SolidBrush(base.ForeColor), strRec, format);
+                    using (SolidBrush textBrush = new SolidBrush(base.ForeColor)) e.Graphics.DrawString(strText, e.Font, textBrush, strRec, format);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), rectangle);
+                    using (SolidBrush fillBrush = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(fillBrush, rectangle);
                     e.Graphics.DrawImage(bitmap2, rectangle.Left, rectangle.Top);
-                    e.Graphics.DrawString(strText, e.Font, new SolidBrush(SystemColors.WindowText), strRec, format);
+                    using (SolidBrush textBrush = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(strText, e.Font, textBrush, strRec, format);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), rectangle);
+                    using (SolidBrush fillBrush = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(fillBrush, rectangle);
                     e.Graphics.DrawImage(bitmap2, rectangle.Left, rectangle.Top);
-                    e.Graphics.DrawString(strText, e.Font, new SolidBrush(SystemColors.WindowText), strRec, format);
+                    using (SolidBrush textBrush = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(strText, e.Font, textBrush, strRec, format);
                     e.DrawFocusRectangle();
                 }
                 else
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(e.BackColor), rectangle);
+                    using (SolidBrush fillBrush = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(fillBrush, rectangle);
                     e.Graphics.DrawImage(bitmap2, rectangle.Left, rectangle.Top);
-                    e.Graphics.DrawString(strText, e.Font, new SolidBrush(e.ForeColor), strRec, format);
+                    using (SolidBrush textBrush = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(strText, e.Font, textBrush, strRec, format);
                     e.DrawFocusRectangle();
                 }
+
+                bitmap2.Dispose();
+                format.Dispose();
             }
 
         }
