@@ -95,10 +95,10 @@ namespace SyveTro
             string strtest = richTextBox_ServiceInfo.Text;
             int byteLen = Encoding.Default.GetByteCount(strtest);
 
-            //当长度等于127字节时保留该串值
-            if (A2D_CUSTOM_CTCSS_127 == byteLen)
+            //当长度小于129字节时保留该串值
+            if (A2D_CUSTOM_CTCSS_129 > byteLen)
             {
-                Rich_Temp = GetString(strtest, A2D_CUSTOM_CTCSS_127);
+                Rich_Temp = strtest;
             }
 
             //当长度等于长129字节时，提示用户后恢复之前的值
@@ -117,7 +117,7 @@ namespace SyveTro
         //服务信息
         private void richTextBox_ServiceInfo_Leave(object sender, EventArgs e)
         {
-            if (A2D_RadioInfo.str_ServiceInfo != richTextBox_ServiceInfo.Text)
+            if (A2D_RadioInfo.str_ServiceInfo != richTextBox_ServiceInfo.Text.Replace("\n", ((char)1).ToString()))
             {
                 A2D_RadioInfo.int_ServInfoStatus = 1;
                 A2D_RadioInfo.str_ServiceInfo    = richTextBox_ServiceInfo.Text.Replace("\n", ((char)1).ToString());//将回车符替换成(char)1，然后在存进结构体数组
