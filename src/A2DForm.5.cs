@@ -70,7 +70,11 @@ namespace SyveTro
 		private void dgvDetails_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
 		{
 			this.A2D_DigitalContactEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
-			this.A2D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+			if (this.A2D_DigitalContactEditingControl.ContextMenuStrip == null)
+				this.A2D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+			this.A2D_DigitalContactEditingControl.KeyPress -= new KeyPressEventHandler(this.EditingControl_KeyPress);
+			this.A2D_DigitalContactEditingControl.KeyUp -= new KeyEventHandler(this.EditingControl_KeyUp);
+			this.A2D_DigitalContactEditingControl.KeyDown -= new KeyEventHandler(this.EditingControl_KeyDown);
 			this.A2D_DigitalContactEditingControl.KeyPress += new KeyPressEventHandler(this.EditingControl_KeyPress);
 			this.A2D_DigitalContactEditingControl.KeyUp += new KeyEventHandler(this.EditingControl_KeyUp);
 			this.A2D_DigitalContactEditingControl.KeyDown += new KeyEventHandler(this.EditingControl_KeyDown);
