@@ -120,7 +120,7 @@ namespace SyveTro
         private void A2D_SMSSetting_UIDis()
         {
 
-            for (int i = 0; i < A2D_SMS_OutBox.Count - 1; i++)
+            for (int i = 0; i < A2D_SMS_OutBox.Count; i++)
             {
                 string sms_content = A2D_SMS_OutBox[i].str_OutSMSContent;
                 dt_OutBox.Rows[i][0] = sms_content;
