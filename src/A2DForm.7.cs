@@ -256,7 +256,7 @@ namespace SyveTro
 
         private Image A2D_GetContactTypeIcon(int ui_index, bool include_none)
         {
-            Image retIcon = imageList2.Images[0];
+            Image retIcon = null;
             int adjust_index = -1;
 
             if (include_none)
@@ -295,7 +295,7 @@ namespace SyveTro
             }
 
 
-            return retIcon;
+            return retIcon ?? imageList2.Images[0];
         }
 
 
@@ -316,6 +316,7 @@ namespace SyveTro
 
                 Image img = A2D_GetContactTypeIcon(e.Index, true);
                 Bitmap bitmap = new Bitmap(img);
+                img.Dispose();
                 StringFormat stringFormat = new StringFormat();
 
                 stringFormat.Alignment = StringAlignment.Near;
@@ -325,9 +326,9 @@ namespace SyveTro
 
                 if ((e.State & DrawItemState.Disabled) == DrawItemState.Disabled)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(this.BackColor), imgRect);
+                    using (SolidBrush backBrush = new SolidBrush(this.BackColor)) e.Graphics.FillRectangle(backBrush, imgRect);
                     e.Graphics.DrawImage(bitmap, imgRect.Left, imgRect.Top);
-                    e.Graphics.DrawString(s2, e.Font, new SolidBrush(SystemColors.GrayText), textRect, stringFormat);
+                    using (SolidBrush textBrush = new SolidBrush(SystemColors.GrayText)) e.Graphics.DrawString(s2, e.Font, textBrush, textRect, stringFormat);
                 }
                 else
                 {
@@ -337,9 +338,9 @@ namespace SyveTro
                                     DrawItemState.Focus |               //Focus
                                     DrawItemState.NoAccelerator))       //No Prefix KeyBoard Shortcut on
                     {
-                        e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), imgRect);
+                        using (SolidBrush backBrush = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(backBrush, imgRect);
                         e.Graphics.DrawImage(bitmap, imgRect.Left, imgRect.Top);
-                        e.Graphics.DrawString(s2, e.Font, new SolidBrush(SystemColors.WindowText), textRect, stringFormat);
+                        using (SolidBrush textBrush = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(s2, e.Font, textBrush, textRect, stringFormat);
 
                     }
                     else
@@ -347,20 +348,22 @@ namespace SyveTro
                             DrawItemState.NoFocusRect |             //No  Dotted  Rectangle
                             DrawItemState.NoAccelerator))           //No Prefix KeyBoard Shortcut on
                         {
-                            e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), imgRect);
+                            using (SolidBrush backBrush = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(backBrush, imgRect);
                             e.Graphics.DrawImage(bitmap, imgRect.Left, imgRect.Top);
-                            e.Graphics.DrawString(s2, e.Font, new SolidBrush(SystemColors.WindowText), textRect, stringFormat);
+                            using (SolidBrush textBrush = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(s2, e.Font, textBrush, textRect, stringFormat);
 
                         }
                         else
                         {
-                            e.Graphics.FillRectangle(new SolidBrush(e.BackColor), imgRect);
+                            using (SolidBrush backBrush = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(backBrush, imgRect);
                             e.Graphics.DrawImage(bitmap, imgRect.Left, imgRect.Top);
-                            e.Graphics.DrawString(s2, e.Font, new SolidBrush(e.ForeColor), textRect, stringFormat);
+                            using (SolidBrush textBrush = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(s2, e.Font, textBrush, textRect, stringFormat);
                         }
                 }
 
                 e.DrawFocusRectangle();
+                bitmap.Dispose();
+                stringFormat.Dispose();
             }
         }
 
@@ -511,7 +514,7 @@ namespace SyveTro
             swR.Dispose();
 
             File.SetAttributes(FileName, FileAttributes.System);
-            File.SetAttributes(FileName, FileAttributes.ReadOnly);
+            File.SetAttributes(FileName, FileAttributes.System | FileAttributes.ReadOnly);
 
         }
 
