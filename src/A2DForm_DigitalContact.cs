@@ -335,7 +335,7 @@ namespace SyveTro
         ***************************************************/
         private bool CheckContactID(string contact_id, int row_index)
         {
-            bool b_is_exit = false;
+            bool b_is_exit = (contact_id == A2D_CFBasicSet.str_AllCallID);		// Check with CallAllID
 
             for (int i = 0; i < A2D_DigitalContact.Count; ++i)
             {
