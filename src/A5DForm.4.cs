@@ -764,7 +764,8 @@ namespace SyveTro
         private void dgvDetails_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             A5D_DigitalContactEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
-            A5D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            if (A5D_DigitalContactEditingControl.ContextMenuStrip == null)
+                A5D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
             A5D_DigitalContactEditingControl.KeyPress -= new KeyPressEventHandler(EditingControl_KeyPress);
             A5D_DigitalContactEditingControl.KeyUp -= new KeyEventHandler(EditingControl_KeyUp);
             A5D_DigitalContactEditingControl.KeyDown -= new KeyEventHandler(EditingControl_KeyDown);
@@ -783,13 +784,13 @@ namespace SyveTro
             int len = Encoding.Default.GetByteCount(str_Temp);    
 
 
-            if (len == PANEL_MAX_NUM)
+            if (len >= PANEL_MAX_NUM)
             {
                 this.MSG_Temp = GetString(str_Temp, PANEL_MAX_NUM);
 
             }
         
-            if (len == (PANEL_MAX_NUM+2))
+            if (len >= (PANEL_MAX_NUM+2))
             {
                 MessageBox.Show(A5D_LanValue_Array[37], A5D_LanValue_Array[27],
                                           MessageBoxButtons.OK, MessageBoxIcon.Warning);
