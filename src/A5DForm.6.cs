@@ -13,7 +13,7 @@ namespace SyveTro
 		{
 		Image A5D_GetContactTypeIcon(int ui_index, bool include_none)
 		{
-			Image i_type = imageList2.Images[0];
+			Image i_type = null;
 			int ui_arrayIndex=-1;
 			if (include_none)
 			{
@@ -49,7 +49,7 @@ namespace SyveTro
 				}
 			}
 		
-			return i_type;
+			return i_type ?? imageList2.Images[0];
 		}
 		
 		void comboBox_TxName_DrawItem(object sender, DrawItemEventArgs e)
@@ -71,6 +71,7 @@ namespace SyveTro
 				Image ct_image = A5D_GetContactTypeIcon(e.Index, true);
 				
 				Bitmap bmp = new Bitmap(ct_image);
+				ct_image.Dispose();
 				StringFormat stringFormat = new StringFormat();
 				stringFormat.Alignment = StringAlignment.Near;
 				stringFormat.LineAlignment = StringAlignment.Center;
@@ -79,26 +80,28 @@ namespace SyveTro
 				
 				
 				if((e.State & DrawItemState.Disabled) != 0) {
-					e.Graphics.FillRectangle(new SolidBrush(this.BackColor), r);
+					using (SolidBrush br = new SolidBrush(this.BackColor)) e.Graphics.FillRectangle(br, r);
 					e.Graphics.DrawImage(bmp, r.Left, r.Top);
-					e.Graphics.DrawString(s, e.Font, new SolidBrush(SystemColors.GrayText), r2, stringFormat);
+					using (SolidBrush br = new SolidBrush(SystemColors.GrayText)) e.Graphics.DrawString(s, e.Font, br, r2, stringFormat);
 					e.DrawFocusRectangle();
 				} else if(e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected)) {
-					e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), r);
+					using (SolidBrush br = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(br, r);
 					e.Graphics.DrawImage(bmp, r.Left, r.Top);
-					e.Graphics.DrawString(s, e.Font, new SolidBrush(SystemColors.WindowText), r2, stringFormat);
+					using (SolidBrush br = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(s, e.Font, br, r2, stringFormat);
 					e.DrawFocusRectangle();
 				} else if(e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect)) {
-					e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), r);
+					using (SolidBrush br = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(br, r);
 					e.Graphics.DrawImage(bmp, r.Left, r.Top);
-					e.Graphics.DrawString(s, e.Font, new SolidBrush(SystemColors.WindowText), r2, stringFormat);
+					using (SolidBrush br = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(s, e.Font, br, r2, stringFormat);
 					e.DrawFocusRectangle();
 				} else {
-					e.Graphics.FillRectangle(new SolidBrush(e.BackColor), r);
+					using (SolidBrush br = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(br, r);
 					e.Graphics.DrawImage(bmp, r.Left, r.Top);
-					e.Graphics.DrawString(s, e.Font, new SolidBrush(e.ForeColor), r2, stringFormat);
+					using (SolidBrush br = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(s, e.Font, br, r2, stringFormat);
 					e.DrawFocusRectangle();
 				}
+				bmp.Dispose();
+				stringFormat.Dispose();
 			}
 			
 		}
@@ -250,7 +253,7 @@ namespace SyveTro
     		
     		
 			System.IO.File.SetAttributes(DatafileName, FileAttributes.System);
-			System.IO.File.SetAttributes(DatafileName, FileAttributes.ReadOnly);
+			System.IO.File.SetAttributes(DatafileName, FileAttributes.System | FileAttributes.ReadOnly);
 
 		}
 		
