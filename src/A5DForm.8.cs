@@ -550,9 +550,9 @@ namespace SyveTro
             string str = this.richTextBox_ServiceInfo.Text;
             int byteLength = Encoding.Default.GetByteCount(str); //获得字符串中的字节数
 
-            if (byteLength == A5D_CUSTOM_CTCSS_127)
+            if (byteLength < A5D_CUSTOM_CTCSS_129)
             {
-                this.Rich_Temp = this.GetString(str, A5D_CUSTOM_CTCSS_127);
+                this.Rich_Temp = str;
             }
             if (byteLength == A5D_CUSTOM_CTCSS_129)
             {
@@ -567,7 +567,7 @@ namespace SyveTro
         }
         private void richTextBox_ServiceInfo_Leave(object sender, EventArgs e)
         {
-            if (this.A5D_RadioInfo.str_ServiceInfo != this.richTextBox_ServiceInfo.Text)
+            if (this.A5D_RadioInfo.str_ServiceInfo != this.richTextBox_ServiceInfo.Text.Replace("\n", ((char)1).ToString()))
             {
                 this.A5D_RadioInfo.int_ServInfoStatus = 1;
                 this.A5D_RadioInfo.str_ServiceInfo = this.richTextBox_ServiceInfo.Text.Replace("\n", ((char)1).ToString());
