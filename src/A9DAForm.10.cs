@@ -258,6 +258,7 @@ namespace SyveTro
         }
         private void FindZone2_Value(List<int> list)
         {
+            CHNO_Temp = list.Count;
             for (int i = 0; i < list.Count; i++)
             { 
                 if(list[i]>16)
