@@ -11,7 +11,7 @@ namespace SyveTro
         #region  Contact Type Icon
         private Image A9DA_GetContactTypeIcon(int ui_index, bool include_none)
         {
-            Image iconimage = imageList2.Images[0];
+            Image iconimage = null;
             int int_index = -1;
 
             if (include_none == true)
@@ -48,7 +48,7 @@ namespace SyveTro
                         break;
                 }
             }
-            return iconimage;
+            return iconimage ?? imageList2.Images[0];
         }
 
         #region  Call  list
@@ -70,6 +70,7 @@ namespace SyveTro
                 Image TypeIcon = A9DA_GetContactTypeIcon(e.Index, true);
 
                 Bitmap ContactBitmap = new Bitmap(TypeIcon);
+                TypeIcon.Dispose();
 
                 StringFormat stringFormat = new StringFormat();
                 stringFormat.Alignment = StringAlignment.Near;
@@ -79,32 +80,35 @@ namespace SyveTro
 
                 if ((e.State & DrawItemState.Disabled) == DrawItemState.Disabled)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(this.BackColor), Rect);
+                    using (SolidBrush brush = new SolidBrush(this.BackColor)) e.Graphics.FillRectangle(brush, Rect);
                     e.Graphics.DrawImage(ContactBitmap, Rect.Left, Rect.Top);
-                    e.Graphics.DrawString(n, e.Font, new SolidBrush(SystemColors.GrayText), Namebounds, stringFormat);
+                    using (SolidBrush brush = new SolidBrush(SystemColors.GrayText)) e.Graphics.DrawString(n, e.Font, brush, Namebounds, stringFormat);
                     e.DrawFocusRectangle();
                 }
                 else if ((e.State == (DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.ComboBoxEdit | DrawItemState.Focus | DrawItemState.Selected)))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), Rect);
+                    using (SolidBrush brush = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(brush, Rect);
                     e.Graphics.DrawImage(ContactBitmap, Rect.Left, Rect.Top);
-                    e.Graphics.DrawString(n, e.Font, new SolidBrush(SystemColors.WindowText), Namebounds, stringFormat);
+                    using (SolidBrush brush = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(n, e.Font, brush, Namebounds, stringFormat);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.ComboBoxEdit))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), Rect);
+                    using (SolidBrush brush = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(brush, Rect);
                     e.Graphics.DrawImage(ContactBitmap, Rect.Left, Rect.Top);
-                    e.Graphics.DrawString(n, e.Font, new SolidBrush(SystemColors.WindowText), Namebounds, stringFormat);
+                    using (SolidBrush brush = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(n, e.Font, brush, Namebounds, stringFormat);
                     e.DrawFocusRectangle();
                 }
                 else
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(e.BackColor), Rect);
+                    using (SolidBrush brush = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(brush, Rect);
                     e.Graphics.DrawImage(ContactBitmap, Rect.Left, Rect.Top);
-                    e.Graphics.DrawString(n, e.Font, new SolidBrush(e.ForeColor), Namebounds, stringFormat);
+                    using (SolidBrush brush = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(n, e.Font, brush, Namebounds, stringFormat);
                     e.DrawFocusRectangle();
                 }
+
+                ContactBitmap.Dispose();
+                stringFormat.Dispose();
             }
         }
         #endregion
@@ -251,8 +255,7 @@ namespace SyveTro
             sw1.WriteLine(str_checkSUM);
             sw1.Close();
             sw1.Dispose();
-            File.SetAttributes(FileName, FileAttributes.System);
-            File.SetAttributes(FileName, FileAttributes.ReadOnly);
+            File.SetAttributes(FileName, FileAttributes.System | FileAttributes.ReadOnly);
         }
         #endregion
     }
