@@ -135,6 +135,8 @@ namespace SyveTro
         private void comboBox_CallTable_DropDownClosed(object sender, EventArgs e)
         {
             this.comboBox_CallTable.DrawMode = DrawMode.Normal;
+            if (comboBox_CallTable.SelectedIndex < 0)
+                return;
             int rowindex = this.dataGridView_OneKeySet.CurrentRow.Index;
             A9DA_OneKeySet[rowindex].int_CallTable = comboBox_CallTable.SelectedIndex;
             dt_OneKeySet.Rows[rowindex][1] = A9DA_ProgramKey.CallTable_Contact[A9DA_OneKeySet[rowindex].int_CallTable];
@@ -152,6 +154,7 @@ namespace SyveTro
                 string text = (string)comboBox.Items[e.Index];
                 Image image = A9DA_GetContactTypeIcon(e.Index, false);
                 Bitmap Bmp = new Bitmap(image);
+                image.Dispose();
                 StringFormat stringFormat = new StringFormat
                 {
                     Alignment = StringAlignment.Near,
@@ -160,33 +163,35 @@ namespace SyveTro
                 Bmp.MakeTransparent(Color.White);
                 if ((e.State & DrawItemState.Disabled) != 0)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(this.BackColor), r);
+                    using (SolidBrush backBrush = new SolidBrush(this.BackColor)) e.Graphics.FillRectangle(backBrush, r);
                     e.Graphics.DrawImage(Bmp, r.Left, r.Top);
-                    e.Graphics.DrawString(text, e.Font, new SolidBrush(this.ForeColor), stringBounds, stringFormat);
+                    using (SolidBrush foreBrush = new SolidBrush(this.ForeColor)) e.Graphics.DrawString(text, e.Font, foreBrush, stringBounds, stringFormat);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus
                     | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), r);
+                    using (SolidBrush backBrush = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(backBrush, r);
                     e.Graphics.DrawImage(Bmp, r.Left, r.Top);
-                    e.Graphics.DrawString(text, e.Font, new SolidBrush(SystemColors.WindowText), stringBounds, stringFormat);
+                    using (SolidBrush foreBrush = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(text, e.Font, foreBrush, stringBounds, stringFormat);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), r);
+                    using (SolidBrush backBrush = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(backBrush, r);
                     e.Graphics.DrawImage(Bmp, r.Left, r.Top);
-                    e.Graphics.DrawString(text, e.Font, new SolidBrush(SystemColors.WindowText), stringBounds, stringFormat);
+                    using (SolidBrush foreBrush = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(text, e.Font, foreBrush, stringBounds, stringFormat);
                     e.DrawFocusRectangle();
                 }
                 else
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(e.BackColor), r);
+                    using (SolidBrush backBrush = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(backBrush, r);
                     e.Graphics.DrawImage(Bmp, r.Left, r.Top);
-                    e.Graphics.DrawString(text, e.Font, new SolidBrush(e.ForeColor), stringBounds, stringFormat);
+                    using (SolidBrush foreBrush = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(text, e.Font, foreBrush, stringBounds, stringFormat);
                     e.DrawFocusRectangle();
                 }
+                Bmp.Dispose();
+                stringFormat.Dispose();
 
             }
         }
