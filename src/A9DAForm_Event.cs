@@ -759,9 +759,9 @@ namespace SyveTro
             String Utf8Str = this.richTextBox_ServiceInfo.Text;
             int Utf8Lenght = Encoding.Default.GetByteCount(Utf8Str);
 
-            if (Utf8Lenght == A9DA_CUSTOM_CTCSS_127)
+            if (Utf8Lenght < A9DA_CUSTOM_CTCSS_129)
             {
-                Rich_Temp = GetString(Utf8Str,A9DA_CUSTOM_CTCSS_127);
+                Rich_Temp = Utf8Str;
             }
 
             if (Utf8Lenght == A9DA_CUSTOM_CTCSS_129)
@@ -779,7 +779,7 @@ namespace SyveTro
 
         private void richTextBox_ServiceInfo_Leave(object sender, EventArgs e)
         {
-            if (this.A9DA_RadioInfo.str_ServiceInfo != this.richTextBox_ServiceInfo.Text)
+            if (this.A9DA_RadioInfo.str_ServiceInfo != this.richTextBox_ServiceInfo.Text.Replace("\n", ((char)(0x01)).ToString()))
             {
                 this.A9DA_RadioInfo.int_ServInfoStatus = 1;
                 this.A9DA_RadioInfo.str_ServiceInfo = this.richTextBox_ServiceInfo.Text.Replace("\n", ((char)(0x01)).ToString());
