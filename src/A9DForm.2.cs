@@ -150,7 +150,7 @@ namespace SyveTro
                 label_TreeName.Text = treeView1.Nodes[2].Text;
                 panels[4].Visible = true;
                 panels[4].BringToFront();
-                g_A9D_CurrentChIndex = 0;    //扫描组 （注意通道标号，和扫描组对应的通道数据标号不是相同的属性）
+                g_A9D_CurrentScanIndex = 0;    //扫描组 （注意通道标号，和扫描组对应的通道数据标号不是相同的属性）
                 A9D_UIDis(4);
                 return;
             }
