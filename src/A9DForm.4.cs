@@ -12,7 +12,7 @@ namespace SyveTro
         #region A9D Contact Image
         private Image A9D_GetContactTypeIcon(int ui_index, bool include_none)
         {
-            Image imageIcon = imageList2.Images[0];
+            Image imageIcon = null;
             int index = -1;
             if (include_none)
             {
@@ -47,7 +47,7 @@ namespace SyveTro
                 }
             }
 
-            return imageIcon;
+            return imageIcon ?? imageList2.Images[0];
         }
         #endregion
         #region A9D ComboBox Function
@@ -64,6 +64,7 @@ namespace SyveTro
                 Image icon = A9D_GetContactTypeIcon(e.Index, true);
 
                 Bitmap bit = new Bitmap(icon);
+                icon.Dispose();
                 StringFormat sf = new StringFormat();
                 sf.Alignment = StringAlignment.Near;
                 sf.LineAlignment = StringAlignment.Center; // Center the text vertically
@@ -71,34 +72,36 @@ namespace SyveTro
 
                 if ((e.State & DrawItemState.Disabled) != 0)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(this.BackColor), padding);
+                    using (SolidBrush b = new SolidBrush(this.BackColor)) e.Graphics.FillRectangle(b, padding);
                     e.Graphics.DrawImage(bit, padding.Left, padding.Top);
-                    e.Graphics.DrawString(text, e.Font, new SolidBrush(SystemColors.GrayText), textRectangle, sf);
+                    e.Graphics.DrawString(text, e.Font, SystemBrushes.GrayText, textRectangle, sf);
                     e.DrawFocusRectangle();
                 }
 
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), padding);
+                    e.Graphics.FillRectangle(SystemBrushes.ControlLight, padding);
                     e.Graphics.DrawImage(bit, padding.Left, padding.Top);
-                    e.Graphics.DrawString(text, e.Font, new SolidBrush(SystemColors.WindowText), textRectangle, sf);
+                    e.Graphics.DrawString(text, e.Font, SystemBrushes.WindowText, textRectangle, sf);
                     e.DrawFocusRectangle();
                 }
 
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), padding);
+                    e.Graphics.FillRectangle(SystemBrushes.ControlLight, padding);
                     e.Graphics.DrawImage(bit, padding.Left, padding.Top);
-                    e.Graphics.DrawString(text, e.Font, new SolidBrush(SystemColors.WindowText), textRectangle, sf);
+                    e.Graphics.DrawString(text, e.Font, SystemBrushes.WindowText, textRectangle, sf);
                     e.DrawFocusRectangle();
                 }
                 else
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(e.BackColor), padding);
+                    using (SolidBrush b = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(b, padding);
                     e.Graphics.DrawImage(bit, padding.Left, padding.Top);
-                    e.Graphics.DrawString(text, e.Font, new SolidBrush(e.ForeColor), textRectangle, sf);
+                    using (SolidBrush b = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(text, e.Font, b, textRectangle, sf);
                     e.DrawFocusRectangle();
                 }
+                bit.Dispose();
+                sf.Dispose();
             }
         }
         #endregion
@@ -242,7 +245,7 @@ namespace SyveTro
             swTwo.Close();
             swTwo.Dispose();
             File.SetAttributes(FilePath, FileAttributes.System);
-            File.SetAttributes(FilePath, FileAttributes.ReadOnly);
+            File.SetAttributes(FilePath, FileAttributes.System | FileAttributes.ReadOnly);
         }
         #endregion
     }
