@@ -159,6 +159,10 @@ namespace SyveTro
         private void comboBox_CallTable_DropDownClosed(object sender, EventArgs e)
         {
             this.comboBox_CallTable.DrawMode = DrawMode.Normal;
+            if (this.comboBox_CallTable.SelectedIndex < 0)
+            {
+                return;
+            }
             int currentCellAddress = this.dataGridView_OneKeySet.CurrentRow.Index;
             this.A9D_OneKeySet[currentCellAddress].int_CallTable = this.comboBox_CallTable.SelectedIndex;
             this.dt_OneKeySet.Rows[currentCellAddress][1] = this.A9D_ProgramKey.CallTable_Contact[this.A9D_OneKeySet[currentCellAddress].int_CallTable];
@@ -175,44 +179,47 @@ namespace SyveTro
                 string text = (string)comboBox.Items[e.Index];
                 Image contactTypeIcon = this.A9D_GetContactTypeIcon(e.Index, false);
                 Bitmap bitmap = new Bitmap(contactTypeIcon);
+                contactTypeIcon.Dispose();
                 StringFormat stringFormat = new StringFormat();
                 stringFormat.Alignment = StringAlignment.Near;
                 stringFormat.LineAlignment = StringAlignment.Center;
                 bitmap.MakeTransparent(Color.White);
                 if ((e.State & DrawItemState.Disabled) == DrawItemState.Disabled)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(this.BackColor), bounds);
+                    using (SolidBrush brush = new SolidBrush(this.BackColor)) e.Graphics.FillRectangle(brush, bounds);
                     e.Graphics.DrawImage(bitmap, bounds.Left, bounds.Top);
-                    e.Graphics.DrawString(text, e.Font, new SolidBrush(this.ForeColor), rect, stringFormat);
+                    using (SolidBrush brush = new SolidBrush(this.ForeColor)) e.Graphics.DrawString(text, e.Font, brush, rect, stringFormat);
                     e.DrawFocusRectangle();
                 }
                 else
                 {
                     if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected))
                     {
-                        e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), bounds);
+                        using (SolidBrush brush = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(brush, bounds);
                         e.Graphics.DrawImage(bitmap, bounds.Left, bounds.Top);
-                        e.Graphics.DrawString(text, e.Font, new SolidBrush(SystemColors.WindowText), rect, stringFormat);
+                        using (SolidBrush brush = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(text, e.Font, brush, rect, stringFormat);
                         e.DrawFocusRectangle();
                     }
                     else
                     {
                         if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
                         {
-                            e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), bounds);
+                            using (SolidBrush brush = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(brush, bounds);
                             e.Graphics.DrawImage(bitmap, bounds.Left, bounds.Top);
-                            e.Graphics.DrawString(text, e.Font, new SolidBrush(SystemColors.WindowText), rect, stringFormat);
+                            using (SolidBrush brush = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(text, e.Font, brush, rect, stringFormat);
                             e.DrawFocusRectangle();
                         }
                         else
                         {
-                            e.Graphics.FillRectangle(new SolidBrush(e.BackColor), bounds);
+                            using (SolidBrush brush = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(brush, bounds);
                             e.Graphics.DrawImage(bitmap, bounds.Left, bounds.Top);
-                            e.Graphics.DrawString(text, e.Font, new SolidBrush(e.ForeColor), rect, stringFormat);
+                            using (SolidBrush brush = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(text, e.Font, brush, rect, stringFormat);
                             e.DrawFocusRectangle();
                         }
                     }
                 }
+                bitmap.Dispose();
+                stringFormat.Dispose();
             }
         }
         private void A9D_ProgramKey_DefaultValue()
@@ -331,6 +338,10 @@ namespace SyveTro
                     }
                     this.A9D_OneKeySet[i].int_CallTable = 255;
                     this.A9D_OneKeySet[i].int_CallMode = 0;
+                    this.dt_OneKeySet.Rows[i][0] = this.GetOneKeySet_CallMode(0);
+                    this.dt_OneKeySet.Rows[i][1] = this.A9D_LanValue_Array[0];
+                    this.dt_OneKeySet.Rows[i][2] = this.A9D_LanValue_Array[0];
+                    this.dt_OneKeySet.Rows[i][3] = this.A9D_LanValue_Array[0];
                 }
             }
         }
