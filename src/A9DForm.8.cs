@@ -833,7 +833,7 @@ namespace SyveTro
         /// </summary>
         private void richTextBox_ServiceInfo_Leave(object sender, EventArgs e)
         {
-            if (A9D_RadioInfo.str_ServiceInfo != richTextBox_ServiceInfo.Text)
+            if (A9D_RadioInfo.str_ServiceInfo != richTextBox_ServiceInfo.Text.Replace("\n", "\x01"))
             {
                 A9D_RadioInfo.int_ServInfoStatus = 1;
                 A9D_RadioInfo.str_ServiceInfo = richTextBox_ServiceInfo.Text.Replace("\n", "\x01");
