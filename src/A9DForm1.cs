@@ -814,7 +814,11 @@ namespace SyveTro
         private void dgvDetails_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             A9D_DigitalContactEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
-            A9D_DigitalContactEditingControl.ContextMenuStrip = new System.Windows.Forms.ContextMenuStrip();
+            if (A9D_DigitalContactEditingControl.ContextMenuStrip == null)
+                A9D_DigitalContactEditingControl.ContextMenuStrip = new System.Windows.Forms.ContextMenuStrip();
+            A9D_DigitalContactEditingControl.KeyPress -= new KeyPressEventHandler(EditingControl_KeyPress);
+            A9D_DigitalContactEditingControl.KeyUp -= new KeyEventHandler(EditingControl_KeyUp);
+            A9D_DigitalContactEditingControl.KeyDown -= new KeyEventHandler(EditingControl_KeyDown);
             A9D_DigitalContactEditingControl.KeyPress += new KeyPressEventHandler(EditingControl_KeyPress);
             A9D_DigitalContactEditingControl.KeyUp += new KeyEventHandler(EditingControl_KeyUp);
             A9D_DigitalContactEditingControl.KeyDown += new KeyEventHandler(EditingControl_KeyDown);
@@ -833,9 +837,10 @@ namespace SyveTro
             {
                 MSG_Temp = GetString(st, PANEL_MAX_NUM);
             }
-            if (zf == 15)
+            if (zf >= 15)
             {
                 MessageBox.Show(A9D_LanValue_Array[37], A9D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MSG_Temp = GetString(st, PANEL_MAX_NUM);
                 val = (object)MSG_Temp;
                 dt_DigitalContact.Rows[rowindex][0] = val;
             }
