@@ -39,6 +39,7 @@ namespace SyveTro
                     e.KeyChar = '\0';
                     return;
                 }
+                g_KeyPress = true;
             }
             else
             {
@@ -110,6 +111,7 @@ namespace SyveTro
                     e.KeyChar = '\0';
                     return;
                 }
+                g_KeyPress = true;
             }
             else
             {
@@ -246,7 +248,7 @@ namespace SyveTro
 
         private Image A16D_GetContactTypeIcon(int ui_index, Boolean include_none)
         {
-            Image result = imageList2.Images[0];
+            Image result = null;
             int int_index = -1;
 
             if (include_none)
@@ -283,7 +285,7 @@ namespace SyveTro
                         break;
                 }
             }
-            return result;
+            return result ?? imageList2.Images[0];
         }
 
         private void comboBox_TxName_DrawItem(object sender, DrawItemEventArgs e)
@@ -303,9 +305,10 @@ namespace SyveTro
                 String text = (String)cbox.Items[e.Index];
                 Image img = A16D_GetContactTypeIcon(e.Index, true);
 
-                Bitmap bmp = new Bitmap(img);
-
-                StringFormat sf = new StringFormat();
+                using (Bitmap bmp = new Bitmap(img))
+                using (StringFormat sf = new StringFormat())
+                {
+                img.Dispose();
                 sf.Alignment = StringAlignment.Near;
                 sf.LineAlignment = StringAlignment.Center;
                 bmp.MakeTransparent(Color.White); // 去掉白色的背景 
@@ -313,39 +316,40 @@ namespace SyveTro
                 //判断当前Item的状态
                 if ((e.State & DrawItemState.Disabled) == DrawItemState.Disabled)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(this.BackColor), r);
+                    using (SolidBrush b = new SolidBrush(this.BackColor)) e.Graphics.FillRectangle(b, r);
                     e.Graphics.DrawImage(bmp, r.Left, r.Top);
-                    e.Graphics.DrawString(text, e.Font,
-                         new SolidBrush(SystemColors.GrayText), textRect, sf);
+                    using (SolidBrush b = new SolidBrush(SystemColors.GrayText)) e.Graphics.DrawString(text, e.Font,
+                         b, textRect, sf);
                     e.DrawFocusRectangle();
                     return;
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit
                     | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), r);
+                    using (SolidBrush b = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(b, r);
                     e.Graphics.DrawImage(bmp, r.Left, r.Top);
-                    e.Graphics.DrawString(text, e.Font,
-                        new SolidBrush(SystemColors.WindowText), textRect, sf);
+                    using (SolidBrush b = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(text, e.Font,
+                        b, textRect, sf);
                     e.DrawFocusRectangle();
                     return;
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), r);
+                    using (SolidBrush b = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(b, r);
                     e.Graphics.DrawImage(bmp, r.Left, r.Top);
-                    e.Graphics.DrawString(text, e.Font,
-                        new SolidBrush(SystemColors.WindowText), textRect, sf);
+                    using (SolidBrush b = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(text, e.Font,
+                        b, textRect, sf);
                     e.DrawFocusRectangle();
                     return;
                 }
-                e.Graphics.FillRectangle(new SolidBrush(e.BackColor), r);
+                using (SolidBrush b = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(b, r);
 
                 e.Graphics.DrawImage(bmp, r.Left, r.Top);
-                e.Graphics.DrawString(text, e.Font,
-                    new SolidBrush(e.ForeColor), textRect, sf);
+                using (SolidBrush b = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(text, e.Font,
+                    b, textRect, sf);
                 //绘制焦点
                 e.DrawFocusRectangle();
+                }
             }
         }
 
@@ -470,7 +474,7 @@ namespace SyveTro
             sw1.Dispose();
 
             File.SetAttributes(A16D_path, FileAttributes.System);
-            File.SetAttributes(A16D_path, FileAttributes.ReadOnly);
+            File.SetAttributes(A16D_path, FileAttributes.System | FileAttributes.ReadOnly);
         }
     }
 }
