@@ -27,7 +27,11 @@ namespace SyveTro
         {
 
             A1D_DigitalContactEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
-            A1D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            if (A1D_DigitalContactEditingControl.ContextMenuStrip == null)
+                A1D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            A1D_DigitalContactEditingControl.KeyPress -= new KeyPressEventHandler(EditingControl_KeyPress);
+            A1D_DigitalContactEditingControl.KeyUp -= new System.Windows.Forms.KeyEventHandler(EditingControl_KeyUp);
+            A1D_DigitalContactEditingControl.KeyDown -= new System.Windows.Forms.KeyEventHandler(EditingControl_KeyDown);
             A1D_DigitalContactEditingControl.KeyPress += new KeyPressEventHandler(EditingControl_KeyPress);
             A1D_DigitalContactEditingControl.KeyUp += new System.Windows.Forms.KeyEventHandler(EditingControl_KeyUp);
             A1D_DigitalContactEditingControl.KeyDown += new System.Windows.Forms.KeyEventHandler(EditingControl_KeyDown);

@@ -165,34 +165,35 @@ namespace SyveTro
                 bm.MakeTransparent(Color.White);
                 if (((e.State & DrawItemState.Disabled) == DrawItemState.Disabled))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(this.BackColor), a);
+                    using (SolidBrush br = new SolidBrush(this.BackColor)) e.Graphics.FillRectangle(br, a);
                     e.Graphics.DrawImage(bm, a.Left, a.Top);
-                    e.Graphics.DrawString(stitem, e.Font, new SolidBrush(this.ForeColor), newrect, strFmt);
+                    using (SolidBrush br = new SolidBrush(this.ForeColor)) e.Graphics.DrawString(stitem, e.Font, br, newrect, strFmt);
                     e.DrawFocusRectangle();
 
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(System.Drawing.SystemColors.ControlLight), a);
+                    using (SolidBrush br = new SolidBrush(System.Drawing.SystemColors.ControlLight)) e.Graphics.FillRectangle(br, a);
                     e.Graphics.DrawImage(bm, a.Left, a.Top);
-                    e.Graphics.DrawString(stitem, e.Font, new SolidBrush(System.Drawing.SystemColors.WindowText), newrect, strFmt);
+                    using (SolidBrush br = new SolidBrush(System.Drawing.SystemColors.WindowText)) e.Graphics.DrawString(stitem, e.Font, br, newrect, strFmt);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(System.Drawing.SystemColors.ControlLight), a);
+                    using (SolidBrush br = new SolidBrush(System.Drawing.SystemColors.ControlLight)) e.Graphics.FillRectangle(br, a);
                     e.Graphics.DrawImage(bm, a.Left, a.Top);
-                    e.Graphics.DrawString(stitem, e.Font, new SolidBrush(System.Drawing.SystemColors.WindowText), newrect, strFmt);
+                    using (SolidBrush br = new SolidBrush(System.Drawing.SystemColors.WindowText)) e.Graphics.DrawString(stitem, e.Font, br, newrect, strFmt);
                     e.DrawFocusRectangle();
                 }
                 else
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(e.BackColor), a);
+                    using (SolidBrush br = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(br, a);
                     e.Graphics.DrawImage(bm, a.Left, a.Top);
-                    e.Graphics.DrawString(stitem, e.Font, new SolidBrush(e.ForeColor), newrect, strFmt);
+                    using (SolidBrush br = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(stitem, e.Font, br, newrect, strFmt);
                     e.DrawFocusRectangle();
                 }
-                
+                bm.Dispose();
+                strFmt.Dispose();
             }
         }
 

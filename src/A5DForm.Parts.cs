@@ -1716,35 +1716,37 @@ namespace SyveTro
 
 				if ((e.State & DrawItemState.Disabled) != 0)
 				{
-					e.Graphics.FillRectangle(new SolidBrush(base.BackColor), DrawRect);
+					using (Brush br = new SolidBrush(base.BackColor)) e.Graphics.FillRectangle(br, DrawRect);
 					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
-					e.Graphics.DrawString(Items, e.Font, new SolidBrush(base.ForeColor), rect, drawformat);
+					using (Brush br = new SolidBrush(base.ForeColor)) e.Graphics.DrawString(Items, e.Font, br, rect, drawformat);
 					e.DrawFocusRectangle();
 				}
 				else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus |
 				                     DrawItemState.NoAccelerator | DrawItemState.NoFocusRect |
 				                     DrawItemState.Selected))
 				{
-					e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), e.Bounds);
+					using (Brush br = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(br, e.Bounds);
 					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
-					e.Graphics.DrawString(Items, e.Font, new SolidBrush(SystemColors.WindowText), rect, drawformat);
+					using (Brush br = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(Items, e.Font, br, rect, drawformat);
 					e.DrawFocusRectangle();
 
 				}
 				else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
 				{
-					e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), e.Bounds);
+					using (Brush br = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(br, e.Bounds);
 					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
-					e.Graphics.DrawString(Items, e.Font, new SolidBrush(SystemColors.WindowText), rect, drawformat);
+					using (Brush br = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(Items, e.Font, br, rect, drawformat);
 					e.DrawFocusRectangle();
 				}
 				else
 				{
-					e.Graphics.FillRectangle(new SolidBrush(e.BackColor), DrawRect);
+					using (Brush br = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(br, DrawRect);
 					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
-					e.Graphics.DrawString(Items, e.Font, new SolidBrush(e.ForeColor), rect, drawformat);
+					using (Brush br = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(Items, e.Font, br, rect, drawformat);
 					e.DrawFocusRectangle();
 				}
+				bm.Dispose();
+				drawformat.Dispose();
 			}
 			
 		}

@@ -749,7 +749,11 @@ namespace SyveTro
         private void dgvDetails_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             A9DA_DigitalContactEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
-            A9DA_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            if (A9DA_DigitalContactEditingControl.ContextMenuStrip == null)
+                A9DA_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            A9DA_DigitalContactEditingControl.KeyPress -= new KeyPressEventHandler(EditingControl_KeyPress);
+            A9DA_DigitalContactEditingControl.KeyUp -= new KeyEventHandler(EditingControl_KeyUp);
+            A9DA_DigitalContactEditingControl.KeyDown -= new KeyEventHandler(EditingControl_KeyDown);
             A9DA_DigitalContactEditingControl.KeyPress += new KeyPressEventHandler(EditingControl_KeyPress);
             A9DA_DigitalContactEditingControl.KeyUp += new KeyEventHandler(EditingControl_KeyUp);
             A9DA_DigitalContactEditingControl.KeyDown += new KeyEventHandler(EditingControl_KeyDown);
