@@ -159,6 +159,7 @@ namespace SyveTro
                 stitem = (string)temp.Items[e.Index];
                 Image im = A2DA_GetContactTypeIcon(e.Index,false);
                 Bitmap bm = new Bitmap(im);
+                im.Dispose();
                 StringFormat strFmt = new StringFormat();
                 strFmt.Alignment = StringAlignment.Near;
                 strFmt.LineAlignment = StringAlignment.Center;

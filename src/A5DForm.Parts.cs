@@ -1708,6 +1708,7 @@ namespace SyveTro
 				String Items = (String)lst.Items[e.Index];
 				Image itemIcon = A5D_GetContactTypeIcon(e.Index, false);
 				Bitmap bm = new Bitmap(itemIcon);
+				itemIcon.Dispose();
 				StringFormat drawformat = new StringFormat();
 				drawformat.Alignment = StringAlignment.Near;
 				drawformat.LineAlignment = StringAlignment.Center;
