@@ -659,7 +659,7 @@ namespace SyveTro
 
         private bool CheckContactID(string contact_id, int row_index)
         {
-            bool is_found = false;
+            bool is_found = (contact_id == A10D_CFBasicSet.str_AllCallID);
             for (int i = 0; i < A10D_DigitalContact.Count; i++)
             {
                 if (i == row_index)

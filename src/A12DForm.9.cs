@@ -738,7 +738,7 @@ namespace SyveTro
         /// <returns> whether found</returns>
         private bool CheckContactID(string contact_id, int row_index)
         {
-            bool found = false;
+            bool found = (contact_id == A12D_CFBasicSet.str_AllCallID);
             for (int ii = 0; ii < A12D_DigitalContact.Count & !found; ii++)
             {
                 if (ii != row_index)

@@ -719,7 +719,7 @@ namespace SyveTro
 
         private bool CheckContactID(string contact_id, int row_index)
         {
-            bool bRet = false;
+            bool bRet = (contact_id == A16D_CFBasicSet.str_AllCallID);
 
             for (int i = 0; i < A16D_DigitalContact.Count; i++)
             {

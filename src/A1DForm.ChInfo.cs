@@ -1626,7 +1626,7 @@ namespace SyveTro
         /// <returns> whether found</returns>
         private bool CheckContactID(string contact_id, int row_index)
         {
-            bool found = false;
+            bool found = (contact_id == A1D_CFBasicSet.str_AllCallID);
             for (int ii = 0; ii < A1D_DigitalContact.Count & !found; ii++)
             {
                 if (ii != row_index)

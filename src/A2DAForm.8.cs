@@ -250,7 +250,7 @@ namespace SyveTro
         }
         private bool CheckContactID(string contact_id, int row_index)
         {
-            bool ret = false;
+            bool ret = (contact_id == A2DA_CFBasicSet.str_AllCallID);
             for (int i = 0; i < A2DA_DigitalContact.Count; i++)
             {
                 if (i != row_index)

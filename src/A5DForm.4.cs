@@ -614,7 +614,7 @@ namespace SyveTro
 
         private Boolean CheckContactID(string contact_id, int row_index)
         {
-            Boolean flag = false;
+            Boolean flag = (contact_id == A5D_CFBasicSet.str_AllCallID);
 
             for (int i = 0; i < A5D_DigitalContact.Count; i++)
             {

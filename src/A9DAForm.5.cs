@@ -608,7 +608,7 @@ namespace SyveTro
         }    //check contact id conflict
         private bool CheckContactID(string contact_id, int row_index)
         {
-            bool isConfict = false;
+            bool isConfict = (contact_id == A9DA_CFBasicSet.str_AllCallID);
             for (int number = 0; number < A9DA_DigitalContact.Count; number++)
             {
                 if (number != row_index)

@@ -656,7 +656,7 @@ namespace SyveTro
         /// <returns></returns>
         private bool CheckContactID(string contact_id, int row_index)
         {
-            bool bExists = false;
+            bool bExists = (contact_id == A9D_CFBasicSet.str_AllCallID);
             for (int dc_index = 0; dc_index < A9D_DigitalContact.Count; dc_index++)
             {
                 if (dc_index != row_index)
