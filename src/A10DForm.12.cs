@@ -353,7 +353,7 @@ namespace SyveTro
                 label_TreeName.Text = treeView1.Nodes[2].Text;
                 panels[4].Visible = true;
                 panels[4].BringToFront();
-                g_A10D_CurrentChIndex = 0;
+                g_A10D_CurrentScanIndex = 0;
                 A10D_UIDis( 4);
                 return;
             }

@@ -101,7 +101,7 @@ namespace SyveTro
                 label_TreeName.Text = treeView1.Nodes[2].Text;
                 panels[4].Visible = true;
                 panels[4].BringToFront();
-                g_A5D_CurrentChIndex = 0;
+                g_A5D_CurrentScanIndex = 0;
                 A5D_UIDis(4);
             }
             else if (tag <= 63)
