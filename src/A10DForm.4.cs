@@ -166,8 +166,7 @@ namespace SyveTro
             #region 已发送信息表
 
             //数据表格控件显示所有消息
-            //由于消息内容的字符长度不确定，数据表格控件的默认高度不一定够用，因此采取显示前15条，第16条采取键盘操作方式。
-            for (int i = 0; i < A10D_SMS_OutBox.Count - 1; i++)
+            for (int i = 0; i < A10D_SMS_OutBox.Count; i++)
             {
                 string data = A10D_SMS_OutBox[i].str_OutSMSContent;
                 dt_OutBox.Rows[i][0] = data;

@@ -14,7 +14,7 @@ namespace SyveTro
         {
             //输出信息一般是由一个列表传到程序的
             //Out SMS info.
-            for (int i = 0; i < A9D_SMS_OutBox.Count - 1; i++)
+            for (int i = 0; i < A9D_SMS_OutBox.Count; i++)
             {
                 string str = A9D_SMS_OutBox[i].str_OutSMSContent;
                 dt_OutBox.Rows[i][0] = str;
