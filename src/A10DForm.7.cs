@@ -461,6 +461,10 @@ namespace SyveTro
 
                     A10D_OneKeySet[i].int_CallTable = 255;
                     A10D_OneKeySet[i].int_CallMode = 0;
+                    dt_OneKeySet.Rows[i][0] = GetOneKeySet_CallMode(0);
+                    dt_OneKeySet.Rows[i][1] = A10D_LanValue_Array[0];
+                    dt_OneKeySet.Rows[i][2] = A10D_LanValue_Array[0];
+                    dt_OneKeySet.Rows[i][3] = A10D_LanValue_Array[0];
                 }
             }
         }

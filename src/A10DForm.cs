@@ -691,7 +691,7 @@ namespace SyveTro
                 comboBox_gCallPriority.Enabled = false;
                 if (dataGridView_DigitalContact.Rows[rowindex].Cells.Count > 3)
 	            {
-                    dataGridView_DigitalContact.Rows[rowindex].Cells[3].Value = "无";		
+                    dataGridView_DigitalContact.Rows[rowindex].Cells[3].Value = A10D_LanValue_Array[0];		
                 }
             }
         }
@@ -728,6 +728,7 @@ namespace SyveTro
                     comfirmComboBoxValue(comboBox_gCallPriority, (string)current_cell.Value);
                     comboBox_gCallPriority.Visible = true;
                     this.CheckContactType_ChangeCallLevel(e.RowIndex);
+                    comfirmComboBoxValue(comboBox_gCallPriority, (string)current_cell.Value);
                 }
             }
         }

@@ -507,6 +507,10 @@ namespace SyveTro
 					
 					this.A12D_OneKeySet[i].int_CallTable = 255;
 					this.A12D_OneKeySet[i].int_CallMode = 0;
+					this.dt_OneKeySet.Rows[i][0] = this.GetOneKeySet_CallMode(0);
+					this.dt_OneKeySet.Rows[i][1] = this.A12D_LanValue_Array[0];
+					this.dt_OneKeySet.Rows[i][2] = this.A12D_LanValue_Array[0];
+					this.dt_OneKeySet.Rows[i][3] = this.A12D_LanValue_Array[0];
 				}
 			}
 		}

@@ -819,6 +819,7 @@ namespace SyveTro
                 comboBox_gCallPriority.Visible = true;
              
                 CheckContactType_ChangeCallLevel(e.RowIndex);
+                comfirmComboBoxValue(comboBox_gCallPriority, (string)cell.Value);
             }
                
         }

@@ -448,6 +448,10 @@ namespace SyveTro
                     }
                     A16D_OneKeySet[i].int_CallTable = 255;
                     A16D_OneKeySet[i].int_CallMode = 0;
+                    dt_OneKeySet.Rows[i][0] = GetOneKeySet_CallMode(0);
+                    dt_OneKeySet.Rows[i][1] = A16D_LanValue_Array[0];
+                    dt_OneKeySet.Rows[i][2] = A16D_LanValue_Array[0];
+                    dt_OneKeySet.Rows[i][3] = A16D_LanValue_Array[0];
                 }
             }
         }

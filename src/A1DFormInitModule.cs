@@ -362,6 +362,9 @@ namespace SyveTro
                     }
                     A1D_OneKeySet[i].int_CallTable = 255;
                     A1D_OneKeySet[i].int_CallMode = 0;
+                    dt_OneKeySet.Rows[i][0] = GetOneKeySet_CallMode(0);
+                    dt_OneKeySet.Rows[i][1] = A1D_LanValue_Array[0];
+                    dt_OneKeySet.Rows[i][2] = A1D_LanValue_Array[0];
                 }
             }
         }

@@ -140,6 +140,8 @@ namespace SyveTro
         private void comboBox_CallTable_DropDownClosed(object sender, EventArgs e)
         {
             comboBox_CallTable.DrawMode = System.Windows.Forms.DrawMode.Normal;
+            if (comboBox_CallTable.SelectedIndex < 0)
+                return;
             int rowindex = dataGridView_OneKeySet.CurrentRow.Index;
             A2DA_OneKeySet[rowindex].int_CallTable = comboBox_CallTable.SelectedIndex;
             dt_OneKeySet.Rows[rowindex][1] = A2DA_ProgramKey.CallTable_Contact[A2DA_OneKeySet[rowindex].int_CallTable];
@@ -401,6 +403,10 @@ namespace SyveTro
                     }
                     A2DA_OneKeySet[i].int_CallTable = 0xFF;
                     A2DA_OneKeySet[i].int_CallMode = 0;
+                    dt_OneKeySet.Rows[i][0] = GetOneKeySet_CallMode(0);
+                    dt_OneKeySet.Rows[i][1] = A2DA_LanValue_Array[0];
+                    dt_OneKeySet.Rows[i][2] = A2DA_LanValue_Array[0];
+                    dt_OneKeySet.Rows[i][3] = A2DA_LanValue_Array[0];
                 }
             }
             

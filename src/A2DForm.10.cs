@@ -157,6 +157,9 @@ namespace SyveTro
 
             int Index = dataGridView_OneKeySet.CurrentRow.Index;
 
+            if (comboBox_CallTable.SelectedIndex < 0)
+                return;
+
             A2D_OneKeySet[Index].int_CallTable = comboBox_CallTable.SelectedIndex;
 
             dt_OneKeySet.Rows[Index][1] = A2D_ProgramKey.CallTable_Contact[A2D_OneKeySet[Index].int_CallTable];
@@ -430,6 +433,10 @@ namespace SyveTro
 
                     A2D_OneKeySet[i].int_CallTable = 0xFF;
                     A2D_OneKeySet[i].int_CallMode = 0;
+                    dt_OneKeySet.Rows[i][0] = GetOneKeySet_CallMode(0);
+                    dt_OneKeySet.Rows[i][1] = A2D_LanValue_Array[0];
+                    dt_OneKeySet.Rows[i][2] = A2D_LanValue_Array[0];
+                    dt_OneKeySet.Rows[i][3] = A2D_LanValue_Array[0];
 
                 }
             }

@@ -1369,6 +1369,10 @@ namespace SyveTro
 					
 					this.A5D_OneKeySet[i].int_CallTable = 255;
 					this.A5D_OneKeySet[i].int_CallMode = 0;
+					this.dt_OneKeySet.Rows[i][0] = this.GetOneKeySet_CallMode(0);
+					this.dt_OneKeySet.Rows[i][1] = this.A5D_LanValue_Array[0];
+					this.dt_OneKeySet.Rows[i][2] = this.A5D_LanValue_Array[0];
+					this.dt_OneKeySet.Rows[i][3] = this.A5D_LanValue_Array[0];
 				}
 			}
 		}
@@ -1758,6 +1762,9 @@ namespace SyveTro
 			
 			// 20120509 改成Cellvalue
 			int dgv_SelectIndex = this.dataGridView_OneKeySet.CurrentRow.Index;
+			
+			if (this.comboBox_CallTable.SelectedIndex < 0)
+				return;
 			
 			A5D_OneKeySet[dgv_SelectIndex].int_CallTable = this.comboBox_CallTable.SelectedIndex;
 

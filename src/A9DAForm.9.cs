@@ -309,6 +309,10 @@ namespace SyveTro
                     }
                     A9DA_OneKeySet[index].int_CallTable = 255;
                     A9DA_OneKeySet[index].int_CallMode = 0;
+                    dt_OneKeySet.Rows[index][0] = GetOneKeySet_CallMode(0);
+                    dt_OneKeySet.Rows[index][1] = A9DA_LanValue_Array[0];
+                    dt_OneKeySet.Rows[index][2] = A9DA_LanValue_Array[0];
+                    dt_OneKeySet.Rows[index][3] = A9DA_LanValue_Array[0];
                 }
             }
         }
