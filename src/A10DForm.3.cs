@@ -37,9 +37,10 @@ namespace SyveTro
             {
                 this.MSG_Temp = GetString(strtext, PANEL_MAX_NUM);
             }
-            if (num_byte == (PANEL_MAX_NUM + 1 + 1))
+            if (num_byte >= (PANEL_MAX_NUM + 1 + 1))
             {
                 MessageBox.Show(A10D_LanValue_Array[37], A10D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.MSG_Temp = GetString(strtext, PANEL_MAX_NUM);
                 this.dt_DigitalContact.Rows[row_index][0] = this.MSG_Temp;
             }
             if (e.KeyCode == Keys.Delete)
@@ -132,7 +133,10 @@ namespace SyveTro
                                 this.g_KeyPress = true;
                             }
                         }
-                        this.g_KeyPress = true;
+                        else
+                        {
+                            this.g_KeyPress = true;
+                        }
                     }
                     break;
                 default:

@@ -829,7 +829,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -905,7 +905,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -981,7 +981,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -1057,7 +1057,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }

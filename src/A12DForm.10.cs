@@ -47,10 +47,11 @@ namespace SyveTro
             {
                 MSG_Temp = GetString(s_NowValue, PANEL_MAX_NUM);
             }
-            if (Total_Num == (PANEL_MAX_NUM + 2))
+            if (Total_Num >= (PANEL_MAX_NUM + 2))
             {
                 MessageBox.Show(A12D_LanValue_Array[37], A12D_LanValue_Array[27], MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
+                MSG_Temp = GetString(s_NowValue, PANEL_MAX_NUM);
                 dt_DigitalContact.Rows[RowIndex][0] = MSG_Temp;
             }
             if (e.KeyCode == System.Windows.Forms.Keys.Delete)
@@ -159,8 +160,10 @@ namespace SyveTro
                                 g_KeyPress = true;
                             }
                         }
-
-                        g_KeyPress = true;
+                        else
+                        {
+                            g_KeyPress = true;
+                        }
                     }
                     break;
                 case 1:

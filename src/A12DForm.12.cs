@@ -48,7 +48,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -125,7 +125,7 @@ namespace SyveTro
                     g_CombKeyPress = true;
                 }
             }
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }

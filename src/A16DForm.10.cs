@@ -183,7 +183,7 @@ namespace SyveTro
         {
             string ret = string.Empty;
             int length = str.Length;
-            int l = 0; int k = 0;
+            int l = 0; int k = length;
             for (int i = 0; i < length; i++)
             {
                 //大于 255  --  非ACSII码，中文双字节

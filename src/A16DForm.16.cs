@@ -234,11 +234,11 @@ namespace SyveTro
         {
             string str = richTextBox_ServiceInfo.Text;
             int strlen = System.Text.Encoding.Default.GetByteCount(str);
-            // At exactly A16D_CUSTOM_CTCSS_127 bytes, the text cut by GetString to that many bytes
-            // is kept in Rich_Temp as the last accepted value.
-            if (strlen == A16D_CUSTOM_CTCSS_127)
+            // Below A16D_CUSTOM_CTCSS_129 bytes, the text is kept in Rich_Temp as the last
+            // accepted value.
+            if (strlen < A16D_CUSTOM_CTCSS_129)
             {
-                Rich_Temp = GetString(str, A16D_CUSTOM_CTCSS_127);
+                Rich_Temp = str;
             }
 
             // At exactly A16D_CUSTOM_CTCSS_129 bytes the user gets warning 37 and the box is reset

@@ -143,9 +143,10 @@ namespace SyveTro
             }
 
 
-            if (curByte == 15) 
+            if (curByte >= 15) 
             {
                 MessageBox.Show(A16D_LanValue_Array[37], A16D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MSG_Temp = GetString(str, PANEL_MAX_NUM);
                 dt_DigitalContact.Rows[index][0] = MSG_Temp;
             }
 
@@ -255,7 +256,10 @@ namespace SyveTro
                              g_KeyPress = true;
                          }
                      }
-                     g_KeyPress = true;
+                     else
+                     {
+                         g_KeyPress = true;
+                     }
  
                     break;
                 case 3:

@@ -782,7 +782,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -858,7 +858,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -934,7 +934,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -1010,7 +1010,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }

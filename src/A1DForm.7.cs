@@ -96,9 +96,9 @@ namespace SyveTro
         {
             string Rec_RT = richTextBox_ServiceInfo.Text;
             int Len = System.Text.Encoding.Default.GetByteCount(Rec_RT);
-            if (Len == A1D_CUSTOM_CTCSS_127)
+            if (Len < A1D_CUSTOM_CTCSS_129)
             {
-                Rich_Temp = GetString(Rec_RT, A1D_CUSTOM_CTCSS_127);
+                Rich_Temp = Rec_RT;
             }
             if (Len == A1D_CUSTOM_CTCSS_129)
             {

@@ -52,10 +52,11 @@ namespace SyveTro
             {
                 MSG_Temp = GetString(s_NowValue, PANEL_MAX_NUM);
             }
-            if (Total_Num == (PANEL_MAX_NUM + 2))
+            if (Total_Num >= (PANEL_MAX_NUM + 2))
             {
                 MessageBox.Show(A1D_LanValue_Array[37], A1D_LanValue_Array[27], MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
+                MSG_Temp = GetString(s_NowValue, PANEL_MAX_NUM);
                 dt_DigitalContact.Rows[RowIndex][0] = MSG_Temp;
             }
             if (e.KeyCode == System.Windows.Forms.Keys.Delete)
@@ -130,7 +131,7 @@ namespace SyveTro
         {
             string result = string.Empty;
             int length = str.Length;
-            int n = 0, m = 0;
+            int n = 0, m = length;
             for (int i = 0; i < length; i++)
             {
                 if (Convert.ToInt32(str.ToCharArray()[i]) > 255)
@@ -681,7 +682,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -758,7 +759,7 @@ namespace SyveTro
                     g_CombKeyPress = true;
                 }
             }
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -2090,7 +2091,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -2166,7 +2167,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -2242,7 +2243,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -2318,7 +2319,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }

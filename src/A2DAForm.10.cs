@@ -71,7 +71,7 @@ namespace SyveTro
             {
                 g_CombKeyPress = true;
             }
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -137,7 +137,7 @@ namespace SyveTro
             {
                 g_CombKeyPress = true;
             }
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }

@@ -332,7 +332,7 @@ namespace SyveTro
             String result = String.Empty;
             int counter = str.Length;
             int tmp = 0;
-            int index = 0;
+            int index = counter;
             for (int i = 0; i < counter; i++)
             {
                 if (Convert.ToInt32(str.ToCharArray()[i]) > 255)

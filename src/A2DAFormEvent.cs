@@ -132,9 +132,10 @@ namespace SyveTro
             {
                 MSG_Temp = GetString(TXTStr, PANEL_MAX_NUM);
             }
-            if (Count == PANEL_MAX_NUM + 2)
+            if (Count >= PANEL_MAX_NUM + 2)
             {
                 MessageBox.Show(A2DA_LanValue_Array[37], A2DA_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MSG_Temp = GetString(TXTStr, PANEL_MAX_NUM);
                 this.dt_DigitalContact.Rows[rowindex][0] = MSG_Temp;
             }
             //Delet键挺特殊的，如果按的时候光标的位置在最末尾，那么KeyPress事件是获取不到delet的press的，如果不是最末尾，就又可以获取到delet的press;反正这个逻辑挺蛋疼的，KeyUp获取是delet蛋疼性就都没有了
@@ -239,7 +240,10 @@ namespace SyveTro
                             g_KeyPress = true;
                         }
                     }
-                    g_KeyPress = true;
+                    else
+                    {
+                        g_KeyPress = true;
+                    }
                     break;
                 case 3://Private Call
                     break;

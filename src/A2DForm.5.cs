@@ -89,9 +89,10 @@ namespace SyveTro
 			{
 				this.MSG_Temp = this.GetString(text, 13);
 			}
-			if (byteCount == 15)
+			if (byteCount >= 15)
 			{
 				MessageBox.Show(this.A2D_LanValue_Array[37], this.A2D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				this.MSG_Temp = this.GetString(text, 13);
 				this.dt_DigitalContact.Rows[index][0] = this.MSG_Temp;
 			}
 			if (e.KeyCode == Keys.Delete)
@@ -188,7 +189,10 @@ namespace SyveTro
 							this.g_KeyPress = true;
 						}
 					}
-					this.g_KeyPress = true;
+					else
+					{
+						this.g_KeyPress = true;
+					}
 				}
 				break;
 			}

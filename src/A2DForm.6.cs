@@ -269,7 +269,7 @@ namespace SyveTro
             string s = string.Empty;
             int len1 = str.Length;
             int tempLen = 0;
-            int flag = -1;
+            int flag = len1;
             for (int i = 0; i < len1; i++)
             {
                 if (Convert.ToInt32(str.ToCharArray()[i]) > 255)

@@ -42,7 +42,7 @@ namespace SyveTro
                     g_CombKeyPress = true;
             }
 
-            if (e.KeyValue == 46)//按下del键
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)//按下del键
                 g_KeyPress = true;
         }
 
@@ -116,7 +116,7 @@ namespace SyveTro
                     g_CombKeyPress = true;
             }
 
-            if (e.KeyValue == 46)//按下del键
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)//按下del键
                 g_KeyPress = true;
         }
 

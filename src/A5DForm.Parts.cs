@@ -845,7 +845,7 @@ namespace SyveTro
         {
             string result = string.Empty;
             int length = str.Length;
-            int n = 0, m = 0;
+            int n = 0, m = length;
             for (int i = 0; i < length; i++)
             {
                 if (Convert.ToInt32(str.ToCharArray()[i]) > 255)
@@ -1179,7 +1179,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -1256,7 +1256,7 @@ namespace SyveTro
                     g_CombKeyPress = true;
                 }
             }
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }

@@ -768,9 +768,10 @@ namespace SyveTro
                 MSG_Temp = GetString(strControlText, PANEL_MAX_NUM);
             }
 
-            if (textLong == 15)//Max:14
+            if (textLong >= 15)//Max:14
             {
                 MessageBox.Show(A9DA_LanValue_Array[37], A9DA_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MSG_Temp = GetString(strControlText, PANEL_MAX_NUM);
                 dt_DigitalContact.Rows[row_index][0] = MSG_Temp;
             }
 

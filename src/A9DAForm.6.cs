@@ -152,7 +152,10 @@ namespace SyveTro
                                 g_KeyPress = true;
                             }
                         }
-                        g_KeyPress = true;
+                        else
+                        {
+                            g_KeyPress = true;
+                        }
                     }
                     break;
             }

@@ -134,7 +134,7 @@ namespace SyveTro
         {
             string result = string.Empty;
             int length = str.Length;
-            int n = 0, m = 0;
+            int n = 0, m = length;
             for (int i = 0; i < length; i++)
             {
                 if (Convert.ToInt32(str.ToCharArray()[i]) > 255)

@@ -809,9 +809,9 @@ namespace SyveTro
 
             int count = System.Text.Encoding.Default.GetByteCount(Str_);
 
-            if (count == A9D_CUSTOM_CTCSS_127)
+            if (count < A9D_CUSTOM_CTCSS_129)
             {
-                Rich_Temp = GetString(Str_, A9D_CUSTOM_CTCSS_127);
+                Rich_Temp = Str_;
             }
 
             if (count == A9D_CUSTOM_CTCSS_129)
