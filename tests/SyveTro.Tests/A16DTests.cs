@@ -724,6 +724,9 @@ namespace SyveTro.Tests
                 List<string> shown = Ui.Answering(() => alias.Text = "ABCDEFGHIJKLMNOPQ");
                 Assert.Single(shown);
                 Assert.Equal("ABCDEFGHIJKLMNO", alias.Text);
+                Type("textBox_RadioAlias", "ABC");
+                Assert.Single(Ui.Answering(() => alias.Text = new string('Z', 20)));
+                Assert.Equal("ABC", alias.Text);
 
                 shown = Ui.Answering(() => Type("textBox_AllCallID", "123000"));
                 Assert.Single(shown);

@@ -94,6 +94,11 @@ namespace SyveTro.Tests
                 Show("RadioInfo");
                 Assert.Equal("serviced 2026", C<RichTextBox>("richTextBox_ServiceInfo").Text);
                 Assert.Equal("MAGA2D", C<TextBox>("textBox_ServicePWd").Text);
+
+                // a paste that makes it 129 bytes is answered and leaves the text as it was
+                RichTextBox info = C<RichTextBox>("richTextBox_ServiceInfo");
+                Assert.Single(Ui.Answering(() => info.Text = new string('b', 129)));
+                Assert.Equal("serviced 2026", info.Text);
             });
         }
 
@@ -339,6 +344,18 @@ namespace SyveTro.Tests
                 Show("CF12.5Contact");
                 Ui.Answering(() => C<Button>("button_ContactClear").PerformClick(), DialogResult.Yes);
                 Assert.Equal(1, grid.Rows.Count);
+
+                // the one contact left cannot take the all-call ID either
+                Show("CF12.5BasicSet");
+                Type("textBox_AllCallID", "7654321");
+                Show("CF12.5Contact");
+                string id = (string)grid[2, 0].Value;
+                grid.CurrentCell = grid[2, 0];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "";
+                Ui.Keys(grid.EditingControl, "7654321");
+                Assert.Single(Ui.Answering(() => grid.EndEdit()));
+                Assert.Equal(id, grid[2, 0].Value);
             });
         }
 
