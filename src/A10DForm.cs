@@ -395,7 +395,7 @@ namespace SyveTro
             comboBox_ContactType.Visible = false;
 
             //Set comboBox_gCallPriority
-            comboBox_gCallPriority.Items.AddRange(new object[] { "无", "高", });
+            comboBox_gCallPriority.Items.AddRange(new object[] { A10D_LanValue_Array[0], A10D_LanValue_Array[18], });
             comboBox_gCallPriority.AutoCompleteMode = AutoCompleteMode.Suggest;
             comboBox_gCallPriority.AutoCompleteSource = AutoCompleteSource.ListItems;
             comboBox_gCallPriority.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -506,6 +506,7 @@ namespace SyveTro
                 {
                     dt_DigitalContact.Rows[i][2] = this.A10D_DigitalContact[i].str_ContactID;
                 }
+                dt_DigitalContact.Rows[i][3] = this.GetDigitalCallLevel(A10D_DigitalContact[i].int_gCallPriority);
                 this.A10D_DigitalContact_CallAllDis(contact_type, i);
             }
             dt_DigitalContact.AcceptChanges();  //rows are not marked as changed. 
@@ -658,7 +659,7 @@ namespace SyveTro
 
         private bool CheckContactID(string contact_id, int row_index)
         {
-            bool is_found = false;
+            bool is_found = (contact_id == A10D_CFBasicSet.str_AllCallID);
             for (int i = 0; i < A10D_DigitalContact.Count; i++)
             {
                 if (i == row_index)
@@ -690,7 +691,7 @@ namespace SyveTro
                 comboBox_gCallPriority.Enabled = false;
                 if (dataGridView_DigitalContact.Rows[rowindex].Cells.Count > 3)
 	            {
-                    dataGridView_DigitalContact.Rows[rowindex].Cells[3].Value = "无";		
+                    dataGridView_DigitalContact.Rows[rowindex].Cells[3].Value = A10D_LanValue_Array[0];		
                 }
             }
         }
@@ -727,6 +728,7 @@ namespace SyveTro
                     comfirmComboBoxValue(comboBox_gCallPriority, (string)current_cell.Value);
                     comboBox_gCallPriority.Visible = true;
                     this.CheckContactType_ChangeCallLevel(e.RowIndex);
+                    comfirmComboBoxValue(comboBox_gCallPriority, (string)current_cell.Value);
                 }
             }
         }

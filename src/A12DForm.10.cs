@@ -22,7 +22,11 @@ namespace SyveTro
         {
 
             A12D_DigitalContactEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
-            A12D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            if (A12D_DigitalContactEditingControl.ContextMenuStrip == null)
+                A12D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            A12D_DigitalContactEditingControl.KeyPress -= new KeyPressEventHandler(EditingControl_KeyPress);
+            A12D_DigitalContactEditingControl.KeyUp -= new System.Windows.Forms.KeyEventHandler(EditingControl_KeyUp);
+            A12D_DigitalContactEditingControl.KeyDown -= new System.Windows.Forms.KeyEventHandler(EditingControl_KeyDown);
             A12D_DigitalContactEditingControl.KeyPress += new KeyPressEventHandler(EditingControl_KeyPress);
             A12D_DigitalContactEditingControl.KeyUp += new System.Windows.Forms.KeyEventHandler(EditingControl_KeyUp);
             A12D_DigitalContactEditingControl.KeyDown += new System.Windows.Forms.KeyEventHandler(EditingControl_KeyDown);
@@ -43,10 +47,11 @@ namespace SyveTro
             {
                 MSG_Temp = GetString(s_NowValue, PANEL_MAX_NUM);
             }
-            if (Total_Num == (PANEL_MAX_NUM + 2))
+            if (Total_Num >= (PANEL_MAX_NUM + 2))
             {
                 MessageBox.Show(A12D_LanValue_Array[37], A12D_LanValue_Array[27], MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
+                MSG_Temp = GetString(s_NowValue, PANEL_MAX_NUM);
                 dt_DigitalContact.Rows[RowIndex][0] = MSG_Temp;
             }
             if (e.KeyCode == System.Windows.Forms.Keys.Delete)
@@ -155,8 +160,10 @@ namespace SyveTro
                                 g_KeyPress = true;
                             }
                         }
-
-                        g_KeyPress = true;
+                        else
+                        {
+                            g_KeyPress = true;
+                        }
                     }
                     break;
                 case 1:

@@ -591,6 +591,7 @@ namespace SyveTro
                 {
                     dt_DigitalContact.Rows[contact_cnt][2] = A12D_DigitalContact[contact_cnt].str_ContactID;
                 }
+                dt_DigitalContact.Rows[contact_cnt][3] = GetDigitalCallLevel(A12D_DigitalContact[contact_cnt].int_gCallPriority);
                     
                 A12D_DigitalContact_CallAllDis(type, contact_cnt);
             }
@@ -737,7 +738,7 @@ namespace SyveTro
         /// <returns> whether found</returns>
         private bool CheckContactID(string contact_id, int row_index)
         {
-            bool found = false;
+            bool found = (contact_id == A12D_CFBasicSet.str_AllCallID);
             for (int ii = 0; ii < A12D_DigitalContact.Count & !found; ii++)
             {
                 if (ii != row_index)
@@ -818,6 +819,7 @@ namespace SyveTro
                 comboBox_gCallPriority.Visible = true;
              
                 CheckContactType_ChangeCallLevel(e.RowIndex);
+                comfirmComboBoxValue(comboBox_gCallPriority, (string)cell.Value);
             }
                
         }

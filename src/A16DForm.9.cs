@@ -116,7 +116,11 @@ namespace SyveTro
         {
             A16D_DigitalContactEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
 
-            A16D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            if (A16D_DigitalContactEditingControl.ContextMenuStrip == null)
+                A16D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            A16D_DigitalContactEditingControl.KeyPress -= new KeyPressEventHandler(EditingControl_KeyPress);
+            A16D_DigitalContactEditingControl.KeyUp -= new KeyEventHandler(EditingControl_KeyUp);
+            A16D_DigitalContactEditingControl.KeyDown -= new KeyEventHandler(EditingControl_KeyDown);
             A16D_DigitalContactEditingControl.KeyPress += new KeyPressEventHandler(EditingControl_KeyPress);
             A16D_DigitalContactEditingControl.KeyUp += new KeyEventHandler(EditingControl_KeyUp);
             A16D_DigitalContactEditingControl.KeyDown += new KeyEventHandler(EditingControl_KeyDown);
@@ -139,9 +143,10 @@ namespace SyveTro
             }
 
 
-            if (curByte == 15) 
+            if (curByte >= 15) 
             {
                 MessageBox.Show(A16D_LanValue_Array[37], A16D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MSG_Temp = GetString(str, PANEL_MAX_NUM);
                 dt_DigitalContact.Rows[index][0] = MSG_Temp;
             }
 
@@ -251,7 +256,10 @@ namespace SyveTro
                              g_KeyPress = true;
                          }
                      }
-                     g_KeyPress = true;
+                     else
+                     {
+                         g_KeyPress = true;
+                     }
  
                     break;
                 case 3:

@@ -96,9 +96,9 @@ namespace SyveTro
         {
             string Rec_RT = richTextBox_ServiceInfo.Text;
             int Len = System.Text.Encoding.Default.GetByteCount(Rec_RT);
-            if (Len == A1D_CUSTOM_CTCSS_127)
+            if (Len < A1D_CUSTOM_CTCSS_129)
             {
-                Rich_Temp = GetString(Rec_RT, A1D_CUSTOM_CTCSS_127);
+                Rich_Temp = Rec_RT;
             }
             if (Len == A1D_CUSTOM_CTCSS_129)
             {
@@ -118,7 +118,7 @@ namespace SyveTro
 
         private void richTextBox_ServiceInfo_Leave(object sender, EventArgs e)
         {
-            if (A1D_RadioInfo.str_ServiceInfo != richTextBox_ServiceInfo.Text)
+            if (A1D_RadioInfo.str_ServiceInfo != richTextBox_ServiceInfo.Text.Replace("\n", ('\u0001').ToString()))
             {
                 A1D_RadioInfo.int_ServInfoStatus = (int)PublicClass.ServInfoStatus.Changed;
                 A1D_RadioInfo.str_ServiceInfo = richTextBox_ServiceInfo.Text.Replace("\n", ('\u0001').ToString());

@@ -27,7 +27,11 @@ namespace SyveTro
         {
 
             A1D_DigitalContactEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
-            A1D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            if (A1D_DigitalContactEditingControl.ContextMenuStrip == null)
+                A1D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            A1D_DigitalContactEditingControl.KeyPress -= new KeyPressEventHandler(EditingControl_KeyPress);
+            A1D_DigitalContactEditingControl.KeyUp -= new System.Windows.Forms.KeyEventHandler(EditingControl_KeyUp);
+            A1D_DigitalContactEditingControl.KeyDown -= new System.Windows.Forms.KeyEventHandler(EditingControl_KeyDown);
             A1D_DigitalContactEditingControl.KeyPress += new KeyPressEventHandler(EditingControl_KeyPress);
             A1D_DigitalContactEditingControl.KeyUp += new System.Windows.Forms.KeyEventHandler(EditingControl_KeyUp);
             A1D_DigitalContactEditingControl.KeyDown += new System.Windows.Forms.KeyEventHandler(EditingControl_KeyDown);
@@ -48,10 +52,11 @@ namespace SyveTro
             {
                 MSG_Temp = GetString(s_NowValue, PANEL_MAX_NUM);
             }
-            if (Total_Num == (PANEL_MAX_NUM + 2))
+            if (Total_Num >= (PANEL_MAX_NUM + 2))
             {
                 MessageBox.Show(A1D_LanValue_Array[37], A1D_LanValue_Array[27], MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
+                MSG_Temp = GetString(s_NowValue, PANEL_MAX_NUM);
                 dt_DigitalContact.Rows[RowIndex][0] = MSG_Temp;
             }
             if (e.KeyCode == System.Windows.Forms.Keys.Delete)
@@ -75,7 +80,7 @@ namespace SyveTro
         {
             //输出信息一般是由一个列表传到程序的
             //Out SMS info.
-            for (int i = 0; i < A1D_SMS_OutBox.Count - 1; i++)
+            for (int i = 0; i < A1D_SMS_OutBox.Count; i++)
             {
                 string str = A1D_SMS_OutBox[i].str_OutSMSContent;
                 dt_OutBox.Rows[i][0] = str;
@@ -126,7 +131,7 @@ namespace SyveTro
         {
             string result = string.Empty;
             int length = str.Length;
-            int n = 0, m = 0;
+            int n = 0, m = length;
             for (int i = 0; i < length; i++)
             {
                 if (Convert.ToInt32(str.ToCharArray()[i]) > 255)
@@ -677,7 +682,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -754,7 +759,7 @@ namespace SyveTro
                     g_CombKeyPress = true;
                 }
             }
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -1622,7 +1627,7 @@ namespace SyveTro
         /// <returns> whether found</returns>
         private bool CheckContactID(string contact_id, int row_index)
         {
-            bool found = false;
+            bool found = (contact_id == A1D_CFBasicSet.str_AllCallID);
             for (int ii = 0; ii < A1D_DigitalContact.Count & !found; ii++)
             {
                 if (ii != row_index)
@@ -2086,7 +2091,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -2162,7 +2167,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -2238,7 +2243,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -2314,7 +2319,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }

@@ -140,6 +140,8 @@ namespace SyveTro
         private void comboBox_CallTable_DropDownClosed(object sender, EventArgs e)
         {
             comboBox_CallTable.DrawMode = System.Windows.Forms.DrawMode.Normal;
+            if (comboBox_CallTable.SelectedIndex < 0)
+                return;
             int rowindex = dataGridView_OneKeySet.CurrentRow.Index;
             A2DA_OneKeySet[rowindex].int_CallTable = comboBox_CallTable.SelectedIndex;
             dt_OneKeySet.Rows[rowindex][1] = A2DA_ProgramKey.CallTable_Contact[A2DA_OneKeySet[rowindex].int_CallTable];
@@ -159,40 +161,42 @@ namespace SyveTro
                 stitem = (string)temp.Items[e.Index];
                 Image im = A2DA_GetContactTypeIcon(e.Index,false);
                 Bitmap bm = new Bitmap(im);
+                im.Dispose();
                 StringFormat strFmt = new StringFormat();
                 strFmt.Alignment = StringAlignment.Near;
                 strFmt.LineAlignment = StringAlignment.Center;
                 bm.MakeTransparent(Color.White);
                 if (((e.State & DrawItemState.Disabled) == DrawItemState.Disabled))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(this.BackColor), a);
+                    using (SolidBrush br = new SolidBrush(this.BackColor)) e.Graphics.FillRectangle(br, a);
                     e.Graphics.DrawImage(bm, a.Left, a.Top);
-                    e.Graphics.DrawString(stitem, e.Font, new SolidBrush(this.ForeColor), newrect, strFmt);
+                    using (SolidBrush br = new SolidBrush(this.ForeColor)) e.Graphics.DrawString(stitem, e.Font, br, newrect, strFmt);
                     e.DrawFocusRectangle();
 
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(System.Drawing.SystemColors.ControlLight), a);
+                    using (SolidBrush br = new SolidBrush(System.Drawing.SystemColors.ControlLight)) e.Graphics.FillRectangle(br, a);
                     e.Graphics.DrawImage(bm, a.Left, a.Top);
-                    e.Graphics.DrawString(stitem, e.Font, new SolidBrush(System.Drawing.SystemColors.WindowText), newrect, strFmt);
+                    using (SolidBrush br = new SolidBrush(System.Drawing.SystemColors.WindowText)) e.Graphics.DrawString(stitem, e.Font, br, newrect, strFmt);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(System.Drawing.SystemColors.ControlLight), a);
+                    using (SolidBrush br = new SolidBrush(System.Drawing.SystemColors.ControlLight)) e.Graphics.FillRectangle(br, a);
                     e.Graphics.DrawImage(bm, a.Left, a.Top);
-                    e.Graphics.DrawString(stitem, e.Font, new SolidBrush(System.Drawing.SystemColors.WindowText), newrect, strFmt);
+                    using (SolidBrush br = new SolidBrush(System.Drawing.SystemColors.WindowText)) e.Graphics.DrawString(stitem, e.Font, br, newrect, strFmt);
                     e.DrawFocusRectangle();
                 }
                 else
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(e.BackColor), a);
+                    using (SolidBrush br = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(br, a);
                     e.Graphics.DrawImage(bm, a.Left, a.Top);
-                    e.Graphics.DrawString(stitem, e.Font, new SolidBrush(e.ForeColor), newrect, strFmt);
+                    using (SolidBrush br = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(stitem, e.Font, br, newrect, strFmt);
                     e.DrawFocusRectangle();
                 }
-                
+                bm.Dispose();
+                strFmt.Dispose();
             }
         }
 
@@ -399,6 +403,10 @@ namespace SyveTro
                     }
                     A2DA_OneKeySet[i].int_CallTable = 0xFF;
                     A2DA_OneKeySet[i].int_CallMode = 0;
+                    dt_OneKeySet.Rows[i][0] = GetOneKeySet_CallMode(0);
+                    dt_OneKeySet.Rows[i][1] = A2DA_LanValue_Array[0];
+                    dt_OneKeySet.Rows[i][2] = A2DA_LanValue_Array[0];
+                    dt_OneKeySet.Rows[i][3] = A2DA_LanValue_Array[0];
                 }
             }
             

@@ -216,7 +216,7 @@ namespace SyveTro
         private void A2DA_SMSSetting_UIDis()
         {
           //OutBox
-          for (int i = 0; i < A2DA_SMS_OutBox.Count-1; i++)
+          for (int i = 0; i < A2DA_SMS_OutBox.Count; i++)
           {
               String str_outboxmsg = A2DA_SMS_OutBox[i].str_OutSMSContent;
               dt_OutBox.Rows[i][0] = str_outboxmsg;
@@ -332,7 +332,7 @@ namespace SyveTro
             String result = String.Empty;
             int counter = str.Length;
             int tmp = 0;
-            int index = 0;
+            int index = counter;
             for (int i = 0; i < counter; i++)
             {
                 if (Convert.ToInt32(str.ToCharArray()[i]) > 255)

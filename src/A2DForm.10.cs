@@ -157,6 +157,9 @@ namespace SyveTro
 
             int Index = dataGridView_OneKeySet.CurrentRow.Index;
 
+            if (comboBox_CallTable.SelectedIndex < 0)
+                return;
+
             A2D_OneKeySet[Index].int_CallTable = comboBox_CallTable.SelectedIndex;
 
             dt_OneKeySet.Rows[Index][1] = A2D_ProgramKey.CallTable_Contact[A2D_OneKeySet[Index].int_CallTable];
@@ -177,6 +180,7 @@ namespace SyveTro
                 string strText = (string)cbmb.Items[e.Index];
                 Image image = A2D_GetContactTypeIcon(e.Index, false);
                 Bitmap bitmap2 = new Bitmap(image);
+                image.Dispose();
                 StringFormat format = new StringFormat();
                 format.Alignment = StringAlignment.Near;
                 format.LineAlignment = StringAlignment.Center;
@@ -184,32 +188,35 @@ namespace SyveTro
 
                 if ((e.State & DrawItemState.Disabled) != 0x00)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(base.BackColor), rectangle);
+                    using (SolidBrush fillBrush = new SolidBrush(base.BackColor)) e.Graphics.FillRectangle(fillBrush, rectangle);
                     e.Graphics.DrawImage(bitmap2, rectangle.Left, rectangle.Top);
-                    e.Graphics.DrawString(strText, e.Font, new SolidBrush(base.ForeColor), strRec, format);
+                    using (SolidBrush textBrush = new SolidBrush(base.ForeColor)) e.Graphics.DrawString(strText, e.Font, textBrush, strRec, format);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect | DrawItemState.Selected))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), rectangle);
+                    using (SolidBrush fillBrush = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(fillBrush, rectangle);
                     e.Graphics.DrawImage(bitmap2, rectangle.Left, rectangle.Top);
-                    e.Graphics.DrawString(strText, e.Font, new SolidBrush(SystemColors.WindowText), strRec, format);
+                    using (SolidBrush textBrush = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(strText, e.Font, textBrush, strRec, format);
                     e.DrawFocusRectangle();
                 }
                 else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), rectangle);
+                    using (SolidBrush fillBrush = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(fillBrush, rectangle);
                     e.Graphics.DrawImage(bitmap2, rectangle.Left, rectangle.Top);
-                    e.Graphics.DrawString(strText, e.Font, new SolidBrush(SystemColors.WindowText), strRec, format);
+                    using (SolidBrush textBrush = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(strText, e.Font, textBrush, strRec, format);
                     e.DrawFocusRectangle();
                 }
                 else
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(e.BackColor), rectangle);
+                    using (SolidBrush fillBrush = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(fillBrush, rectangle);
                     e.Graphics.DrawImage(bitmap2, rectangle.Left, rectangle.Top);
-                    e.Graphics.DrawString(strText, e.Font, new SolidBrush(e.ForeColor), strRec, format);
+                    using (SolidBrush textBrush = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(strText, e.Font, textBrush, strRec, format);
                     e.DrawFocusRectangle();
                 }
+
+                bitmap2.Dispose();
+                format.Dispose();
             }
 
         }
@@ -426,6 +433,10 @@ namespace SyveTro
 
                     A2D_OneKeySet[i].int_CallTable = 0xFF;
                     A2D_OneKeySet[i].int_CallMode = 0;
+                    dt_OneKeySet.Rows[i][0] = GetOneKeySet_CallMode(0);
+                    dt_OneKeySet.Rows[i][1] = A2D_LanValue_Array[0];
+                    dt_OneKeySet.Rows[i][2] = A2D_LanValue_Array[0];
+                    dt_OneKeySet.Rows[i][3] = A2D_LanValue_Array[0];
 
                 }
             }

@@ -70,7 +70,11 @@ namespace SyveTro
 		private void dgvDetails_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
 		{
 			this.A2D_DigitalContactEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
-			this.A2D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+			if (this.A2D_DigitalContactEditingControl.ContextMenuStrip == null)
+				this.A2D_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+			this.A2D_DigitalContactEditingControl.KeyPress -= new KeyPressEventHandler(this.EditingControl_KeyPress);
+			this.A2D_DigitalContactEditingControl.KeyUp -= new KeyEventHandler(this.EditingControl_KeyUp);
+			this.A2D_DigitalContactEditingControl.KeyDown -= new KeyEventHandler(this.EditingControl_KeyDown);
 			this.A2D_DigitalContactEditingControl.KeyPress += new KeyPressEventHandler(this.EditingControl_KeyPress);
 			this.A2D_DigitalContactEditingControl.KeyUp += new KeyEventHandler(this.EditingControl_KeyUp);
 			this.A2D_DigitalContactEditingControl.KeyDown += new KeyEventHandler(this.EditingControl_KeyDown);
@@ -85,9 +89,10 @@ namespace SyveTro
 			{
 				this.MSG_Temp = this.GetString(text, 13);
 			}
-			if (byteCount == 15)
+			if (byteCount >= 15)
 			{
 				MessageBox.Show(this.A2D_LanValue_Array[37], this.A2D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				this.MSG_Temp = this.GetString(text, 13);
 				this.dt_DigitalContact.Rows[index][0] = this.MSG_Temp;
 			}
 			if (e.KeyCode == Keys.Delete)
@@ -184,7 +189,10 @@ namespace SyveTro
 							this.g_KeyPress = true;
 						}
 					}
-					this.g_KeyPress = true;
+					else
+					{
+						this.g_KeyPress = true;
+					}
 				}
 				break;
 			}

@@ -120,7 +120,7 @@ namespace SyveTro
         private void A2D_SMSSetting_UIDis()
         {
 
-            for (int i = 0; i < A2D_SMS_OutBox.Count - 1; i++)
+            for (int i = 0; i < A2D_SMS_OutBox.Count; i++)
             {
                 string sms_content = A2D_SMS_OutBox[i].str_OutSMSContent;
                 dt_OutBox.Rows[i][0] = sms_content;
@@ -269,7 +269,7 @@ namespace SyveTro
             string s = string.Empty;
             int len1 = str.Length;
             int tempLen = 0;
-            int flag = -1;
+            int flag = len1;
             for (int i = 0; i < len1; i++)
             {
                 if (Convert.ToInt32(str.ToCharArray()[i]) > 255)

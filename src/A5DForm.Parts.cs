@@ -825,7 +825,7 @@ namespace SyveTro
         {
             //输出信息一般是由一个列表传到程序的
             //Out SMS info.
-            for (int i = 0; i < A5D_SMS_OutBox.Count - 1; i++)
+            for (int i = 0; i < A5D_SMS_OutBox.Count; i++)
             {
                 string str = A5D_SMS_OutBox[i].str_OutSMSContent;
                 dt_OutBox.Rows[i][0] = str;
@@ -845,7 +845,7 @@ namespace SyveTro
         {
             string result = string.Empty;
             int length = str.Length;
-            int n = 0, m = 0;
+            int n = 0, m = length;
             for (int i = 0; i < length; i++)
             {
                 if (Convert.ToInt32(str.ToCharArray()[i]) > 255)
@@ -1179,7 +1179,7 @@ namespace SyveTro
                 }
             }
 
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -1256,7 +1256,7 @@ namespace SyveTro
                     g_CombKeyPress = true;
                 }
             }
-            if (e.KeyValue == 46)
+            if (e.KeyValue == 46 || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 g_KeyPress = true;
             }
@@ -1369,6 +1369,10 @@ namespace SyveTro
 					
 					this.A5D_OneKeySet[i].int_CallTable = 255;
 					this.A5D_OneKeySet[i].int_CallMode = 0;
+					this.dt_OneKeySet.Rows[i][0] = this.GetOneKeySet_CallMode(0);
+					this.dt_OneKeySet.Rows[i][1] = this.A5D_LanValue_Array[0];
+					this.dt_OneKeySet.Rows[i][2] = this.A5D_LanValue_Array[0];
+					this.dt_OneKeySet.Rows[i][3] = this.A5D_LanValue_Array[0];
 				}
 			}
 		}
@@ -1708,6 +1712,7 @@ namespace SyveTro
 				String Items = (String)lst.Items[e.Index];
 				Image itemIcon = A5D_GetContactTypeIcon(e.Index, false);
 				Bitmap bm = new Bitmap(itemIcon);
+				itemIcon.Dispose();
 				StringFormat drawformat = new StringFormat();
 				drawformat.Alignment = StringAlignment.Near;
 				drawformat.LineAlignment = StringAlignment.Center;
@@ -1716,35 +1721,37 @@ namespace SyveTro
 
 				if ((e.State & DrawItemState.Disabled) != 0)
 				{
-					e.Graphics.FillRectangle(new SolidBrush(base.BackColor), DrawRect);
+					using (Brush br = new SolidBrush(base.BackColor)) e.Graphics.FillRectangle(br, DrawRect);
 					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
-					e.Graphics.DrawString(Items, e.Font, new SolidBrush(base.ForeColor), rect, drawformat);
+					using (Brush br = new SolidBrush(base.ForeColor)) e.Graphics.DrawString(Items, e.Font, br, rect, drawformat);
 					e.DrawFocusRectangle();
 				}
 				else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.Focus |
 				                     DrawItemState.NoAccelerator | DrawItemState.NoFocusRect |
 				                     DrawItemState.Selected))
 				{
-					e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), e.Bounds);
+					using (Brush br = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(br, e.Bounds);
 					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
-					e.Graphics.DrawString(Items, e.Font, new SolidBrush(SystemColors.WindowText), rect, drawformat);
+					using (Brush br = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(Items, e.Font, br, rect, drawformat);
 					e.DrawFocusRectangle();
 
 				}
 				else if (e.State == (DrawItemState.ComboBoxEdit | DrawItemState.NoAccelerator | DrawItemState.NoFocusRect))
 				{
-					e.Graphics.FillRectangle(new SolidBrush(SystemColors.ControlLight), e.Bounds);
+					using (Brush br = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(br, e.Bounds);
 					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
-					e.Graphics.DrawString(Items, e.Font, new SolidBrush(SystemColors.WindowText), rect, drawformat);
+					using (Brush br = new SolidBrush(SystemColors.WindowText)) e.Graphics.DrawString(Items, e.Font, br, rect, drawformat);
 					e.DrawFocusRectangle();
 				}
 				else
 				{
-					e.Graphics.FillRectangle(new SolidBrush(e.BackColor), DrawRect);
+					using (Brush br = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(br, DrawRect);
 					e.Graphics.DrawImage(bm, DrawRect.Left, DrawRect.Top);
-					e.Graphics.DrawString(Items, e.Font, new SolidBrush(e.ForeColor), rect, drawformat);
+					using (Brush br = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(Items, e.Font, br, rect, drawformat);
 					e.DrawFocusRectangle();
 				}
+				bm.Dispose();
+				drawformat.Dispose();
 			}
 			
 		}
@@ -1755,6 +1762,9 @@ namespace SyveTro
 			
 			// 20120509 改成Cellvalue
 			int dgv_SelectIndex = this.dataGridView_OneKeySet.CurrentRow.Index;
+			
+			if (this.comboBox_CallTable.SelectedIndex < 0)
+				return;
 			
 			A5D_OneKeySet[dgv_SelectIndex].int_CallTable = this.comboBox_CallTable.SelectedIndex;
 

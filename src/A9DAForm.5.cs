@@ -608,7 +608,7 @@ namespace SyveTro
         }    //check contact id conflict
         private bool CheckContactID(string contact_id, int row_index)
         {
-            bool isConfict = false;
+            bool isConfict = (contact_id == A9DA_CFBasicSet.str_AllCallID);
             for (int number = 0; number < A9DA_DigitalContact.Count; number++)
             {
                 if (number != row_index)
@@ -749,7 +749,11 @@ namespace SyveTro
         private void dgvDetails_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             A9DA_DigitalContactEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
-            A9DA_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            if (A9DA_DigitalContactEditingControl.ContextMenuStrip == null)
+                A9DA_DigitalContactEditingControl.ContextMenuStrip = new ContextMenuStrip();
+            A9DA_DigitalContactEditingControl.KeyPress -= new KeyPressEventHandler(EditingControl_KeyPress);
+            A9DA_DigitalContactEditingControl.KeyUp -= new KeyEventHandler(EditingControl_KeyUp);
+            A9DA_DigitalContactEditingControl.KeyDown -= new KeyEventHandler(EditingControl_KeyDown);
             A9DA_DigitalContactEditingControl.KeyPress += new KeyPressEventHandler(EditingControl_KeyPress);
             A9DA_DigitalContactEditingControl.KeyUp += new KeyEventHandler(EditingControl_KeyUp);
             A9DA_DigitalContactEditingControl.KeyDown += new KeyEventHandler(EditingControl_KeyDown);
@@ -764,9 +768,10 @@ namespace SyveTro
                 MSG_Temp = GetString(strControlText, PANEL_MAX_NUM);
             }
 
-            if (textLong == 15)//Max:14
+            if (textLong >= 15)//Max:14
             {
                 MessageBox.Show(A9DA_LanValue_Array[37], A9DA_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MSG_Temp = GetString(strControlText, PANEL_MAX_NUM);
                 dt_DigitalContact.Rows[row_index][0] = MSG_Temp;
             }
 

@@ -809,9 +809,9 @@ namespace SyveTro
 
             int count = System.Text.Encoding.Default.GetByteCount(Str_);
 
-            if (count == A9D_CUSTOM_CTCSS_127)
+            if (count < A9D_CUSTOM_CTCSS_129)
             {
-                Rich_Temp = GetString(Str_, A9D_CUSTOM_CTCSS_127);
+                Rich_Temp = Str_;
             }
 
             if (count == A9D_CUSTOM_CTCSS_129)
@@ -833,7 +833,7 @@ namespace SyveTro
         /// </summary>
         private void richTextBox_ServiceInfo_Leave(object sender, EventArgs e)
         {
-            if (A9D_RadioInfo.str_ServiceInfo != richTextBox_ServiceInfo.Text)
+            if (A9D_RadioInfo.str_ServiceInfo != richTextBox_ServiceInfo.Text.Replace("\n", "\x01"))
             {
                 A9D_RadioInfo.int_ServInfoStatus = 1;
                 A9D_RadioInfo.str_ServiceInfo = richTextBox_ServiceInfo.Text.Replace("\n", "\x01");

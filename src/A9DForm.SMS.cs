@@ -14,7 +14,7 @@ namespace SyveTro
         {
             //输出信息一般是由一个列表传到程序的
             //Out SMS info.
-            for (int i = 0; i < A9D_SMS_OutBox.Count - 1; i++)
+            for (int i = 0; i < A9D_SMS_OutBox.Count; i++)
             {
                 string str = A9D_SMS_OutBox[i].str_OutSMSContent;
                 dt_OutBox.Rows[i][0] = str;
@@ -137,7 +137,7 @@ namespace SyveTro
         {
             string result = string.Empty;
             int length = str.Length;
-            int n = 0, m = 0;
+            int n = 0, m = length;
             for (int i = 0; i < length; i++)
             {
                 if (Convert.ToInt32(str.ToCharArray()[i]) > 255)
