@@ -1,6 +1,0 @@
-namespace SyveTro
-{
-    public partial class A1DForm
-    {
-    }
-}
