@@ -302,7 +302,7 @@ namespace SyveTro
             if (singlesmscontentbytecount == A2DA_SMS_MAXBYTE + 1)
             {
                 MessageBox.Show(A2DA_LanValue_Array[37], A2DA_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                dt_OutBox.Rows[currentrow][0] = (object)MSG_Temp;
+                dt_OutBox.Rows[currentrow][0] = MSG_Temp;
             }
             if (singlesmscontentbytecount > A2DA_SMS_MAXBYTE + 1)
             {

@@ -828,7 +828,6 @@ namespace SyveTro
         {
             #region 信号名称最多6中文，13字节
 
-            object val;
             int rowindex = dataGridView_DigitalContact.CurrentRow.Index;
             string st;
             st = A9D_DigitalContactEditingControl.Text;
@@ -841,8 +840,7 @@ namespace SyveTro
             {
                 MessageBox.Show(A9D_LanValue_Array[37], A9D_LanValue_Array[27], MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 MSG_Temp = GetString(st, PANEL_MAX_NUM);
-                val = (object)MSG_Temp;
-                dt_DigitalContact.Rows[rowindex][0] = val;
+                dt_DigitalContact.Rows[rowindex][0] = MSG_Temp;
             }
 
             #endregion
