@@ -37,7 +37,7 @@ namespace SyveTro
                     g_CombKeyPress = true;
                 }
             }
-            if (e.KeyValue == '.' || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
+            if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
                 g_KeyPress = true;
         }
 
@@ -103,7 +103,7 @@ namespace SyveTro
                     g_CombKeyPress = true;
                 }
             }
-            if (e.KeyValue == '.' || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
+            if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
                 g_KeyPress = true;
 
         }
